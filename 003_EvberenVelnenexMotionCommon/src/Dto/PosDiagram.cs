@@ -1,0 +1,111 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Evberen.Velnenex.Motion.Common.Dto
+{
+	[Serializable]
+	public class PosDiagram : MotionDiagram
+	{
+		/// <summary>
+		/// Builds a segment that continues from the last PosSegment: start position, time, velocity
+		/// and acceleration match its end, and the default span and distance are added on top of
+		/// its end values.
+		/// </summary>
+		public override Segment GetInitializedNewLastSegment()
+		{
+			var posSegment = new PosSegment();
+			// Non-position segments are skipped, so chaining follows only PosSegments.
+			var posSegment2 = SegmentList.OfType<PosSegment>().LastOrDefault();
+			if (posSegment2 != null)
+			{
+				posSegment.YEnd += posSegment2.YEnd;
+				posSegment.YStart = posSegment2.YEnd;
+				posSegment.XEnd += posSegment2.XEnd;
+				posSegment.XStart = posSegment2.XEnd;
+				posSegment.VStart = posSegment2.VEnd;
+				posSegment.AStart = posSegment2.AEnd;
+			}
+
+			return posSegment;
+		}
+
+		protected override bool IsAllowedSegment(Segment segmentToCheck)
+		{
+			return segmentToCheck is PosSegment;
+		}
+
+		/// <summary>
+		/// Concatenates the per-segment sample arrays in list order; an absent SegmentList yields
+		/// an empty array rather than null.
+		/// </summary>
+		public override double[] PositionProfile
+		{
+			get
+			{
+				var list = new List<double>();
+				if (SegmentList == null)
+				{
+					return list.ToArray();
+				}
+				foreach (var posSegment2 in SegmentList.OfType<PosSegment>())
+				{
+					// A segment whose YValues is null would throw here, as AddRange rejects null.
+					list.AddRange(posSegment2.YValues);
+				}
+				return list.ToArray();
+			}
+		}
+
+		public override double[] TimeBasedVelocityProfile
+		{
+			get
+			{
+				var list = new List<double>();
+				if (SegmentList == null)
+				{
+					return list.ToArray();
+				}
+				foreach (var posSegment2 in SegmentList.OfType<PosSegment>())
+				{
+					list.AddRange(posSegment2.VelocityValues);
+				}
+				return list.ToArray();
+			}
+		}
+
+		public override double[] TimeBasedAccelerationProfile
+		{
+			get
+			{
+				var list = new List<double>();
+				if (SegmentList == null)
+				{
+					return list.ToArray();
+				}
+				foreach (var posSegment2 in SegmentList.OfType<PosSegment>())
+				{
+					list.AddRange(posSegment2.AccelerationValues);
+				}
+				return list.ToArray();
+			}
+		}
+
+		public override double[] TimeBasedJerkProfile
+		{
+			get
+			{
+				var list = new List<double>();
+				if (SegmentList == null)
+				{
+					return list.ToArray();
+				}
+				foreach (var posSegment2 in SegmentList.OfType<PosSegment>())
+				{
+					list.AddRange(posSegment2.JerkValues);
+				}
+				return list.ToArray();
+			}
+		}
+	}
+}

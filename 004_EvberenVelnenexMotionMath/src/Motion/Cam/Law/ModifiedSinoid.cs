@@ -1,0 +1,78 @@
+using System;
+using Evberen.Velnenex.Motion.Math.Motion.Cam.Poly;
+using Evberen.Velnenex.Motion.Math.Motion.Law;
+using Evberen.Velnenex.Motion.Math.Motion.Profile;
+using Evberen.Velnenex.Motion.Common.Dto;
+
+namespace Evberen.Velnenex.Motion.Math.Motion.Cam.Law
+{
+    /// <summary>
+    /// Modified sine law: short sine quarters of period 1/2 on 0–1/8 and 7/8–1, joined by a slower
+    /// sine of period 3/2 on 1/8–7/8.
+    /// </summary>
+    public class ModifiedSinoid : DwellDwellLaw
+    {
+        private double dz;
+
+        public ModifiedSinoid()
+        {
+            dz = System.Math.PI;
+            // Peak velocity factor 4π/(4+π), about 1.76, reached at x = 0.5 where the middle
+            // cosine term is −1.
+            CoefficientM = 4.0*dz/(4.0+dz);
+            // Peak acceleration factor 4π²/(4+π), about 5.53, reached at x = 1/8 and x = 7/8.
+            CoefficientK = 4.0*dz*dz/(4.0+dz);
+        }
+
+        protected override double fSymmetric(double x)
+        {
+            // Each span is written out directly instead of mirrored; out-of-range input returns
+            // NaN.
+            if (0 <= x && x < 0.125)
+                return dz / (dz + 4.0) * (x - 1.0 / (4.0 * dz) * System.Math.Sin(4.0 * dz * x));
+            else if (0.125 <= x && x <= 0.875)
+                return dz / (dz + 4.0) * (x - 9.0 / (4.0 * dz) * System.Math.Sin(4.0 * dz / 3.0 * (x + 0.25)) + 2.0 / dz);
+            else if (0.875 < x && x <= 1.0)
+                return dz / (dz + 4.0) * (x - 1.0 / (4.0 * dz) * System.Math.Sin(4.0 * dz * (x - 0.5)) - 1.0) + 1.0;
+            else
+                return double.NaN;
+        }
+
+        protected override double fSymmetricFirstDerivative(double x)
+        {
+            if (0 <= x && x < 0.125)
+                return dz / (dz + 4.0) * (1.0 - System.Math.Cos(4.0 * dz * x));
+            else if (0.125 <= x && x <= 0.875)
+                return dz / (dz + 4.0) * (1.0 - 3.0 * System.Math.Cos(4.0 * dz / 3.0 * (x + 0.25)));
+            else if (0.875 < x && x <= 1.0)
+                return dz / (dz + 4.0) * (1.0 - System.Math.Cos(4.0 * dz * (x - 0.5)));
+            else
+                return double.NaN;
+        }
+
+        protected override double fSymmetricSecondDerivative(double x)
+        {
+            if (0 <= x && x < 0.125)
+                return 4.0 * dz * dz / (dz + 4.0) * System.Math.Sin(4.0 * dz * x);
+            else if (0.125 <= x && x <= 0.875)
+                return 4.0 * dz*dz / (dz + 4.0) * System.Math.Sin(4.0 * dz / 3.0 * (x + 0.25));
+            else if (0.875 < x && x <= 1.0)
+                return 4.0 * dz*dz / (dz + 4.0) * System.Math.Sin(4.0 * dz * (x - 0.5));
+            else
+                return double.NaN;
+        }
+
+        protected override double fSymmetricThirdDerivative(double x, int xIndexInProfile)
+        {
+            if (0 <= x && x < 0.125)
+                return 8.0 * dz * dz * dz / (dz + 4.0) * System.Math.Cos(4.0 * dz * x);
+            else if (0.125 <= x && x <= 0.875)
+                return 8.0 * dz * dz * dz/(3.0*(dz+4.0)) * System.Math.Cos(4.0 * dz / 3.0 * (x + 0.25));
+            else if (0.875 < x && x <= 1.0)
+                return 8.0 * dz * dz * dz / (dz + 4.0) * System.Math.Cos(4.0 * dz * (x - 0.5));
+            else
+                return double.NaN;
+        }
+
+    }
+}

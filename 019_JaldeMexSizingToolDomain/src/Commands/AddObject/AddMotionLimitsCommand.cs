@@ -1,0 +1,81 @@
+using JaldeMex.SizingTool.Domain.DomainModel.Motion;
+using System;
+
+namespace JaldeMex.SizingTool.Domain.Commands.AddObject
+{
+	/// <summary>
+	/// The add motion limits command. It allows to add motion limits to an axis.
+	/// </summary>
+	/// <remarks>This command is called only by the tree of objects.</remarks>
+    internal class AddMotionLimitsCommand : IAddObjectCommand
+    {
+    	#region Members
+		/// <summary>
+		/// The object service
+		/// </summary>
+		private ObjectDomainService objectService;
+		/// <summary>
+		/// The action executed when the command has been executed
+		/// </summary>
+		private Action executedCallback;
+    	#endregion
+		
+		#region Constructor
+		/// <summary>
+		/// Initializes a new instance of the <see cref="AddMotionLimitsCommand"/> class.
+		/// </summary>
+		/// <param name="objectService">The object service.</param>
+		/// <param name="executedCallback">The executed callback.</param>
+		public AddMotionLimitsCommand(ObjectDomainService objectService, Action executedCallback)
+        {
+            this.objectService = objectService;
+			this.executedCallback = executedCallback;
+        }
+		#endregion
+
+		#region Interface implementation
+		/// <summary>
+		/// Executes the command to add object
+		/// </summary>
+		/// <param name="parentObjectIdentifier">The parent object identifier.</param>
+		/// <returns></returns>
+		public Guid Execute(Guid parentObjectIdentifier)
+		{
+          	// Whether only one motion limits object can exist is checked only in CanExecute, not
+          	// here.
+          	Guid identifier = this.objectService.AddObject(parentObjectIdentifier, Enums.AddObjectTypes.MotionLimits);
+			
+		  	if (executedCallback != null)
+			{
+				executedCallback.Invoke();
+			}
+			
+			return identifier;
+		}
+		
+		/// <summary>
+		/// Determines whether this instance can execute the specified parent object identifier.
+		/// </summary>
+		/// <param name="parentObjectIdentifier">The parent object identifier.</param>
+		/// <returns></returns>
+		public bool CanExecute(Guid parentObjectIdentifier)
+		{
+			if(!this.objectService.HasObject(parentObjectIdentifier))
+				return false;
+
+			// An axis can hold at most one motion limits object.
+			if(this.objectService.GetObject(parentObjectIdentifier).GetSizingData() is DomainModel.IAxis)
+			{
+				foreach (Guid childId in this.objectService.GetObject(parentObjectIdentifier).Children)
+				{
+					if (this.objectService.GetObject(childId).GetSizingData() is IMotionLimits)
+						return false;
+				}
+				return true;
+			}
+
+			return false;
+		}
+		#endregion
+    }
+}

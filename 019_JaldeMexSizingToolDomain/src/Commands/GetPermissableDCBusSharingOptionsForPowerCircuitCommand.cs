@@ -1,0 +1,63 @@
+using System;
+using JaldeMex.SizingTool.Domain.Enums;
+using JaldeMex.SizingTool.Domain.ProjectModel;
+using JaldeMex.RepositoryManager.Interfaces;
+namespace JaldeMex.SizingTool.Domain.Commands
+{
+    internal class GetPermissableDCBusSharingOptionsForPowerCircuitCommand : CommandBase, IGetPermissableDCBusSharingOptionsForPowerCircuitCommand
+    {
+        public GetPermissableDCBusSharingOptionsForPowerCircuitCommand(IObjectService objectService, IRepositoryManager repositoryManager)
+            : base(objectService, repositoryManager)
+        {
+        }
+
+        /// <summary>
+        /// The first drive in the power circuit decides the answer. AlwaysOn is checked before
+        /// Possible, so a drive with both flags set gives MandatoryFixed.
+        /// </summary>
+        public DCBusSharingTypes Execute(Guid powerCircuitObjectIdentifier)
+        {
+            if (CanExecute(powerCircuitObjectIdentifier))
+            {
+                var drive = this.GetFirstDriveInWholePowerCircuit(objectService.GetObject(powerCircuitObjectIdentifier) as ProjectPowerCircuitObject);
+                if (drive == null)
+                {
+                    return DCBusSharingTypes.NotPossible;
+                }
+
+                if (drive.DCBusSharingAlwaysOn)
+                {
+                    return DCBusSharingTypes.MandatoryFixed;
+                }
+
+                if (drive.DCBusSharingPossible)
+                {
+                    return DCBusSharingTypes.PossibleOptional;
+                }
+
+                return DCBusSharingTypes.NotPossible;
+            }
+
+            return DCBusSharingTypes.NotPossible;
+        }
+
+        /// <summary>
+        /// False when the circuit is missing or has no drive, so Execute then returns NotPossible.
+        /// </summary>
+        public bool CanExecute(Guid powerCircuitObjectIdentifier)
+        {
+            if (!objectService.HasObject(powerCircuitObjectIdentifier))
+            {
+                return false;
+            }
+
+            var iDrive = this.GetFirstDriveInWholePowerCircuit(objectService.GetObject(powerCircuitObjectIdentifier) as ProjectPowerCircuitObject);
+            if (iDrive == null)
+            {
+                return false;
+            }
+
+            return true;
+        }
+    }
+}

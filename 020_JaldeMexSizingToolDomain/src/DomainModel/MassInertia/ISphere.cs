@@ -1,0 +1,12 @@
+namespace JaldeMex.SizingTool.Domain.DomainModel.MassInertia
+{
+  using JaldeMex.XO.Physics;
+
+  public interface ISphere : IBodyComponent
+  {
+    /// <remarks>
+    /// These units are defined through unit systems.
+    /// </remarks>
+    Length Diameter { get; set; }
+  }
+}

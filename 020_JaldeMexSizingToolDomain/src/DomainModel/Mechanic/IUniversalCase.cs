@@ -1,0 +1,16 @@
+namespace JaldeMex.SizingTool.Domain.DomainModel.Mechanic
+{
+   using JaldeMex.XO.DataTypes;
+   using JaldeMex.XO.Physics;
+   using JaldeMex.SizingTool.Domain.DomainModel.MassInertia;
+
+
+   /// <summary>
+   /// Universal rotary case whose load is given directly as an inertia.
+   /// </summary>
+   public interface IUniversalCase : IRotaryMechanic, ISingleAxisMechanic, ISizing
+   {
+      RangedValue<Inertia> JLoad { get; set; }
+      IBodyComponent[] JLoadBodyObjects { get; set; }
+   }
+}

@@ -1,0 +1,18 @@
+using JaldeMex.XO.Physics;
+using JaldeMex.XO.DataTypes;
+using JaldeMex.SizingTool.Domain.DomainModel.MassInertia;
+
+namespace JaldeMex.SizingTool.Domain.DomainModel.Transformation
+{
+    /// <summary>
+    /// Coupling part that adds inertia and losses but does not change speed.
+    /// </summary>
+    public interface ICoupling : IAdditionalTransmission
+    {
+        /// <summary>
+        /// May be computed from InertiaBodyObjects.
+        /// </summary>
+        RangedValue<Inertia> Inertia { get; set; }
+        IBodyComponent[] InertiaBodyObjects { get; set; }
+    }
+}

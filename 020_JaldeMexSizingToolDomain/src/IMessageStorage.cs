@@ -1,0 +1,9 @@
+using JaldeMex.SizingTool.Domain.Messages;
+
+namespace JaldeMex.SizingTool.Domain
+{
+  public interface IMessageStorage
+  {
+    IMessageCollection Messages { get; }
+  }
+}

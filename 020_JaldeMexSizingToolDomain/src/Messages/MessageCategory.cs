@@ -1,0 +1,12 @@
+namespace JaldeMex.SizingTool.Domain.Messages
+{
+  /// <summary>
+  /// Listed from most to least severe.
+  /// </summary>
+  public enum MessageCategory
+  {
+    Error,
+    Advisory,
+    Information
+  }
+}

@@ -1,0 +1,16 @@
+namespace JaldeMex.SizingTool.Services.BillOfMaterial
+{
+    /// <summary>
+    /// Kind of catalog item; used to group bill of material lines.
+    /// </summary>
+    public enum ReferenceType
+    {
+        Drive,
+        Motor,
+        Gearbox,
+        BrakingResistor,
+        PowerSupply,
+        DistributionBox,
+        ConnectionModule
+    }
+}

@@ -1,0 +1,12 @@
+namespace JaldeMex.SizingTool.SizingDataObjectInterfaces
+{
+    /// <summary>
+    /// How the unit is cooled.
+    /// </summary>
+    public enum CoolingMethod
+    {
+        Passive,
+        Water,
+        Ventilation
+    }
+}
