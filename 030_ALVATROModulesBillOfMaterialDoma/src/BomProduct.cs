@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using ALVATRO.BillOfMaterial.Common.Interface.Product;
-using ALVATRO.BillOfmaterial.Common.Utilities.Domain.Portable.Model;
 
 namespace ALVATRO.Modules.BillOfMaterial.Domain.Model
 {   
