@@ -336,7 +336,7 @@ namespace JaldeMex.ProjectPersistence
                     }
 
                     //<Version>4.0.0.0</Version>
-                    var versionContent = writerSettings != null ? writerSettings.VersionContent : DefaultVersionString;
+                    var versionContent = writerSettings?.VersionContent ?? DefaultVersionString;
                     xmlDictionaryWriter.WriteElementString(VersionElementName, versionContent);
 
                     //<Content type="JaldeMex.SizingTool.Data.SizerProject">

@@ -10,7 +10,10 @@ namespace JaldeMex.RepositoryManager.Interfaces
       /// </summary>
       NotDefined,
       CompleteRepository,
-      ExpandRepository
+      ExpandRepository,
+      ExternalDefault,
+      Extension = ExpandRepository,
+      CompletionOrFallback = CompleteRepository
    }
 
    public interface IRepositoryAttributes
