@@ -9,5 +9,9 @@ namespace Evberen.Velnenex.ISizing
     Pinion,
     Radius,
     Diameter,
+    PITCH,
+    PITCH_CIRCLE_DIAMETER,
+    PITCH_PINION_TTHROUGH_ZR = PITCH,
+    DIAMETER_PINION_DIRECT = PITCH_CIRCLE_DIAMETER,
   }
 }

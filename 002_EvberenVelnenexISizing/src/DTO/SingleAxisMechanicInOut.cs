@@ -516,6 +516,10 @@ namespace Evberen.Velnenex.ISizing.DTO
       AdditionalGearbox,
       BeltPulley,
       Coupling,
+      NoAddGear = NoGear, NONE = NoGear,
+      AdditionalGearWithoutBeltPulleys = AdditionalGearbox, GEAR = AdditionalGearbox,
+      AdditionalGearWithBeltPulleys = BeltPulley, BELT = BeltPulley,
+      AdditionalGearCoupling = Coupling, COUPLING = Coupling,
     }
   }
 }

@@ -209,6 +209,12 @@ namespace Evberen.Velnenex.Motion.Common.Dto
             set => this.shapeFactor = value;
         }
 
+        public double C
+        {
+            get => this.shapeFactor;
+            set => this.shapeFactor = value;
+        }
+
         public int TotalNumberOfPoints
         {
             get => this.totalNumberOfPoints;

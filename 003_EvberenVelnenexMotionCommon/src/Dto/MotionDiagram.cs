@@ -668,8 +668,7 @@ namespace Evberen.Velnenex.Motion.Common.Dto
                 // value.
                 double xStart = double.NegativeInfinity;
 
-				// Uses the raw field, which is null until SegmentList has been read once, and is
-				// also not restored after deserialization.
+				var segmentList = SegmentList;
 				if(segmentList.Count == 0)
 				{
 					xStart = 0;

@@ -55,6 +55,8 @@ namespace Evberen.Velnenex.Motion.Common.Dto
 
 		public int Coefficient { get => coefficient; set => coefficient = value; }
 
+		public int C { get => coefficient; set => coefficient = value; }
+
 		public int Lambda { get => lambda; set => lambda = value; }
 
 		public int SplineInterpolationMode { get => splineInterpolationMode; set => splineInterpolationMode = value; }

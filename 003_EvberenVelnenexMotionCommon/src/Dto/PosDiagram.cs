@@ -36,6 +36,14 @@ namespace Evberen.Velnenex.Motion.Common.Dto
 		}
 
 		/// <summary>
+		/// Only a cam diagram can be exported as ASC.
+		/// </summary>
+		public override System.Text.StringBuilder GetAscFileContent(string toolname, string version)
+		{
+			throw new NotSupportedException();
+		}
+
+		/// <summary>
 		/// Concatenates the per-segment sample arrays in list order; an absent SegmentList yields
 		/// an empty array rather than null.
 		/// </summary>

@@ -113,6 +113,8 @@ namespace Evberen.Velnenex.Motion.Common.Dto
 
 		public InputFieldRangeProperties Coefficient { get => coefficient; set => coefficient = value; }
 
+		public InputFieldRangeProperties C { get => coefficient; set => coefficient = value; }
+
 		public InputFieldRangeProperties Lambda { get => lambda; set => lambda = value; }
 
 		public InputFieldRangeProperties Smooth { get => smooth; set => smooth = value; }

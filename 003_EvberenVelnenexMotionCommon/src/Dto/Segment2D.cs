@@ -71,6 +71,13 @@ namespace Evberen.Velnenex.Motion.Common.Dto
             set { j = value; }
         }
 
+        // Short names used by the motion laws for the same arrays.
+        public double[] X { get => x; set => x = value; }
+        public double[] Y { get => y; set => y = value; }
+        public double[] V { get => v; set => v = value; }
+        public double[] A { get => a; set => a = value; }
+        public double[] J { get => j; set => j = value; }
+
         public double XStart
         {
             get { return xStart; }

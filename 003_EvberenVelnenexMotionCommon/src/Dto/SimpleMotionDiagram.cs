@@ -43,6 +43,14 @@ namespace Evberen.Velnenex.Motion.Common.Dto
             return segmentToCheck is SimpleMotionSegment;
         }
 
+        /// <summary>
+        /// Only a cam diagram can be exported as ASC.
+        /// </summary>
+        public override System.Text.StringBuilder GetAscFileContent(string toolname, string version)
+        {
+            throw new NotSupportedException();
+        }
+
         #region Profiles
 
         /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using Evberen.Velnenex.Sizing.Util.DataStructs;
-using Evberen.Velnenex.Sizing.Util.Helpers;
 
 namespace Evberen.Velnenex.Sizing.Formulae
 {

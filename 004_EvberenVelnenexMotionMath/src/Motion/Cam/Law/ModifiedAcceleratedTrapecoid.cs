@@ -1,7 +1,4 @@
 using System;
-using Evberen.Velnenex.Motion.Math.Motion.Cam.Poly;
-using Evberen.Velnenex.Motion.Math.Motion.Law;
-using Evberen.Velnenex.Motion.Math.Motion.Profile;
 using Evberen.Velnenex.Motion.Common.Dto;
 
 namespace Evberen.Velnenex.Motion.Math.Motion.Cam.Law
