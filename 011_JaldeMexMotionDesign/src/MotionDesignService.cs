@@ -9,7 +9,6 @@ using JaldeMex.XO.Physics;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Single = JaldeMex.XO.Physics.Single;
 using Time = JaldeMex.XO.Physics.Time;
 
 namespace JaldeMex.MotionDesign

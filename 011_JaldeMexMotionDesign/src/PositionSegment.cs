@@ -2,7 +2,6 @@ using System;
 using Evberen.Velnenex.Motion.Common;
 using Evberen.Velnenex.Motion.Common.Dto;
 using Evberen.Velnenex.Motion.Math;
-using JaldeMex.MotionDesign.Contracts.BasicTypes;
 using JaldeMex.XO.DataTypes;
 using JaldeMex.XO.Physics;
 using System.Diagnostics.CodeAnalysis;

@@ -3,9 +3,7 @@ namespace JaldeMex.MotionDesign
   using System;
   using System.Collections.Generic;
   using Evberen.Velnenex.Motion.Common.Dto;
-  using Evberen.Velnenex.Motion.Common.DtoConversionExtensions;
   using Evberen.Velnenex.Motion.Math;
-  using MotionDesign.Services;
   using JaldeMex.XO.DataTypes;
   using JaldeMex.XO.Physics;
 

@@ -1,0 +1,41 @@
+using System.Linq;
+using JaldeMex.MotionDesign;
+using JaldeMex.XO.Physics;
+using Xunit;
+
+namespace MotionSizer.Tests
+{
+    public class MotionDesignTests
+    {
+        private class CamDiagram : ICamDiagram
+        {
+            public ISegment[] Segments { get; set; } = new ISegment[0];
+            public Time CycleTime => new Time(2, Time.Second);
+        }
+
+        [Fact]
+        public void CalculateDiagramProfileJoinsTheCamSegments()
+        {
+            // Two 5th-order polynomial segments: 0 -> 90 over master 0..100, then 90 -> 30 over 100..110.
+            var service = new MotionDesignService(null);
+            var diagram = new CamDiagram();
+            var first = (ICamSegment)service.GetInitializedNewSegment(diagram);
+            first.ProfileType = ProfileType.C5CubicPolynomial;
+            first.YEnd.Value = 90;
+            diagram.Segments = new ISegment[] { first };
+            var second = (ICamSegment)service.GetInitializedNewSegment(diagram);
+            second.ProfileType = ProfileType.C5CubicPolynomial;
+            second.YEnd.Value = 30;
+            diagram.Segments = new ISegment[] { first, second };
+
+            var profile = service.CalculateDiagramProfile(diagram);
+
+            Assert.Equal(0, profile.Y.First(), 6);
+            Assert.Equal(30, profile.Y.Last(), 6);
+            Assert.Equal(0, profile.V.First(), 6);
+            Assert.Equal(0, profile.V.Last(), 6);
+            // Peak of the first segment, 1.875 * 90 / 100 per master unit, scaled to time by 110 / 2 s.
+            Assert.Equal(1.875 * 90 / 100 * 110 / 2, profile.V.Max(), 1);
+        }
+    }
+}
