@@ -370,6 +370,7 @@ namespace JaldeMex.AxisMechanicTransformation
                     samInOut.maingearFactorIndices[0] = gearbox.GearRatio / 2;
                     samInOut.maingearFactorIndices[1] = gearbox.GearRatio;
                     samInOut.maingearFactorIndices[2] = gearbox.GearRatio * 2;
+                    samInOut.selectedMaingearFactorIndex = 1;
                 }
             }
             else
@@ -1109,6 +1110,7 @@ namespace JaldeMex.AxisMechanicTransformation
             result.MotorDriveCombinationRatedTorqueAtFullSpeed = new Torque(samInOut.motorRatedTorque, Torque.NewtonMeter);
             result.MotorDriveCombinationRatedTorqueAtHalfSpeed = new Torque(samInOut.motorRatedTorqueHalfSpeed, Torque.NewtonMeter);
             result.MotorDriveCombinationStandstillTorque = new Torque(samInOut.motorStandstillTorque, Torque.NewtonMeter);
+            result.AdditionalGearRatio = samInOut.addGearInstGearRatio;
 
             result.AtLoadStaticTorque = this.DoubleArrayToTorqueInNewtonMeterArray(samInOut.atLoadStaticTorque);
             result.AtLoadViscoseTorque = this.DoubleArrayToTorqueInNewtonMeterArray(samInOut.atLoadViscoseTorque);
@@ -1774,7 +1776,7 @@ namespace JaldeMex.AxisMechanicTransformation
                     samInOut.leadScrew_fStatic = ((Force)mech.ForceStatic.ConvertTo(Force.Newton)).Value;
                 }
 
-                if (mech.ForceViscous.Value.Equals(ViscousForce.NewtonPerMeterPerSecond))
+                if (mech.ForceViscous.Unit.Equals(ViscousForce.NewtonPerMeterPerSecond))
                 {
                     samInOut.leadScrew_fViscose = mech.ForceViscous.Value;
                 }
@@ -1872,7 +1874,7 @@ namespace JaldeMex.AxisMechanicTransformation
                     samInOut.rackAndPinion_fStatic = ((Force)mech.ForceStatic.ConvertTo(Force.Newton)).Value;
                 }
 
-                if (mech.ForceViscous.Value.Equals(ViscousForce.NewtonPerMeterPerSecond))
+                if (mech.ForceViscous.Unit.Equals(ViscousForce.NewtonPerMeterPerSecond))
                 {
                     samInOut.rackAndPinion_fViscose = mech.ForceViscous.Value;
                 }

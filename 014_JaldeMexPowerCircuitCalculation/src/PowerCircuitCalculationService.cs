@@ -235,6 +235,10 @@ namespace JaldeMex.PowerCircuitCalculation
                 axes.AddRange(GetAxes(module.Axes));
             }
 
+            return PadEmptyProfiles(axes);
+        }
+        private List<Axis> PadEmptyProfiles(List<Axis> axes)
+        {
             // Axes with no speed or torque samples are padded with zero arrays as long as the
             // longest profile in the circuit. This keeps every axis handed to the facade at a
             // common sample count. The n and M lengths are padded independently of each other.
@@ -410,7 +414,7 @@ namespace JaldeMex.PowerCircuitCalculation
         private PowerCircuitIn FillPowerCircuitIntoPowerCircuitIn(ISelfSufficientAxesPowerCircuit powerCircuit)
         {
             PowerCircuitIn powerCircuitIn = new PowerCircuitIn();
-            powerCircuitIn.Axes = GetAxes(powerCircuit.Axes).ToArray();
+            powerCircuitIn.Axes = PadEmptyProfiles(GetAxes(powerCircuit.Axes)).ToArray();
             List<double> cycleTimes = GetCycleTimesInPowerCircuit(powerCircuit);
             List<double> deltaTimes = GetDeltaTimesInPowerCircuit(powerCircuit);
             if (cycleTimes.Count > 0 && Math.Abs(cycleTimes.Min() - cycleTimes.Max()) > 0)

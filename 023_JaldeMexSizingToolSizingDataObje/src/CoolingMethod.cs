@@ -7,6 +7,9 @@ namespace JaldeMex.SizingTool.SizingDataObjectInterfaces
     {
         Passive,
         Water,
-        Ventilation
+        Ventilation,
+        Natural = Passive,
+        Watercooling = Water,
+        ForcedAir = Ventilation
     }
 }

@@ -9,8 +9,7 @@ namespace JaldeMex.SizingTool.SizingDataObjectInterfaces
     /// </summary>
     public interface IVersion : IDataObject
     {
-        [InstanceIdentifier]
-        int DatabaseVersion { get; }
+        int DatabaseVersion { [InstanceIdentifier] get; }
 
         DateTime Date { get; }
 

@@ -10,14 +10,14 @@ namespace JaldeMex.SizingTool.SizingDataObjectInterfaces.Base
 
     public static class Extensions
     {
-        public static string JoinIdentifierValues(this IInstanceIdentifier instanceIdentifier, string separator, IFormatProvider provider = null)
+        public static string JoinIdentifierValues(this IInstanceIdentifier instanceIdentifier, string separator = ",", IFormatProvider provider = null)
         {
             // Invariant culture by default, so the joined text does not depend on the current
             // culture.
             return instanceIdentifier.InstanceIdentifierValues.JoinValues(separator, provider ?? CultureInfo.InvariantCulture);
         }
 
-        public static string JoinIdentifierValues(this IInstanceReference instanceReference, string separator, IFormatProvider provider = null)
+        public static string JoinIdentifierValues(this IInstanceReference instanceReference, string separator = ",", IFormatProvider provider = null)
         {
             return instanceReference.InstanceIdentifierValues.JoinValues(separator, provider ?? CultureInfo.InvariantCulture);
         }
@@ -30,7 +30,7 @@ namespace JaldeMex.SizingTool.SizingDataObjectInterfaces.Base
         /// <summary>
         /// Returns null for null; string.Join then writes an empty entry for it.
         /// </summary>
-        public static string GetStringValue(object value, string separator = null, IFormatProvider provider = null)
+        public static string GetStringValue(this object value, string separator = null, IFormatProvider provider = null)
         {
             if (value == null)
             {

@@ -1,0 +1,10 @@
+using JaldeMex.XO.Physics;
+
+namespace JaldeMex.AxisMechanicTransformation
+{
+    /// <summary>Additional gear.</summary>
+    public interface IAdditionalGear : IAdditionalTransmission
+    {
+        Inertia InertiaGear { get; }
+    }
+}

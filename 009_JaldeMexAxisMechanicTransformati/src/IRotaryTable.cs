@@ -1,0 +1,10 @@
+using JaldeMex.XO.Physics;
+
+namespace JaldeMex.AxisMechanicTransformation
+{
+    /// <summary>Rotary table.</summary>
+    public interface IRotaryTable : IRotaryMechanic
+    {
+        Inertia JLoad { get; }
+    }
+}
