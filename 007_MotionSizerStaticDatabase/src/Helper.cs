@@ -165,14 +165,14 @@ namespace MotionSizer.StaticDatabase
 
         public static readonly char[] splitter = new char[] { ',' };
         /// <summary>
-        /// Parses with the current culture; an empty string or a blank element throws
+        /// Parses with the invariant culture; an empty string or a blank element throws
         /// FormatException, and a decimal comma would split one number in two.
         /// </summary>
-        public static Func<string, IEnumerable<double>> strToDouble = sl => from s in sl.Split(splitter) select double.Parse(s);
+        public static Func<string, IEnumerable<double>> strToDouble = sl => from s in sl.Split(splitter) select double.Parse(s, CultureInfo.InvariantCulture);
         /// <summary>
         /// Throws on any element that is not a whole number or is out of the int range.
         /// </summary>
-        public static Func<string, IEnumerable<int>> strToInt = sl => from s in sl.Split(splitter) select int.Parse(s);
+        public static Func<string, IEnumerable<int>> strToInt = sl => from s in sl.Split(splitter) select int.Parse(s, CultureInfo.InvariantCulture);
 
     }
 }

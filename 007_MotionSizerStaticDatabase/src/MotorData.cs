@@ -1,5 +1,4 @@
 using System;
-using MotionSizer.StaticDatabase.GearBox;
 using JaldeMex.XO.Physics;
 using JaldeMex.SizingTool.SizingDataObjectInterfaces;
 using JaldeMex.SizingTool.SizingDataObjectInterfaces.Base;
@@ -42,6 +41,15 @@ namespace MotionSizer.StaticDatabase
 
         private const string c14 = "BCH2";
         private const string c15 = "Lexium BCH2";
+
+        /// <summary>
+        /// The names the rows of getList1 use for the families above; the MH3 rows take the BMH
+        /// factory.
+        /// </summary>
+        private const string m_BmhFactory = c1, m_BmhRange = c2, m_BshFactory = c3, m_BshRange = c4;
+        private const string m_IlmFactory = c5, m_IlmRange = c6, m_Sh3Factory = c7, m_Sh3Range = c8, m_Mh3Range = c9;
+        private const string m_FceFactory = c10, m_FceRange = c11, m_BmiFactory = c12, m_BmiRange = c13;
+        private const string m_Bch2Factory = c14, m_Bch2Range = c15;
 
         /// <summary>
         /// TorqueConstant, WarningLevelOne/Two and both deration scales are stored as plain doubles

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using JaldeMex.SizingTool.SizingDataObjectInterfaces;
-using JaldeMex.SizingTool.SizingDataObjects.StaticDatabase;
 using JaldeMex.XO.Physics;
 using JaldeMex.RepositoryManager.Interfaces;
 

@@ -1,4 +1,3 @@
-using MotionSizer.StaticDatabase.GearBox;
 using JaldeMex.RepositoryManager.Interfaces;
 using JaldeMex.SizingTool.SizingDataObjectInterfaces;
 using System;

@@ -1,12 +1,6 @@
-using ESVCustomObjectsV2;
-using JaldeMex.SizingTool.SizingDataObjects.InternalData;
 using JaldeMex.SizingTool.StaticDatabase.Contracts;
 using System.Xml.Serialization;
-using MotionSizerStaticDatabase.GearBox;
-using JaldeMex.EntApp.XOPhysics;
 using JaldeMex.SizingTool.SizingDataObjects;
-using JaldeMex.FrameworkInitialization;
-using FrameworkInitialization = MotionUnifiedStaticDatabase.FrameworkInitialization.FrameworkInitialization;
 
 namespace MotionSizer.StaticDatabase
 {

@@ -70,6 +70,8 @@ namespace MotionSizer.StaticDatabase
         }
     }
 
+    // Second copy of Helper and its delegates; the assembly builds the one in Helper.cs (007).
+#if false
     internal static class Helper
     {
         internal static IEnumerable<T> convert<T>(List<string> serachItems, IEnumerable<Tuple<string, Lazy<T>>> data)
@@ -173,4 +175,5 @@ namespace MotionSizer.StaticDatabase
 
 
     internal delegate IEnumerable<T> converterDelegate<T>(List<string> serachItems, IEnumerable<Tuple<string, Lazy<T>>> data);
+#endif
 }

@@ -22,7 +22,7 @@ namespace JaldeMex.SizingTool.SizingDataObjects.DataObjects
         private IInstanceReference[] compatibleCentralPowerSupplies;
         private IInstanceReference[] compatibleConnectionModules;
         private IInstanceReference[] compatibleBrakingResistors;
-        private int[] validDriveCategoriesInSamePowerCircuit;
+        private int[] validDriveCategoriesInSamePowerCircuit = new int[0];
 
         [Column(Name = "ID")]
         public int Id { get; set; }

@@ -451,7 +451,7 @@ namespace JaldeMex.SizingTool.SizingDbPlugin
                 return (object[])identifier?.InstanceIdentifierValues;
             if (correspondingEmptyObject == null)
                 throw new Exception(
-                    $"Could not resolve data object (IDataObject) for type '{correspondingEmptyObject.GetType().ToString()}'.");
+                    "Could not resolve data object (IDataObject).");
 
             
             // Names and values must be the same length, so that names and values pair up by

@@ -19,7 +19,7 @@ namespace JaldeMex.SizingTool.SizingDbPlugin
     /// </summary>
     internal class StaticSizingDbServices
     {
-        public StaticSizingDbServices(Version requiredDatabaseSoftwareVersion)
+        public StaticSizingDbServices(System.Version requiredDatabaseSoftwareVersion)
         {
             _requiredDatabaseSoftwareVersion = requiredDatabaseSoftwareVersion;
         }
@@ -296,7 +296,7 @@ namespace JaldeMex.SizingTool.SizingDbPlugin
                                                          }
                                                  }
                                              },
-                                         null);
+                                         (IEnumerable<IInstanceReference>)null);
             }
             catch (Exception)
             {
@@ -342,6 +342,6 @@ namespace JaldeMex.SizingTool.SizingDbPlugin
                                                                    };
 
         private readonly Dictionary<string, Assembly> _checkedRepositories = new Dictionary<string, Assembly>();
-        private readonly Version _requiredDatabaseSoftwareVersion;
+        private readonly System.Version _requiredDatabaseSoftwareVersion;
     }
 }

@@ -13,7 +13,7 @@ namespace JaldeMex.SizingTool.SizingDbPlugin.Helpers
     /// </summary>
     internal static class InterfaceToConnectorInstanceHelper
     {
-        public static IDbConnector GetDbConnectorInstance<T>(string repositoryGroupIdentifier, bool internalUse = false)
+        public static IDbConnector GetDbConnectorInstance<T>(string repositoryGroupIdentifier = null, bool internalUse = false)
         {
             // Picks the first registered interface that T is assignable to, so a T implementing
             // several listed interfaces gets whichever comes first in dictionary order.
@@ -70,12 +70,12 @@ namespace JaldeMex.SizingTool.SizingDbPlugin.Helpers
         private static Dictionary<Type, DbConnectorInfo> GetRepositoryConnector(string repositoryGroupIdentifier)
         {
             // With a null identifier, the first group already created is reused. If no group
-            // exists yet, a null key is passed on, and Dictionary throws ArgumentNullException on
-            // it.
+            // exists yet, a group with an empty key is created.
             if ((repositoryGroupIdentifier == null) && (_repositoryConnectors.Any()))
             {
                 return _repositoryConnectors.First().Value;
             }
+            repositoryGroupIdentifier = repositoryGroupIdentifier ?? string.Empty;
 
             CreateRepositoryConnectors(repositoryGroupIdentifier);
             return _repositoryConnectors.FirstOrDefault(keyValuePair => keyValuePair.Key == repositoryGroupIdentifier).Value;
