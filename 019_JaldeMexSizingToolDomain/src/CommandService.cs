@@ -10,19 +10,20 @@ using JaldeMex.ProjectPersistence;
 using JaldeMex.RepositoryManager.Interfaces;
 using JaldeMex.SizingTool.Domain.Commands;
 using JaldeMex.SizingTool.Domain.Commands.AddObject;
-using JaldeMex.SizingTool.Domain.Commands.AddObject.SubProjectObject;
 using JaldeMex.SizingTool.Domain.Commands.CutCopyPaste;
 using JaldeMex.SizingTool.Domain.Commands.Export;
 using JaldeMex.SizingTool.Domain.Commands.Import;
 using JaldeMex.SizingTool.Domain.Commands.PowerCircuit;
 using JaldeMex.SizingTool.Domain.DomainModel;
-using JaldeMex.SizingTool.Domain.DomainModel.Diagram;
 using JaldeMex.SizingTool.Domain.DomainModel.Motion;
 using JaldeMex.SizingTool.Domain.DomainModel.SizingResult;
 using JaldeMex.SizingTool.Domain.Enums;
 using JaldeMex.SizingTool.Domain.Events;
 using JaldeMex.SizingTool.Domain.ProjectModel;
 using JaldeMex.SizingTool.SizingDataObjectInterfaces;
+using ICamSegment = JaldeMex.SizingTool.Domain.DomainModel.Motion.ICamSegment;
+using IDiagram = JaldeMex.SizingTool.Domain.DomainModel.Motion.IDiagram;
+using UserDefinedProfile = JaldeMex.SizingTool.Domain.DomainModel.Motion.UserDefinedProfile;
 
 namespace JaldeMex.SizingTool.Domain
 {
@@ -242,7 +243,7 @@ namespace JaldeMex.SizingTool.Domain
         {
             // A default project is built only when the sizing project was actually created.
             var newSizingProjectIdentifier = objectService.AddObject(objectService.RootNode.Identifier,
-                                                                           AddObjectTypes.SizingProject);
+                                                                           AddObjectTypes.Machine);
             if (!newSizingProjectIdentifier.Equals(Guid.Empty))
             {
                 var addAxisCommand = GetAddObjectCommand(AddObjectTypes.Axis);
@@ -256,7 +257,7 @@ namespace JaldeMex.SizingTool.Domain
 
                 // The group identifier is not checked directly. The CanExecute of the
                 // power-circuit command is the only gate on it.
-                var newPowerCircuitGroupIdentifier = objectService.AddObject(newSizingProjectIdentifier, AddObjectTypes.PowerCircuitGroup);
+                var newPowerCircuitGroupIdentifier = objectService.AddObject(newSizingProjectIdentifier, AddObjectTypes.PowerCircuits);
                 var addPowerCircuitCommand = GetAddObjectCommand(AddObjectTypes.PowerCircuit);
                 if (addPowerCircuitCommand != null && addPowerCircuitCommand.CanExecute(newPowerCircuitGroupIdentifier))
                 {
@@ -425,7 +426,7 @@ namespace JaldeMex.SizingTool.Domain
                     return new AddCamMotionDiagramCommand(this.objectService, this.motionDesignService, this.mechanicTransformationService, this.nameCheckingService, this.deviceRepositoryManager, this.powerCircuitCalculationService, this.OnCommandExecuted);
                 case AddObjectTypes.CamSegment:
                     return new AddCamSegmentCommand(this.objectService, this.motionDesignService, this.mechanicTransformationService, this.deviceRepositoryManager, powerCircuitCalculationService, this.OnCommandExecuted);
-                case AddObjectTypes.ModuleGroup:
+                case AddObjectTypes.Module:
                     return new AddModuleGroupCommand(this.objectService, this.OnCommandExecuted);
                 case AddObjectTypes.PositionDiagram:
                     return new AddPositionDiagramCommand(this.objectService, this.motionDesignService, mechanicTransformationService, this.nameCheckingService, this.deviceRepositoryManager, this.powerCircuitCalculationService, this.OnCommandExecuted);
@@ -435,7 +436,7 @@ namespace JaldeMex.SizingTool.Domain
                     return new AddSimpleMotionDiagramCommand(objectService, motionDesignService, mechanicTransformationService, nameCheckingService, this.deviceRepositoryManager, this.powerCircuitCalculationService, this.OnCommandExecuted);
                 case AddObjectTypes.SimpleMotionSegment:
                     return new AddSimpleMotionSegmentCommand(this.objectService, this.motionDesignService, mechanicTransformationService, this.deviceRepositoryManager, this.powerCircuitCalculationService, this.OnCommandExecuted);
-                case AddObjectTypes.SizingReserve:
+                case AddObjectTypes.SizingReserves:
                     return new AddSizingReserveCommand(this.objectService, this.OnCommandExecuted);
                 case AddObjectTypes.MotionLimits:
                     return new AddMotionLimitsCommand(this.objectService, this.OnCommandExecuted);
@@ -443,11 +444,11 @@ namespace JaldeMex.SizingTool.Domain
                     return new AddAxisEnvironmentCommand(this.objectService, this.OnCommandExecuted);
                 case AddObjectTypes.PowerCircuit:
                     return new AddPowerCircuitCommand(this.objectService, this.OnCommandExecuted);
-                case AddObjectTypes.ConnectionModule:
+                case AddObjectTypes.PowerCircuitConnectionModule:
                     return new AddConnectionModuleCommand(this.objectService, this.deviceRepositoryManager, this.OnCommandExecuted);
                 default:
-                    // AddObjectTypes values not listed here, such as SizingProject and
-                    // PowerCircuitGroup, throw. Those objects are added directly through the
+                    // AddObjectTypes values not listed here, such as Machine and
+                    // PowerCircuits, throw. Those objects are added directly through the
                     // object service.
                     throw new NotImplementedException();
             }

@@ -12,6 +12,7 @@ using JaldeMex.SizingTool.Domain.Messages;
 using JaldeMex.SizingTool.Domain.ProjectModel;
 using JaldeMex.SizingTool.SizingDataObjectInterfaces;
 using JaldeMex.XO.Physics;
+using Resources = JaldeMex.SizingTool.Domain.Messages.Resources;
 
 namespace JaldeMex.SizingTool.Domain
 {

@@ -779,40 +779,40 @@ namespace JaldeMex.SizingTool.Domain
 
             switch (newObjectType)
             {
-                case ReplaceObjectTypes.UniversalAxis:
+                case ReplaceObjectTypes.UniversalCaseSingleAxisMechanic:
                     newObject = new ProjectSingleAxisMechanicObject(new UniversalCase());
                     break;
-                case ReplaceObjectTypes.RotaryTable:
+                case ReplaceObjectTypes.RotaryTableSingleAxisMechanic:
                     newObject = new ProjectSingleAxisMechanicObject(new RotaryTable());
                     break;
-                case ReplaceObjectTypes.RackAndPinion:
+                case ReplaceObjectTypes.RackAndPinionSingleAxisMechanic:
                     newObject = new ProjectSingleAxisMechanicObject(new RackAndPinion());
                     break;
-                case ReplaceObjectTypes.NipRoll:
+                case ReplaceObjectTypes.NipRollSingleAxisMechanic:
                     newObject = new ProjectSingleAxisMechanicObject(new NipRoll());
                     break;
-                case ReplaceObjectTypes.LeadScrew:
+                case ReplaceObjectTypes.LeadScrewSingleAxisMechanic:
                     newObject = new ProjectSingleAxisMechanicObject(new LeadScrew());
                     break;
-                case ReplaceObjectTypes.CrankMechanicRotary:
+                case ReplaceObjectTypes.RotaryCrankSingleAxisMechanic:
                     newObject = new ProjectSingleAxisMechanicObject(new CrankMechanicRotary());
                     break;
-                case ReplaceObjectTypes.CrankMechanicLinear:
+                case ReplaceObjectTypes.LinearCrankSingleAxisMechanic:
                     newObject = new ProjectSingleAxisMechanicObject(new CrankMechanicLinear());
                     break;
-                case ReplaceObjectTypes.ConveyorBelt:
+                case ReplaceObjectTypes.ConveyorBeltSingleAxisMechanic:
                     newObject = new ProjectSingleAxisMechanicObject(new ConveyorBelt());
                     break;
-                case ReplaceObjectTypes.AdditionalGear:
+                case ReplaceObjectTypes.AdditionalGearTransmission:
                     newObject = new ProjectAdditionalTransmissionObject(new AdditionalGear());
                     break;
-                case ReplaceObjectTypes.BeltPulley:
+                case ReplaceObjectTypes.BeltPulleyTransmission:
                     newObject = new ProjectAdditionalTransmissionObject(new BeltPulley());
                     break;
-                case ReplaceObjectTypes.Coupling:
+                case ReplaceObjectTypes.CouplingTransmission:
                     newObject = new ProjectAdditionalTransmissionObject(new Coupling());
                     break;
-                case ReplaceObjectTypes.NoAdditionalGear:
+                case ReplaceObjectTypes.NoAdditionalGearTransmission:
                     newObject = new ProjectAdditionalTransmissionObject(new NoAdditionalGear());
                     break;
                 default:

@@ -181,7 +181,7 @@ namespace JaldeMex.SizingTool.Domain
 
             this.RaiseEvent(this.ProjectCreating);
             // Guid.Empty as parent adds the project as the root node.
-            this.objectService.AddObject(Guid.Empty, Enums.AddObjectTypes.Project);
+            this.objectService.AddObject(Guid.Empty, Enums.AddObjectTypes.Root);
             this.RaiseEvent(this.ProjectRootCreated);
 
             this.IsProjectOpen = true;

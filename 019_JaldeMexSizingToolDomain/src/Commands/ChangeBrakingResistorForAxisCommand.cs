@@ -9,6 +9,8 @@ using JaldeMex.RepositoryManager.Interfaces;
 using JaldeMex.SizingTool.SizingDataObjectInterfaces;
 using JaldeMex.PowerCircuitCalculation;
 using System.Linq;
+using IAxis = JaldeMex.SizingTool.Domain.DomainModel.IAxis;
+using IPowerCircuit = JaldeMex.SizingTool.Domain.DomainModel.Electrics.IPowerCircuit;
 namespace JaldeMex.SizingTool.Domain.Commands
 {
     internal class ChangeBrakingResistorForAxisCommand : CommandBase, IChangeBrakingResistorForAxisCommand

@@ -14,6 +14,11 @@ using Material_LC = JaldeMex.MassInertia.IMaterial;
 using Material_DM = JaldeMex.SizingTool.Domain.DomainModel.MassInertia.IMaterial;
 using BC_Implementation = JaldeMex.SizingTool.Domain.DomainModel.MassInertia.BodyComponent;
 using Material_Implementation = JaldeMex.SizingTool.Domain.DomainModel.MassInertia.Material;
+using IConeFrustum = JaldeMex.MassInertia.IConeFrustum;
+using ICuboid = JaldeMex.MassInertia.ICuboid;
+using ICylinder = JaldeMex.MassInertia.ICylinder;
+using ISphere = JaldeMex.MassInertia.ISphere;
+using IUserDefined = JaldeMex.MassInertia.IUserDefined;
 
 namespace JaldeMex.SizingTool.Domain.Commands
 {

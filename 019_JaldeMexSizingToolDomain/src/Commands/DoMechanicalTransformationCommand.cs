@@ -13,12 +13,14 @@ namespace JaldeMex.SizingTool.Domain.Commands
     using JaldeMex.SizingTool.Domain.DomainModel.Sizing;
     using JaldeMex.SizingTool.Domain.DomainModel.SizingResult;
     using JaldeMex.SizingTool.Domain.DomainModel.Transformation;
-    using JaldeMex.SizingTool.Domain.DomainModelTransformers;
     using JaldeMex.SizingTool.Domain.Enums;
     using JaldeMex.SizingTool.Domain.ProjectModel;
     using JaldeMex.SizingTool.Domain.SpecialSizingDevices;
     using JaldeMex.SizingTool.SizingDataObjectInterfaces;
     using JaldeMex.XO.Physics;
+    using IAxis = JaldeMex.SizingTool.Domain.DomainModel.IAxis;
+    using SingleAxisResult = JaldeMex.SizingTool.Domain.DomainModel.SizingResult.SingleAxisResult;
+    using SingleAxisResultSummary = JaldeMex.SizingTool.Domain.DomainModel.SizingResult.SingleAxisResultSummary;
 
     /// <summary>
     /// This class calculates the mechanical transformations and stores the results within a clone of the specified project object.

@@ -13,7 +13,7 @@ namespace JaldeMex.SizingTool.Domain.Commands
 
         /// <summary>
         /// The first drive in the power circuit decides the answer. AlwaysOn is checked before
-        /// Possible, so a drive with both flags set gives MandatoryFixed.
+        /// Possible, so a drive with both flags set gives AlwaysOn.
         /// </summary>
         public DCBusSharingTypes Execute(Guid powerCircuitObjectIdentifier)
         {
@@ -22,27 +22,27 @@ namespace JaldeMex.SizingTool.Domain.Commands
                 var drive = this.GetFirstDriveInWholePowerCircuit(objectService.GetObject(powerCircuitObjectIdentifier) as ProjectPowerCircuitObject);
                 if (drive == null)
                 {
-                    return DCBusSharingTypes.NotPossible;
+                    return DCBusSharingTypes.None;
                 }
 
                 if (drive.DCBusSharingAlwaysOn)
                 {
-                    return DCBusSharingTypes.MandatoryFixed;
+                    return DCBusSharingTypes.AlwaysOn;
                 }
 
                 if (drive.DCBusSharingPossible)
                 {
-                    return DCBusSharingTypes.PossibleOptional;
+                    return DCBusSharingTypes.Possible;
                 }
 
-                return DCBusSharingTypes.NotPossible;
+                return DCBusSharingTypes.None;
             }
 
-            return DCBusSharingTypes.NotPossible;
+            return DCBusSharingTypes.None;
         }
 
         /// <summary>
-        /// False when the circuit is missing or has no drive, so Execute then returns NotPossible.
+        /// False when the circuit is missing or has no drive, so Execute then returns None.
         /// </summary>
         public bool CanExecute(Guid powerCircuitObjectIdentifier)
         {

@@ -9,6 +9,8 @@ using JaldeMex.SizingTool.Domain.DomainModel.Electrics;
 using JaldeMex.SizingTool.Domain.DomainModel.Motion;
 using JaldeMex.SizingTool.Domain.ProjectModel;
 using JaldeMex.SizingTool.Domain.Commands.PowerCircuit;
+using IDiagram = JaldeMex.SizingTool.Domain.DomainModel.Motion.IDiagram;
+using ICamSegment = JaldeMex.SizingTool.Domain.DomainModel.Motion.ICamSegment;
 
 namespace JaldeMex.SizingTool.Domain.Commands
 {

@@ -5,6 +5,7 @@ using JaldeMex.MotionDesign;
 using JaldeMex.NameChecking;
 using JaldeMex.SizingTool.Domain.DomainModel.Motion;
 using JaldeMex.SizingTool.Domain.ProjectModel;
+using IUserDefinedProfile = JaldeMex.SizingTool.Domain.DomainModel.Motion.IUserDefinedProfile;
 
 namespace JaldeMex.SizingTool.Domain.Commands
 {

@@ -6,6 +6,7 @@ using JaldeMex.SizingTool.Domain.DomainModel.Mechanic;
 using JaldeMex.SizingTool.Domain.DomainModel.Transformation;
 using JaldeMex.SizingTool.Domain.Enums;
 using JaldeMex.SizingTool.Domain.ProjectModel;
+using IAdditionalTransmission = JaldeMex.SizingTool.Domain.DomainModel.Transformation.IAdditionalTransmission;
 
 namespace JaldeMex.SizingTool.Domain.Commands
 {
@@ -53,8 +54,8 @@ namespace JaldeMex.SizingTool.Domain.Commands
 		}
 		/// <summary>
 		/// Only certain target types are allowed for each current type. Single-axis mechanics
-		/// accept pushrods, spindle, rack, belts, crank and roller screw. Additional transmissions
-		/// accept the transmission kinds plus spindle, rack and belts.
+		/// accept the single-axis mechanic kinds. Additional transmissions accept the transmission
+		/// kinds.
 		/// </summary>
 		public bool CanExecute(Guid objectIdentifier)
 		{
@@ -65,28 +66,24 @@ namespace JaldeMex.SizingTool.Domain.Commands
 
 			if (sizingData is SingleAxisMechanic)
 			{
-				if (this.newProjectObjectType.Equals(ReplaceObjectTypes.LinearPushrod)
-				 || this.newProjectObjectType.Equals(ReplaceObjectTypes.BendingPushrod)
-				 || this.newProjectObjectType.Equals(ReplaceObjectTypes.SpindleDriveMechanic)
-				 || this.newProjectObjectType.Equals(ReplaceObjectTypes.RackPinion)
-				 || this.newProjectObjectType.Equals(ReplaceObjectTypes.TimingBeltMechanic)
-				 || this.newProjectObjectType.Equals(ReplaceObjectTypes.SyncBeltMechanic)
-				 || this.newProjectObjectType.Equals(ReplaceObjectTypes.CrankMechanic)
-				 || this.newProjectObjectType.Equals(ReplaceObjectTypes.RollerScrew))
+				if (this.newProjectObjectType.Equals(ReplaceObjectTypes.UniversalCaseSingleAxisMechanic)
+				 || this.newProjectObjectType.Equals(ReplaceObjectTypes.RotaryTableSingleAxisMechanic)
+				 || this.newProjectObjectType.Equals(ReplaceObjectTypes.RackAndPinionSingleAxisMechanic)
+				 || this.newProjectObjectType.Equals(ReplaceObjectTypes.NipRollSingleAxisMechanic)
+				 || this.newProjectObjectType.Equals(ReplaceObjectTypes.LeadScrewSingleAxisMechanic)
+				 || this.newProjectObjectType.Equals(ReplaceObjectTypes.RotaryCrankSingleAxisMechanic)
+				 || this.newProjectObjectType.Equals(ReplaceObjectTypes.LinearCrankSingleAxisMechanic)
+				 || this.newProjectObjectType.Equals(ReplaceObjectTypes.ConveyorBeltSingleAxisMechanic))
 					return true;
 				else
 					return false;
 			}
 			else if (sizingData is IAdditionalTransmission)
 			{
-				if (this.newProjectObjectType.Equals(ReplaceObjectTypes.NoAdditionalTransmissionMechanic)
-				 || this.newProjectObjectType.Equals(ReplaceObjectTypes.LinearTransmission)
-				 || this.newProjectObjectType.Equals(ReplaceObjectTypes.PlanetaryTransmission)
-				 || this.newProjectObjectType.Equals(ReplaceObjectTypes.DifferentialTransmission)
-				 || this.newProjectObjectType.Equals(ReplaceObjectTypes.SpindleDriveMechanic)
-				 || this.newProjectObjectType.Equals(ReplaceObjectTypes.RackPinion)
-				 || this.newProjectObjectType.Equals(ReplaceObjectTypes.TimingBeltMechanic)
-				 || this.newProjectObjectType.Equals(ReplaceObjectTypes.SyncBeltMechanic))
+				if (this.newProjectObjectType.Equals(ReplaceObjectTypes.AdditionalGearTransmission)
+				 || this.newProjectObjectType.Equals(ReplaceObjectTypes.BeltPulleyTransmission)
+				 || this.newProjectObjectType.Equals(ReplaceObjectTypes.CouplingTransmission)
+				 || this.newProjectObjectType.Equals(ReplaceObjectTypes.NoAdditionalGearTransmission))
 					return true;
 				else
 					return false;

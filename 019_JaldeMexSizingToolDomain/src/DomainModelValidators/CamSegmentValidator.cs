@@ -4,6 +4,7 @@ namespace JaldeMex.SizingTool.Domain.DomainModelValidators
     using System.Linq;
     using JaldeMex.MotionDesign;
     using JaldeMex.SizingTool.Domain.DomainModel.Motion;
+    using ICamSegment = JaldeMex.SizingTool.Domain.DomainModel.Motion.ICamSegment;
 
     /// <summary>
     /// Checks one cam segment on its own, without reference to its neighbours.

@@ -43,18 +43,18 @@ namespace JaldeMex.SizingTool.Domain.ProjectModel
                     addObject = new ProjectSingleAxisDeviceBundleObject(new SingleAxisDeviceBundle());
                     break;
 
-                case AddObjectTypes.ModuleGroup:
+                case AddObjectTypes.Module:
                     addObject = new ProjectModuleGroupObject(new ModuleGroup());
                     break;
 
-                case AddObjectTypes.CamDiagram:
+                case AddObjectTypes.CamMotionDiagram:
                     addObject = new ProjectCamDiagramObject(new CamDiagram());
                     break;
 
                 // Uses the same node and diagram class as CamDiagram, only with a newton unit.
                 // This makes the diagram a force-over-position profile: LoadProfile yields Force
                 // values and Y yields nothing.
-                case AddObjectTypes.CamDiagramForcePosition:
+                case AddObjectTypes.CamLoadDiagram:
                     addObject = new ProjectCamDiagramObject(new CamDiagram { Unit = Force.Newton });
                     break;
 
@@ -64,7 +64,7 @@ namespace JaldeMex.SizingTool.Domain.ProjectModel
 
                 // Segments of position diagrams and of simple motion diagrams share one node class
                 // and differ only in the segment object they wrap.
-                case AddObjectTypes.Segment:
+                case AddObjectTypes.PositionSegment:
                     addObject = new ProjectSegmentObject(new PositionSegment());
                     break;
 
@@ -72,7 +72,7 @@ namespace JaldeMex.SizingTool.Domain.ProjectModel
                     addObject = new ProjectSimpleMotionDiagramObject(new SimpleMotionDiagram());
                     break;
 
-                case AddObjectTypes.SimpleMotionDiagramSegment:
+                case AddObjectTypes.SimpleMotionSegment:
                     addObject = new ProjectSegmentObject(new SimpleMotionSegment());
                     break;
 
@@ -89,12 +89,12 @@ namespace JaldeMex.SizingTool.Domain.ProjectModel
                     break;
 
                 // A new mechanic starts as UniversalCase.
-                case AddObjectTypes.SingleAxisMechanic:
+                case AddObjectTypes.UniversalCaseSingleAxisMechanic:
                     addObject = new ProjectSingleAxisMechanicObject(new UniversalCase());
                     break;
 
                 // A new transmission starts as NoAdditionalGear.
-                case AddObjectTypes.AdditionalTransmission:
+                case AddObjectTypes.NoAdditionalGear:
                     addObject = new ProjectAdditionalTransmissionObject(new NoAdditionalGear());
                     break;
 

@@ -145,7 +145,7 @@ namespace JaldeMex.SizingTool.Domain.ProjectModel
       {
          get
          {
-            return Domain.Resources.AxisOnlyText;
+            return Resources.AxisOnlyText;
          }
       }
 

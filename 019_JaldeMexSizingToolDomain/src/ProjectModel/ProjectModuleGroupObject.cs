@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Security.Permissions;
 using System.Xml.Serialization;
 using JaldeMex.SizingTool.Domain.DomainModel;
-using JaldeMex.SizingTool.Domain.DomainModel.Bus;
 using JaldeMex.SizingTool.Domain.DomainModel.Electrics;
 
 
@@ -84,7 +83,7 @@ namespace JaldeMex.SizingTool.Domain.ProjectModel
       {
          get
          {
-            return Domain.Resources.ModuleGroupOnlyText;
+            return Resources.ModuleGroupOnlyText;
          }
       }
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using JaldeMex.SizingTool.Domain.Contracts;
 
 using System.Runtime.Serialization;
 

@@ -58,7 +58,7 @@ namespace JaldeMex.SizingTool.Domain.ProjectModel
       {
          get
          {
-            return Domain.Resources.DefaultPosDiagramName;
+            return Resources.DefaultPosDiagramName;
          }
       }
 

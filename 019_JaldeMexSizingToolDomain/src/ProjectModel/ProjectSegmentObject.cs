@@ -85,7 +85,7 @@ namespace JaldeMex.SizingTool.Domain.ProjectModel
       {
          get
          {
-            return Domain.Resources.SegmentDefaultName;
+            return Resources.SegmentDefaultName;
          }
       }
 

@@ -4,6 +4,8 @@ using System.Runtime.Serialization;
 using JaldeMex.MotionDesign;
 using JaldeMex.SizingTool.Domain.DomainModel.Motion;
 using ISimpleMotionSegment = JaldeMex.SizingTool.Domain.DomainModel.Motion.ISimpleMotionSegment;
+using ISimpleMotionDiagram = JaldeMex.MotionDesign.ISimpleMotionDiagram;
+using ISegment = JaldeMex.MotionDesign.ISegment;
 
 #pragma warning disable RECS0029
 

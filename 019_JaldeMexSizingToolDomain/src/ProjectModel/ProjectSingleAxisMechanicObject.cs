@@ -68,7 +68,7 @@ namespace JaldeMex.SizingTool.Domain.ProjectModel
       {
          get
          {
-            return Domain.Resources.DefaultMechanicName;
+            return Resources.DefaultMechanicName;
          }
       }
       #endregion

@@ -13,7 +13,7 @@ namespace JaldeMex.SizingTool.Domain.Commands
     /// Sizes the axis over all candidate combinations and reports progress; returns one summary per
     /// result.
     /// </summary>
-    IEnumerable<ISingleAxisResultSummary> Execute(
+    IEnumerable<DomainModel.SizingResult.ISingleAxisResultSummary> Execute(
       Guid axisObjectIdentifier,
       IEnumerable<IMotor> motorIdentifiers,
       IEnumerable<IDrive> driveIdentifiers,

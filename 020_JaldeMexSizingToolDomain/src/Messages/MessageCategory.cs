@@ -6,7 +6,7 @@ namespace JaldeMex.SizingTool.Domain.Messages
   public enum MessageCategory
   {
     Error,
-    Advisory,
+    Warning,
     Information
   }
 }

@@ -8,8 +8,8 @@ using JaldeMex.PowerCircuitCalculation;
 namespace JaldeMex.SizingTool.Domain.Commands.AddObject
 {
     /// <summary>
-    /// Add a module group node to the tree. That node has the friendly name <c>Axis</c>. Its children are a driving
-    /// object and a motor group object, which holds a <see cref="IMotor">motor</see> object.
+    /// Add an axis node to the tree. Its children are a single-axis mechanic and the additional transmissions,
+    /// which hold one transmission.
     /// The minimum neccessary requirement for executing this command is that the parent node is
     /// a <see cref="IMachine">machine</see> node or a <see cref="IModuleGroup">module group</see> node.
     /// </summary>
@@ -55,24 +55,23 @@ namespace JaldeMex.SizingTool.Domain.Commands.AddObject
         }
 
         /// <summary>
-        /// Add an axis to the given parent node. That axis will be the module group axis with a child driving object
-        /// and a child motor group object holding a motor object.
+        /// Add an axis to the given parent node, with a single-axis mechanic child and an additional transmissions
+        /// child holding one transmission.
         /// </summary>
         /// <param name="parentObjectIdentifier">The identifier of the parent object</param>
         /// <returns>The GUID of the newly created object</returns>
         public Guid Execute(System.Guid parentObjectIdentifier)
         {
-            // The module group is created first because its returned identifier is the parent of
+            // The axis is created first because its returned identifier is the parent of
             // every later node and is the value this method returns.
-            var motorDriveGroup = this.objectService.AddObject(parentObjectIdentifier, AddObjectTypes.ModuleGroup);
-            this.objectService.AddObject(motorDriveGroup, AddObjectTypes.Driving);
-            // The motor group's identifier is kept so the motor can be placed under it; the
-            // driving object's identifier is not needed again.
-            var motorGroup = this.objectService.AddObject(motorDriveGroup, AddObjectTypes.MotorGroup);
-            this.objectService.AddObject(motorGroup, AddObjectTypes.Motor);
+            var axis = this.objectService.AddObject(parentObjectIdentifier, AddObjectTypes.Axis);
+            this.objectService.AddObject(axis, AddObjectTypes.UniversalCaseSingleAxisMechanic);
+            // The additional transmissions node holds one transmission, by default none.
+            var additionalTransmissions = this.objectService.AddObject(axis, AddObjectTypes.AdditionalTransmissions);
+            this.objectService.AddObject(additionalTransmissions, AddObjectTypes.NoAdditionalGear);
 
-            // It might be neccessary to do a different transformation here. As the drive group axis parameters are the default ones, there should be no issue ...
-            new DoMechanicalTransformationCommand(this.objectService, this.mechanicTransformationService, this.repositoryManager, this.powerCircuitCalculationService, null).Execute(motorDriveGroup);
+            // The transformation adds the result and the device bundle children.
+            new DoMechanicalTransformationCommand(this.objectService, this.mechanicTransformationService, this.repositoryManager, this.powerCircuitCalculationService, null).Execute(axis);
 
             // The transformation runs before the callback so the UI refreshes only once the new
             // axis and its transformed values are in place.
@@ -81,9 +80,7 @@ namespace JaldeMex.SizingTool.Domain.Commands.AddObject
                 this.executedCallback();
             }
 
-            // The identifier returned is that of the axis module group, not of the motor or
-            // driving child.
-            return motorDriveGroup;
+            return axis;
         }
 
         /// <summary>

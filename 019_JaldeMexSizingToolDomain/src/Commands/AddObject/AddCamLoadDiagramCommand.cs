@@ -17,7 +17,7 @@ namespace JaldeMex.SizingTool.Domain.Commands.AddObject
 
 		internal override AddObjectTypes DiagramType
 		{
-			get { return AddObjectTypes.CamLoad; }
+			get { return AddObjectTypes.CamLoadDiagram; }
 		}
 
 		/// <summary>

@@ -53,7 +53,7 @@ namespace JaldeMex.SizingTool.Domain.Commands.AddObject
 		{
           	// The new module takes the first connection module from the device database, and the
           	// first compatible distribution box when one exists.
-          	Guid identifier = this.objectService.AddObject(parentObjectIdentifier, Enums.AddObjectTypes.ConnectionModule);
+          	Guid identifier = this.objectService.AddObject(parentObjectIdentifier, Enums.AddObjectTypes.PowerCircuitConnectionModule);
 
 			// Automatically define the module and the distribution box
 			IPowerCircuitConnectionModule connectionModule = this.objectService.GetObject(identifier).GetSizingData() as IPowerCircuitConnectionModule;
@@ -112,7 +112,7 @@ namespace JaldeMex.SizingTool.Domain.Commands.AddObject
 			{
 				// Allow to add a connection module only in existing power circuit
 				if (projectObject is ProjectModel.ProjectPowerCircuitObject &&
-						projectObject.IsPossibleToAddChildOfType(typeof(IPowerCircuitConnectionModule)))
+						projectObject.IsPossibleToAddChildOfType(typeof(IPowerCircuitConnectionModule), false))
 					return true;
 			}
 			

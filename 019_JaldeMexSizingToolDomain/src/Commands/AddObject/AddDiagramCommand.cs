@@ -103,7 +103,7 @@ namespace JaldeMex.SizingTool.Domain.Commands.AddObject
 
 			// Dynamic load diagrams get a name that is unique among the axis's children, for
 			// example a second one gets a different name from the first.
-			if (this.DiagramType.Equals(AddObjectTypes.DynamicLoadDiagram))
+			if (this.DiagramType.Equals(AddObjectTypes.CamLoadDiagram))
 			{
 				this.objectService.RenameObject(identifier,
 											    this.nameCheckingService.GetUniqueName(ProjectModel.Resources.DefaultDynamicLoadDiagramName,
@@ -127,7 +127,7 @@ namespace JaldeMex.SizingTool.Domain.Commands.AddObject
 				if (diagram != null && singleAxisMechanic != null)
 				{
 					bool unitChanged = false;
-					if (this.DiagramType.Equals(AddObjectTypes.DynamicLoadDiagram))
+					if (this.DiagramType.Equals(AddObjectTypes.CamLoadDiagram))
 					{
 						// A load diagram on a rotary mechanic is always set to newton meters;
 						// otherwise it is set to newtons, and only when it is not already in
@@ -221,7 +221,7 @@ namespace JaldeMex.SizingTool.Domain.Commands.AddObject
 				// do ME TRF
 				bool callMETransformation = false;
 				// update active diagram
-				if (this.DiagramType.Equals(AddObjectTypes.DynamicLoadDiagram))
+				if (this.DiagramType.Equals(AddObjectTypes.CamLoadDiagram))
 				{
 					// A new diagram becomes the active one only when the axis has none yet; an
 					// existing active diagram is never replaced.

@@ -41,7 +41,7 @@ namespace JaldeMex.SizingTool.Domain.Commands.AddObject
 		public Guid Execute(Guid parentObjectIdentifier)
 		{
             // Module groups can be nested, because a module group is itself a valid parent.
-            Guid identifier = this.objectService.AddObject(parentObjectIdentifier, Enums.AddObjectTypes.ModuleGroup);
+            Guid identifier = this.objectService.AddObject(parentObjectIdentifier, Enums.AddObjectTypes.Module);
 			
 		  	if (executedCallback != null)
 			{

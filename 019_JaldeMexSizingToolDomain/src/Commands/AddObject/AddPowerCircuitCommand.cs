@@ -41,12 +41,7 @@ namespace JaldeMex.SizingTool.Domain.Commands.AddObject
 		/// <returns>Indentifier of new power circuit object that has just been added</returns>
 		public Guid Execute(Guid parentObjectIdentifier)
 		{
-			// The power circuit is created with its two group children straight away, so the
-			// circuit never exists in the tree without them.
 			Guid identifier = this.objectService.AddObject(parentObjectIdentifier, Enums.AddObjectTypes.PowerCircuit);
-			// The identifiers of the groups are not returned; only the circuit's is.
-			this.objectService.AddObject(identifier, Domain.Enums.AddObjectTypes.ConnectionModulesGroup);
-			this.objectService.AddObject(identifier, Domain.Enums.AddObjectTypes.CentralPowerSupplyGroup);
 
 			if (executedCallback != null)
 			{

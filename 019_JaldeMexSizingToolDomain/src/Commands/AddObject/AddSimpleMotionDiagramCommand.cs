@@ -24,7 +24,7 @@ namespace JaldeMex.SizingTool.Domain.Commands.AddObject
         /// <summary>
         /// Selects the point-to-point motion diagram type for the base command.
         /// </summary>
-        internal override AddObjectTypes DiagramType => AddObjectTypes.PTPMotionDiagram;
+        internal override AddObjectTypes DiagramType => AddObjectTypes.SimpleMotionDiagram;
 
         /// <summary>
         /// Called with the new diagram's identifier so that it gets an initial simple motion

@@ -6,6 +6,7 @@ using JaldeMex.SizingTool.Domain.ProjectModel;
 using JaldeMex.AxisMechanicTransformation;
 using JaldeMex.RepositoryManager.Interfaces;
 using JaldeMex.PowerCircuitCalculation;
+using IAxis = JaldeMex.SizingTool.Domain.DomainModel.IAxis;
 
 namespace JaldeMex.SizingTool.Domain.Commands.AddObject
 {

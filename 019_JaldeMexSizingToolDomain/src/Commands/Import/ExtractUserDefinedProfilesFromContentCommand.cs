@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using JaldeMex.MotionDesign;
 using JaldeMex.SizingTool.Domain.DomainModel.Motion;
 using IUserDefinedProfile = JaldeMex.SizingTool.Domain.DomainModel.Motion.IUserDefinedProfile;
+using UserDefinedProfile = JaldeMex.SizingTool.Domain.DomainModel.Motion.UserDefinedProfile;
 
 namespace JaldeMex.SizingTool.Domain.Commands.Import
 {

@@ -13,7 +13,7 @@ namespace JaldeMex.SizingTool.Domain.Commands.Import
 	{
 		internal override AddObjectTypes DiagramType
 		{
-			get { return AddObjectTypes.CamLoad; }
+			get { return AddObjectTypes.CamLoadDiagram; }
 		}
 
 		public ImportCamLoadDiagramCommand(ObjectDomainService objectService, IMotionDesignService motionDesignService, INameCheckingService nameCheckingService, Action executedCallback)

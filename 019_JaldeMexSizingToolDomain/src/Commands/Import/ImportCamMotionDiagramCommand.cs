@@ -13,7 +13,7 @@ namespace JaldeMex.SizingTool.Domain.Commands.Import
 	{
 		internal override AddObjectTypes DiagramType
 		{
-			get { return AddObjectTypes.CamMotion; }
+			get { return AddObjectTypes.CamMotionDiagram; }
 		}
 
 		public ImportCamMotionDiagramCommand(ObjectDomainService objectService, IMotionDesignService motionDesignService, INameCheckingService nameCheckingService, Action executedCallback)

@@ -62,10 +62,10 @@ namespace JaldeMex.SizingTool.Domain.Commands.Import
 			{
 				// With no profiles yet, an empty container node may still exist under the root, so
 				// it is looked up before a new one is created.
-				existingRootNode = objectService.RootNode.Children.OfType<ProjectUserDefinedProfilesObject>().FirstOrDefault();
+				existingRootNode = objectService.RootNode.ChildrenObjects.OfType<ProjectUserDefinedProfilesObject>().FirstOrDefault();
 				if (existingRootNode == null)
 				{
-					projectSettingsIdentifier = objectService.AddObject(objectService.RootNode.Identifier, AddObjectTypes.ProjectUserDefinedProfilesRoot);
+					projectSettingsIdentifier = objectService.AddObject(objectService.RootNode.Identifier, AddObjectTypes.UserDefinedProfiles);
 				}
 				else
 				{

@@ -77,7 +77,7 @@ namespace JaldeMex.SizingTool.Domain.Commands.PowerCircuit
 
             //we have to have a results node to write back into
             var resultsNode = powerCircuitObject.ChildrenObjects.OfType<ProjectPowerCircuitMainsGridResultObject>().FirstOrDefault() ?? objectService.GetObject(objectService.AddObject(powerCircuitObject.Identifier, AddObjectTypes.PowerCircuitMainsGridResult)) as ProjectPowerCircuitMainsGridResultObject;
-            var intermediateCircuitResultsNode = powerCircuitObject.ChildrenObjects.OfType<ProjectIntermediateCircuitResultsObject>().FirstOrDefault() ?? objectService.GetObject(objectService.AddObject(powerCircuitObject.Identifier, AddObjectTypes.PowerCircuitIntermediateCircuitsResults)) as ProjectIntermediateCircuitResultsObject;
+            var intermediateCircuitResultsNode = powerCircuitObject.ChildrenObjects.OfType<ProjectIntermediateCircuitResultsObject>().FirstOrDefault() ?? objectService.GetObject(objectService.AddObject(powerCircuitObject.Identifier, AddObjectTypes.IntermediateCircuitResults)) as ProjectIntermediateCircuitResultsObject;
             List<IIntermediateCircuitResult> intermediateCircuitResultsList = new List<IIntermediateCircuitResult>();
             PowerCircuitCalculation.IPowerCircuitResult powerCircuitResult = null;
             var powerCircuitValidator = new PowerCircuitValidator(powerCircuitObject, powerCircuit, objectService, deviceRepositoryManager);
@@ -534,10 +534,10 @@ namespace JaldeMex.SizingTool.Domain.Commands.PowerCircuit
                     var option = dcBusSharingCommand.Execute(powerCircuitObject.Identifier);
                     switch (option)
                     {
-                        case DCBusSharingTypes.uncoupled:
+                        case DCBusSharingTypes.None:
                             powerCircuit.IsIntermediateCircuitCoupled = false;
                             break;
-                        case DCBusSharingTypes.coupled:
+                        case DCBusSharingTypes.AlwaysOn:
                             powerCircuit.IsIntermediateCircuitCoupled = true;
                             break;
                         default:

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using JaldeMex.PowerCircuitCalculation;
-using JaldeMex.SizingTool.Domain.DomainModel.Common;
 using JaldeMex.SizingTool.Domain.DomainModel.Motion;
 using JaldeMex.SizingTool.Domain.DomainModel.SizingResult;
 using JaldeMex.SizingTool.SizingDataObjectInterfaces;

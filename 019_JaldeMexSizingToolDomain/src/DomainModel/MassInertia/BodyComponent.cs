@@ -38,17 +38,17 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.MassInertia
         public BodyComponent(JaldeMex.MassInertia.IBodyComponent bodycomponent)
             : base(bodycomponent)
         {
-            // Only Add and Sub are mapped; any other source value leaves Operation at its field
+            // Only Addition and Subtraction are mapped; any other source value leaves Operation at its field
             // default.
             switch (bodycomponent.Operation)
             {
-                case JaldeMex.MassInertia.BodyOperation.Add:
+                case JaldeMex.MassInertia.BodyOperation.Addition:
                     // The fully qualified name and the short name BodyOperation name the same
                     // domain enum inside this namespace.
-                    this.Operation = SizingTool.Domain.DomainModel.MassInertia.BodyOperation.Add;
+                    this.Operation = SizingTool.Domain.DomainModel.MassInertia.BodyOperation.Addition;
                     break;
-                case JaldeMex.MassInertia.BodyOperation.Sub:
-                    this.Operation = BodyOperation.Sub;
+                case JaldeMex.MassInertia.BodyOperation.Subtraction:
+                    this.Operation = BodyOperation.Subtraction;
                     break;
             }
         }

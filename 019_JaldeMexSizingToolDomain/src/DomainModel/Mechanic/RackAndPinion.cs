@@ -56,17 +56,17 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Mechanic
 		{
 			pitch = pitch ?? new RangedValue<Length>(new Length(20, Length.Millimeter), new Length(0, Length.Meter), new Length(Double.PositiveInfinity, Length.Meter));
 			numberOfTeeth = numberOfTeeth ?? new RangedValue<double>(20, 0, Double.PositiveInfinity);
-            massLoad = massLoad ?? new RangedValue<Mass>(new Mass(0, Mass.Kilogram), new Mass(0, Mass.Kilogram), new Mass(Double.PositiveInfinity, Mass.Kilogram), true);
+            massLoad = massLoad ?? new RangedValue<Mass>(new Mass(0, Mass.Kilogram), new Mass(0, Mass.Kilogram), new Mass(Double.PositiveInfinity, Mass.Kilogram), true, true);
 			massLoadBodyObjects = massLoadBodyObjects ?? new BodyComponent[0];
-			massRack = massRack ?? new RangedValue<Mass>(new Mass(0, Mass.Kilogram), new Mass(0, Mass.Kilogram), new Mass(Double.PositiveInfinity, Mass.Kilogram), true);
+			massRack = massRack ?? new RangedValue<Mass>(new Mass(0, Mass.Kilogram), new Mass(0, Mass.Kilogram), new Mass(Double.PositiveInfinity, Mass.Kilogram), true, true);
 			massRackBodyObjects = massRackBodyObjects ?? new BodyComponent[0];
-			inertiaAdditional = inertiaAdditional ?? new RangedValue<Inertia>(new Inertia(0, Inertia.KilogramSquareCentimeter), new Inertia(0, Inertia.KilogramSquareCentimeter), new Inertia(Double.PositiveInfinity, Inertia.KilogramSquareCentimeter), true);
+			inertiaAdditional = inertiaAdditional ?? new RangedValue<Inertia>(new Inertia(0, Inertia.KilogramSquareCentimeter), new Inertia(0, Inertia.KilogramSquareCentimeter), new Inertia(Double.PositiveInfinity, Inertia.KilogramSquareCentimeter), true, true);
 			inertiaAdditionalBodyObjects = inertiaAdditionalBodyObjects ?? new BodyComponent[0];
 			inclinationAngle = inclinationAngle ?? new RangedValue<PlaneAngle>(new PlaneAngle(0, PlaneAngle.Degree), new PlaneAngle(-90, PlaneAngle.Degree), new PlaneAngle(90, PlaneAngle.Degree));
 			pinionDiameter = pinionDiameter ?? new RangedValue<Length>(new Length(20, Length.Millimeter), new Length(0, Length.Millimeter), new Length(Double.PositiveInfinity, Length.Millimeter));
 			// An enum member absent from the saved data reads back as its default value. Any value
-			// that equals InvalidValue is turned into Transmission here.
-			feedConstantCalculationMethod = (feedConstantCalculationMethod != FeedConstantCalculationMethod.InvalidValue) ? feedConstantCalculationMethod : FeedConstantCalculationMethod.Transmission; }
+			// that equals None is turned into Pinion here.
+			feedConstantCalculationMethod = (feedConstantCalculationMethod != FeedConstantCalculationMethod.None) ? feedConstantCalculationMethod : FeedConstantCalculationMethod.Pinion; }
 
 		#region Properties
 		/// <summary>
@@ -137,8 +137,8 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Mechanic
 		}
 
 		/// <summary>
-		/// Maps the domain enum onto the transformation enum by name. Any value without a case,
-		/// including InvalidValue, maps to the transformation InvalidValue.
+		/// Maps the domain enum onto the transformation enum: Pinion (pitch times teeth) and Diameter.
+		/// Any value without a case maps to the transformation InvalidValue.
 		/// </summary>
 		JaldeMex.AxisMechanicTransformation.FeedConstantCalculationMethod TransformationInterfaces.IRackAndPinion.FeedConstantCalculationMethod
 		{
@@ -146,12 +146,10 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Mechanic
 			{
 				switch(FeedConstantCalculationMethod)
 				{
-					case FeedConstantCalculationMethod.ExpertParameter:
-						return TransformationInterfaces.FeedConstantCalculationMethod.ExpertParameter;
-					case FeedConstantCalculationMethod.Transmission:
-						return TransformationInterfaces.FeedConstantCalculationMethod.Transmission;
-					case FeedConstantCalculationMethod.Mechanic:
-						return TransformationInterfaces.FeedConstantCalculationMethod.Mechanic;
+					case FeedConstantCalculationMethod.Pinion:
+						return TransformationInterfaces.FeedConstantCalculationMethod.PITCH_PINION_TTHROUGH_ZR;
+					case FeedConstantCalculationMethod.Diameter:
+						return TransformationInterfaces.FeedConstantCalculationMethod.DIAMETER_PINION_DIRECT;
 					default:
 						return TransformationInterfaces.FeedConstantCalculationMethod.InvalidValue;
 				}

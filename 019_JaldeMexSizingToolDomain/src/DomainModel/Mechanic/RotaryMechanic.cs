@@ -21,13 +21,13 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Mechanic
 		/// stays null.
 		/// </summary>
 		[DataMember(Name="FeedConstant")]
-		RangedValue<FeedConstant> feedConstant = new RangedValue<FeedConstant>(new FeedConstant(360, FeedConstant.DegreePerRotation), new FeedConstant(0, FeedConstant.DegreePerRotation), new FeedConstant(Double.PositiveInfinity, FeedConstant.DegreePerRotation));
+		RangedValue<FeedConstant> feedConstant = new RangedValue<FeedConstant>(new FeedConstant(360, XO.Physics.FeedConstant.DegreePerRotation), new FeedConstant(0, XO.Physics.FeedConstant.DegreePerRotation), new FeedConstant(Double.PositiveInfinity, XO.Physics.FeedConstant.DegreePerRotation));
 		[DataMember(Name="MStatic")]
 		RangedValue<Torque> mStatic = new RangedValue<Torque>(new Torque(0, Torque.NewtonMeter), new Torque(Double.NegativeInfinity, Torque.NewtonMeter), new Torque(Double.PositiveInfinity, Torque.NewtonMeter));
 		[DataMember(Name="Friction")]
-		RangedValue<Torque> friction = new RangedValue<Torque>(new Torque(0, Torque.NewtonMeter), new Torque(0, Torque.NewtonMeter), new Torque(Double.PositiveInfinity, Torque.NewtonMeter), true);
+		RangedValue<Torque> friction = new RangedValue<Torque>(new Torque(0, Torque.NewtonMeter), new Torque(0, Torque.NewtonMeter), new Torque(Double.PositiveInfinity, Torque.NewtonMeter), true, true);
 		[DataMember(Name="MViscous")]
-		RangedValue<ViscousTorque> mViscous = new RangedValue<ViscousTorque>(new ViscousTorque(0, ViscousTorque.NewtonMeterPer1000RevolutionsPerSecond), new ViscousTorque(0, ViscousTorque.NewtonMeterPer1000RevolutionsPerSecond), new ViscousTorque(Double.PositiveInfinity, ViscousTorque.NewtonMeterPer1000RevolutionsPerSecond), true);
+		RangedValue<ViscousTorque> mViscous = new RangedValue<ViscousTorque>(new ViscousTorque(0, ViscousTorque.NewtonMeterPer1000RevolutionsPerSecond), new ViscousTorque(0, ViscousTorque.NewtonMeterPer1000RevolutionsPerSecond), new ViscousTorque(Double.PositiveInfinity, ViscousTorque.NewtonMeterPer1000RevolutionsPerSecond), true, true);
 
 		protected RotaryMechanic() : base() { }
 

@@ -3,10 +3,8 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Motion
     using System;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
-    using JaldeMex.SizingTool.Domain.DomainModel.Exceptions;
     using JaldeMex.XO.DataTypes;
     using JaldeMex.XO.Physics;
-    using JaldeMex.XO.Physics.WellKnownUnits;
 
     /// <summary>
     /// Defines the <see cref="CamSegment" />

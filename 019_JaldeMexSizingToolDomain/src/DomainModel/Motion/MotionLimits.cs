@@ -2,10 +2,8 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Motion
 {
     using System;
     using System.Runtime.Serialization;
-    using JaldeMex.SizingTool.Domain.DomainModel.Exceptions;
     using JaldeMex.XO.DataTypes;
     using JaldeMex.XO.Physics;
-    using JaldeMex.XO.Physics.WellKnownUnits;
 
     /// <summary>
     /// Defines the <see cref="MotionLimits" />

@@ -1,5 +1,4 @@
 using JaldeMex.MotionDesign;
-using JaldeMex.SizingTool.Domain.DomainModel.PowerCircuit;
 using JaldeMex.XO.DataTypes;
 using JaldeMex.XO.Physics;
 using System;
@@ -22,7 +21,7 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Motion
         /// field means a deserializer writes it directly and bypasses the checks in the setter.
         /// </summary>
         [DataMember(Name = "DwellTime")]
-        private RangedValue<JaldeMex.XO.Physics.Time> dwellTime = new RangedValue<JaldeMex.XO.Physics.Time>(new Time(0, Time.Second), new Time(0.0, Time.Second), new Time(double.PositiveInfinity, Time.Second), true);
+        private RangedValue<JaldeMex.XO.Physics.Time> dwellTime = new RangedValue<JaldeMex.XO.Physics.Time>(new Time(0, Time.Second), new Time(0.0, Time.Second), new Time(double.PositiveInfinity, Time.Second), true, true);
         public RangedValue<JaldeMex.XO.Physics.Time> DwellTime
         {
             get

@@ -3,7 +3,6 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Motion
     using System.Runtime.Serialization;
     using JaldeMex.XO.DataTypes;
     using JaldeMex.XO.Physics;
-    using JaldeMex.XO.Physics.WellKnownUnits;
 
     /// <summary>
     /// Defines the <see cref="SimpleMotionDiagram" />

@@ -1,7 +1,5 @@
 using System.Runtime.Serialization;
 using JaldeMex.AxisMechanicTransformation;
-using JaldeMex.SizingTool.Domain.DomainModel.Sizing.CommercialReferences;
-using IAxisEnvironment = JaldeMex.SizingTool.Domain.Contracts.Sizing.IAxisEnvironment;
 using AutoMapper;
 
 
@@ -24,7 +22,7 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Sizing
       {
          mapper = new MapperConfiguration(cfg =>
          {
-            cfg.CreateMap<JaldeMex.AxisMechanicTransformation.IDeviceEnvironmentVariables, AxisEnvironment>();
+            cfg.CreateMap<DeviceEnvironmentVariables, JaldeMex.AxisMechanicTransformation.IDeviceEnvironmentVariables>();
          }).CreateMapper();
       }
       /// <summary>

@@ -1,4 +1,3 @@
-using JaldeMex.SizingTool.DomainModel.Sizing;
 
 using System.Runtime.Serialization;
 

@@ -3,7 +3,6 @@ using System.Linq;
 using AutoMapper;
 using JaldeMex.AxisMechanicTransformation;
 using JaldeMex.RepositoryManager.Interfaces;
-using JaldeMex.SizingTool.Domain.DomainModel.ParameterDescriptors;
 using JaldeMex.SizingTool.SizingDataObjectInterfaces;
 using JaldeMex.SizingTool.SizingDataObjectInterfaces.Base;
 using JaldeMex.XO.Physics;

@@ -1,5 +1,4 @@
 using JaldeMex.RepositoryManager.Interfaces;
-using JaldeMex.SizingTool.Domain.Contracts.SizingResult;
 using JaldeMex.XO.Physics;
 
 namespace JaldeMex.SizingTool.Domain.DomainModel.SizingResult

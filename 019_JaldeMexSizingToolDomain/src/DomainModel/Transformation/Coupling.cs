@@ -38,7 +38,7 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Transformation
         /// Inertia defaults to 0 kg·cm² with no upper bound.
         /// </summary>
         [DataMember(Name = "Inertia")]
-        private RangedValue<Inertia> inertia = new RangedValue<Inertia>(new Inertia(0, Inertia.KilogramSquareCentimeter), new Inertia(0, Inertia.KilogramSquareCentimeter), new Inertia(double.PositiveInfinity, Inertia.KilogramSquareCentimeter), true, false);
+        private RangedValue<Inertia> inertia = new RangedValue<Inertia>(new Inertia(0, XO.Physics.Inertia.KilogramSquareCentimeter), new Inertia(0, XO.Physics.Inertia.KilogramSquareCentimeter), new Inertia(double.PositiveInfinity, XO.Physics.Inertia.KilogramSquareCentimeter), true, false);
         /// <summary>
         /// Gets or sets the inertia of the coupling
         /// </summary>

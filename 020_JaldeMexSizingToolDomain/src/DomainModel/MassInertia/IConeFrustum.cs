@@ -5,7 +5,7 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.MassInertia
   /// <summary>
   /// Unequal diameters give a cone frustum; equal ones a cylinder.
   /// </summary>
-  public interface IConeFrustum : IBodyComponent
+  public interface IConeFrustum : IBodyComponent, JaldeMex.MassInertia.IConeFrustum
   {
     /// <remarks>
     /// These units are defined through unit systems.

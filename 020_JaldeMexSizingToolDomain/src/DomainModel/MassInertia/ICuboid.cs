@@ -2,7 +2,7 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.MassInertia
 {
   using JaldeMex.XO.Physics;
 
-  public interface ICuboid : IBodyComponent
+  public interface ICuboid : IBodyComponent, JaldeMex.MassInertia.ICuboid
   {
     /// <remarks>
     /// These units are defined through unit systems.

@@ -2,7 +2,7 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.MassInertia
 {
   using JaldeMex.XO.Physics;
 
-  public interface ICylinder : IBodyComponent
+  public interface ICylinder : IBodyComponent, JaldeMex.MassInertia.ICylinder
   {
     /// <remarks>
     /// These units are defined through unit systems.

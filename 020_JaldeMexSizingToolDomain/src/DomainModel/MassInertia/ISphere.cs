@@ -2,7 +2,7 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.MassInertia
 {
   using JaldeMex.XO.Physics;
 
-  public interface ISphere : IBodyComponent
+  public interface ISphere : IBodyComponent, JaldeMex.MassInertia.ISphere
   {
     /// <remarks>
     /// These units are defined through unit systems.

@@ -2,7 +2,7 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.MassInertia
 {
   using JaldeMex.XO.Physics;
 
-    public interface IUserDefined : IBodyComponent
+    public interface IUserDefined : IBodyComponent, JaldeMex.MassInertia.IUserDefined
     {
       /// <remarks>
       /// These units are defined through unit systems.

@@ -4,7 +4,7 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Mechanic
   using JaldeMex.XO.DataTypes;
   using JaldeMex.XO.Physics;
 
-  public interface IConveyorBelt : ILinearMechanic, ISingleAxisMechanic
+  public interface IConveyorBelt : ILinearMechanic, ISingleAxisMechanic, JaldeMex.AxisMechanicTransformation.IConveyorBelt
     {
         /// <summary>
         /// Each value below is a range; the matching BodyObjects array holds bodies it may be

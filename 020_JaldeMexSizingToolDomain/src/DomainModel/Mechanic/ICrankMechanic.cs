@@ -9,7 +9,7 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Mechanic
    /// Crank mechanism with the same per-value pattern as the other mechanics: a ranged value for
    /// each quantity, plus the body objects it can be built from.
    /// </summary>
-   public interface ICrankMechanic : ISingleAxisMechanic, ISizing
+   public interface ICrankMechanic : ISingleAxisMechanic, ISizing, JaldeMex.AxisMechanicTransformation.ICrankMechanic
    {
       RangedValue<Length> Radius { get; set; }
       RangedValue<Length> PushRod { get; set; }

@@ -8,7 +8,7 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Mechanic
    /// <summary>
    /// Lead screw axis; the feed per motor revolution comes from Pitch.
    /// </summary>
-   public interface ILeadScrew : ILinearMechanic, ISingleAxisMechanic, ISizing
+   public interface ILeadScrew : ILinearMechanic, ISingleAxisMechanic, ISizing, JaldeMex.AxisMechanicTransformation.ILeadScrew
    {
       RangedValue<Length> Pitch { get; set; }
       RangedValue<Quotient> Efficency { get; set; }

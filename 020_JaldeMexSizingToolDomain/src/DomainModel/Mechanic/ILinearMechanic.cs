@@ -7,7 +7,7 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Mechanic
    /// <summary>
    /// Base for mechanics whose load acts along a line, so loads are given as forces.
    /// </summary>
-   public interface ILinearMechanic : ISingleAxisMechanic, ISizing
+   public interface ILinearMechanic : ISingleAxisMechanic, ISizing, JaldeMex.AxisMechanicTransformation.ILinearMechanic
    {
       RangedValue<Force> ForceStatic { get; set; }
       RangedValue<Force> ForceFriction { get; set; }

@@ -8,7 +8,7 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Mechanic
    /// <summary>
    /// Nip roll drive that moves a web between a driver roll and a driven roll.
    /// </summary>
-   public interface INipRoll : ILinearMechanic, ISingleAxisMechanic, ISizing
+   public interface INipRoll : ILinearMechanic, ISingleAxisMechanic, ISizing, JaldeMex.AxisMechanicTransformation.INipRoll
    {
       RangedValue<Length> DiameterDriverRoll { get; set; }
       RangedValue<Mass> MassLoad { get; set; }

@@ -9,7 +9,7 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Mechanic
    /// Rack and pinion axis whose feed constant comes from either pitch and tooth count or pinion
    /// diameter.
    /// </summary>
-   public interface IRackAndPinion : ILinearMechanic, ISingleAxisMechanic, ISizing
+   public interface IRackAndPinion : ILinearMechanic, ISingleAxisMechanic, ISizing, JaldeMex.AxisMechanicTransformation.IRackAndPinion
    {
       RangedValue<Length> Pitch { get; set; }
       RangedValue<double> NumberOfTeeth { get; set; }

@@ -7,7 +7,7 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Mechanic
    /// <summary>
    /// Base for rotary mechanics, so loads are given as torques rather than forces.
    /// </summary>
-   public interface IRotaryMechanic : ISingleAxisMechanic, ISizing
+   public interface IRotaryMechanic : ISingleAxisMechanic, ISizing, JaldeMex.AxisMechanicTransformation.IRotaryMechanic
    {
       RangedValue<FeedConstant> FeedConstant { get; set; }
       /// <summary>

@@ -8,7 +8,7 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Mechanic
    /// <summary>
    /// Rotary table whose load is given directly as an inertia.
    /// </summary>
-   public interface IRotaryTable : IRotaryMechanic, ISingleAxisMechanic, ISizing
+   public interface IRotaryTable : IRotaryMechanic, ISingleAxisMechanic, ISizing, JaldeMex.AxisMechanicTransformation.IRotaryTable
    {
       RangedValue<Inertia> JLoad { get; set; }
       /// <summary>

@@ -6,7 +6,7 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Mechanic
    /// <summary>
    /// Common base of all single-axis mechanics; it exposes the unit of the feed constant.
    /// </summary>
-   public interface ISingleAxisMechanic : ISizing
+   public interface ISingleAxisMechanic : ISizing, JaldeMex.AxisMechanicTransformation.ISingleAxisMechanic
    {
       FeedConstantUnit FeedConstantUnit { get; }
       /// <summary>

@@ -8,7 +8,7 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Mechanic
    /// <summary>
    /// Universal rotary case whose load is given directly as an inertia.
    /// </summary>
-   public interface IUniversalCase : IRotaryMechanic, ISingleAxisMechanic, ISizing
+   public interface IUniversalCase : IRotaryMechanic, ISingleAxisMechanic, ISizing, JaldeMex.AxisMechanicTransformation.IUniversalCase
    {
       RangedValue<Inertia> JLoad { get; set; }
       IBodyComponent[] JLoadBodyObjects { get; set; }

@@ -10,7 +10,7 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Motion
    /// <summary>
    /// One segment of a cam profile.
    /// </summary>
-   public interface ICamSegment : ISegment, ISizing
+   public interface ICamSegment : ISegment, ISizing, JaldeMex.MotionDesign.ICamSegment
    {
       RangedValue<double> XStart { get; set; }
       /// <summary>

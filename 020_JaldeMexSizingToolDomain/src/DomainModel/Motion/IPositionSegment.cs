@@ -8,7 +8,7 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Motion
    /// <summary>
    /// Positioning move limited by maximum velocity, acceleration, deceleration and jerk.
    /// </summary>
-   public interface IPositionSegment : ISegment, ISizing
+   public interface IPositionSegment : ISegment, ISizing, JaldeMex.MotionDesign.IPositionSegment
    {
       InputFieldMode VEndInputFieldMode { get; set; }
       InputFieldMode AEndInputFieldMode { get; set; }

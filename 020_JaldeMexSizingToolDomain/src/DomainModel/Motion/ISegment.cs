@@ -1,6 +1,6 @@
 namespace JaldeMex.SizingTool.Domain.DomainModel.Motion
 {
-   public interface ISegment : ISizing
+   public interface ISegment : ISizing, JaldeMex.MotionDesign.ISegment
    {
       double[] XValues { get; set; }
       double[] YValues { get; set; }

@@ -10,7 +10,7 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Motion
    /// <summary>
    /// Simple motion segment built from start and end values plus a smoothing factor.
    /// </summary>
-   public interface ISimpleMotionSegment : ISegment, ISizing
+   public interface ISimpleMotionSegment : ISegment, ISizing, JaldeMex.MotionDesign.ISimpleMotionSegment
    {
       /// <summary>
       /// Changes the unit of the position-based values.

@@ -7,7 +7,7 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Motion
    /// <summary>
    /// Stored user-defined profile as sample points.
    /// </summary>
-   public interface IUserDefinedProfile : ISizing
+   public interface IUserDefinedProfile : ISizing, JaldeMex.MotionDesign.IUserDefinedProfile
    {
       /// <summary>
       /// X and Y lists are paired by index.

@@ -6,7 +6,7 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Sizing
    /// <summary>
    /// Safety reserves applied when checking motor and gearbox limits.
    /// </summary>
-   public interface ISizingReserves : ISizing
+   public interface ISizingReserves : ISizing, JaldeMex.AxisMechanicTransformation.ISizingReserves
    {
       Torque MotorMaxTorqueReserve { get; set; }
       Torque MotorRatedTorqueReserve { get; set; }

@@ -1,7 +1,6 @@
 using JaldeMex.AxisMechanicTransformation;
 using JaldeMex.RepositoryManager.Interfaces;
 using JaldeMex.XO.Physics;
-using JaldeMex.MotionDesign.Contracts;
 using JaldeMex.XO.DataTypes;
 
 

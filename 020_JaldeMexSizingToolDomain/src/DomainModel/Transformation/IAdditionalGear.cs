@@ -8,7 +8,7 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Transformation
     /// Additional gear stage whose inertia is set either directly or through its list of body
     /// components.
     /// </summary>
-    public interface IAdditionalGear : IAdditionalTransmission
+    public interface IAdditionalGear : IAdditionalTransmission, JaldeMex.AxisMechanicTransformation.IAdditionalGear
     {
         /// <summary>
         /// Writable ratio, while Ratio from IAdditionalTransmission can only be read;

@@ -6,7 +6,7 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Transformation
     /// <summary>
     /// Shared data for every extra transmission part placed between the load and the motor.
     /// </summary>
-    public interface IAdditionalTransmission : ISizing
+    public interface IAdditionalTransmission : ISizing, JaldeMex.AxisMechanicTransformation.IAdditionalTransmission
     {
         /// <summary>
         /// Efficiency given as a ranged quotient, so a tolerance can be kept together with the

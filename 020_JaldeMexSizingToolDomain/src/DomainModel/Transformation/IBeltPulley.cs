@@ -8,7 +8,7 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Transformation
     /// Belt drive whose ratio follows from the driver and driven pulley diameters. Each inertia and
     /// the belt mass can be entered directly or built from a list of body components.
     /// </summary>
-    public interface IBeltPulley : IAdditionalTransmission
+    public interface IBeltPulley : IAdditionalTransmission, JaldeMex.AxisMechanicTransformation.IBeltPulley
     {
         /// <summary>
         /// Driver pulley; together with DiameterDrivenPulleyRoll it sets the transmission ratio.

@@ -7,7 +7,7 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Transformation
     /// <summary>
     /// Coupling part that adds inertia and losses but does not change speed.
     /// </summary>
-    public interface ICoupling : IAdditionalTransmission
+    public interface ICoupling : IAdditionalTransmission, JaldeMex.AxisMechanicTransformation.ICoupling
     {
         /// <summary>
         /// May be computed from InertiaBodyObjects.

@@ -1,0 +1,6 @@
+namespace JaldeMex.SizingTool.Domain.DomainModel.Electrics
+{
+  public interface IPowerCircuits : ISizing
+  {
+  }
+}

@@ -1,0 +1,6 @@
+namespace JaldeMex.SizingTool.Domain.DomainModel
+{
+  public interface IModuleGroup : ISizing
+  {
+  }
+}

@@ -1,0 +1,6 @@
+namespace JaldeMex.SizingTool.Domain.DomainModel.Mechanic
+{
+  public interface ICrankMechanicRotary : ICrankMechanic, JaldeMex.AxisMechanicTransformation.ICrankMechanicRotary
+  {
+  }
+}

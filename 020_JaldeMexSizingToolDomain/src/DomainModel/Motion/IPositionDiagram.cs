@@ -1,0 +1,6 @@
+namespace JaldeMex.SizingTool.Domain.DomainModel.Motion
+{
+  public interface IPositionDiagram : IDiagram
+  {
+  }
+}

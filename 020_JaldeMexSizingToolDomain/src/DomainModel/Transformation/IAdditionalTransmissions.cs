@@ -1,0 +1,6 @@
+namespace JaldeMex.SizingTool.Domain.DomainModel.Transformation
+{
+  public interface IAdditionalTransmissions : ISizing
+  {
+  }
+}

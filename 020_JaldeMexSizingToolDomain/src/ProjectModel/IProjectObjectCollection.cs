@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace JaldeMex.SizingTool.Domain.ProjectModel
+{
+  public interface IProjectObjectCollection : IEnumerable<IProjectObject>
+  {
+    void Insert(int index, ProjectObject projectObject);
+
+    bool Remove(ProjectObject projectObject);
+  }
+}
