@@ -146,7 +146,7 @@ namespace JaldeMex.SizingTool.Services
 
 		public Commands.IImportDiagramCommand GetImportDiagramCommand(Enums.AddObjectTypes diagramType)
 		{
-			if (Commands.AddObjectCommand.AddObjectTypeMapper.ContainsKey(diagramType) == true)
+			if (Commands.ImportDiagramCommand.DiagramTypeMapper.ContainsKey(diagramType) == true)
 			{
 				return new Commands.ImportDiagramCommand(this.commandService.GetImportDiagramCommand(Commands.ImportDiagramCommand.DiagramTypeMapper[diagramType]));
 			}

@@ -28,19 +28,18 @@ namespace JaldeMex.SizingTool.Services
 				foreach (Domain.Messages.IMessage item in this.domainMessageStorage.Messages)
 				{
 					
-					// Only Error, Hint and Warning are mapped. A domain message of any other
-					// category is left out of the result, not reported.
+					// Error, Information and Warning are mapped; a domain Warning is a service Advisory.
 					if (item.Category.Equals(Domain.Messages.MessageCategory.Error) == true)
 					{
 						messageCol.Add(new Message(item.Identifier,Services.Messages.MessageCategory.Error, item.Origin, item.OriginPath, item.Context, item.Description, item.HelpId));
 					}
-					else if (item.Category.Equals(Domain.Messages.MessageCategory.Hint) == true)
+					else if (item.Category.Equals(Domain.Messages.MessageCategory.Information) == true)
 					{
-						messageCol.Add(new Message(item.Identifier,Services.Messages.MessageCategory.Hint, item.Origin, item.OriginPath, item.Context, item.Description,item.HelpId));
+						messageCol.Add(new Message(item.Identifier,Services.Messages.MessageCategory.Information, item.Origin, item.OriginPath, item.Context, item.Description,item.HelpId));
 					}
 					else if (item.Category.Equals(Domain.Messages.MessageCategory.Warning) == true)
 					{
-						messageCol.Add(new Message(item.Identifier,Services.Messages.MessageCategory.Warning, item.Origin, item.OriginPath, item.Context, item.Description,item.HelpId));
+						messageCol.Add(new Message(item.Identifier,Services.Messages.MessageCategory.Advisory, item.Origin, item.OriginPath, item.Context, item.Description,item.HelpId));
 					}
 				}
 				return messageCol;

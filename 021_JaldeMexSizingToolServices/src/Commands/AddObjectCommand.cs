@@ -61,19 +61,19 @@ namespace JaldeMex.SizingTool.Services.Commands
         internal static Dictionary<Enums.AddObjectTypes, Domain.Enums.AddObjectTypes> AddObjectTypeMapper =
             new Dictionary<Enums.AddObjectTypes, Domain.Enums.AddObjectTypes>
             {
-                { Enums.AddObjectTypes.MechanicStage, Domain.Enums.AddObjectTypes.MechanicStage },
-                { Enums.AddObjectTypes.BrakeStage, Domain.Enums.AddObjectTypes.BrakeStage },
-                { Enums.AddObjectTypes.ProtectiveDeviceStage, Domain.Enums.AddObjectTypes.ProtectiveDeviceStage },
-                { Enums.AddObjectTypes.MotorStageUsingMotionData, Domain.Enums.AddObjectTypes.MotorStageUsingMotionData },
-                { Enums.AddObjectTypes.MotorStageUsingMotorData, Domain.Enums.AddObjectTypes.MotorStageUsingMotorData },
-                { Enums.AddObjectTypes.DriveMotorStage, Domain.Enums.AddObjectTypes.DriveMotorStage },
-                { Enums.AddObjectTypes.PositionSegment, Domain.Enums.AddObjectTypes.PositionSegment},
-                { Enums.AddObjectTypes.OpenModuleStage, Domain.Enums.AddObjectTypes.OpenModuleStage },
-                { Enums.AddObjectTypes.SpecificMotorStage, Domain.Enums.AddObjectTypes.SpecificMotorStage },
+                { Enums.AddObjectTypes.Axis, Domain.Enums.AddObjectTypes.Axis },
+                { Enums.AddObjectTypes.Module, Domain.Enums.AddObjectTypes.Module },
+                { Enums.AddObjectTypes.CamLoadDiagram, Domain.Enums.AddObjectTypes.CamLoadDiagram },
+                { Enums.AddObjectTypes.CamMotionDiagram, Domain.Enums.AddObjectTypes.CamMotionDiagram },
                 { Enums.AddObjectTypes.CamSegment, Domain.Enums.AddObjectTypes.CamSegment },
-                { Enums.AddObjectTypes.PowerModule, Domain.Enums.AddObjectTypes.PowerModule },
-                { Enums.AddObjectTypes.PowerSupplyStage, Domain.Enums.AddObjectTypes.PowerSupplyStage },
+                { Enums.AddObjectTypes.PositionDiagram, Domain.Enums.AddObjectTypes.PositionDiagram },
+                { Enums.AddObjectTypes.PositionSegment, Domain.Enums.AddObjectTypes.PositionSegment},
+                { Enums.AddObjectTypes.AxisEnvironment, Domain.Enums.AddObjectTypes.AxisEnvironment },
+                { Enums.AddObjectTypes.SizingReserves, Domain.Enums.AddObjectTypes.SizingReserves },
+                { Enums.AddObjectTypes.MotionLimits, Domain.Enums.AddObjectTypes.MotionLimits },
                 { Enums.AddObjectTypes.PowerCircuit, Domain.Enums.AddObjectTypes.PowerCircuit },
-                { Enums.AddObjectTypes.LogicalLinkCircuit, Domain.Enums.AddObjectTypes.LogicalLinkCircuit },};
+                { Enums.AddObjectTypes.ConnectionModule, Domain.Enums.AddObjectTypes.PowerCircuitConnectionModule },
+                { Enums.AddObjectTypes.SimpleMotionDiagram, Domain.Enums.AddObjectTypes.SimpleMotionDiagram },
+                { Enums.AddObjectTypes.SimpleMotionSegment, Domain.Enums.AddObjectTypes.SimpleMotionSegment },};
     }
 }

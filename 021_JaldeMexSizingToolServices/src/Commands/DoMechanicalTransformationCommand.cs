@@ -1,6 +1,7 @@
 using JaldeMex.AxisMechanicTransformation;
 using JaldeMex.RepositoryManager.Interfaces;
 using JaldeMex.SizingTool.Services.ServiceModel.SizingResult;
+using ISingleAxisResultSummary = JaldeMex.SizingTool.Services.ServiceModel.SizingResult.ISingleAxisResultSummary;
 using JaldeMex.SizingTool.SizingDataObjectInterfaces;
 using System;
 using System.Collections.Generic;

@@ -17,7 +17,7 @@ namespace JaldeMex.SizingTool.Services.Commands
 
 		public DCBusSharingTypes Execute(Guid powerCircuitObjectIdentifier)
 		{
-			return domainCommand.Execute(powerCircuitObjectIdentifier);
+			return (DCBusSharingTypes)domainCommand.Execute(powerCircuitObjectIdentifier);
 		}
 
 		public bool CanExecute(Guid powerCircuitObjectIdentifier)

@@ -51,14 +51,14 @@ namespace JaldeMex.SizingTool.Services.Commands
         #endregion
 
         /// <summary>
-        /// Only position and cam segments are mapped as diagram types. Looking up any other add
+        /// Only cam load and cam motion diagrams are mapped as diagram types. Looking up any other add
         /// type throws KeyNotFoundException.
         /// </summary>
         internal static Dictionary<Enums.AddObjectTypes, Domain.Enums.AddObjectTypes> DiagramTypeMapper =
             new Dictionary<Enums.AddObjectTypes, Domain.Enums.AddObjectTypes>
             {
-                { Enums.AddObjectTypes.PositionSegment, Domain.Enums.AddObjectTypes.PositionSegment},
-                { Enums.AddObjectTypes.CamSegment, Domain.Enums.AddObjectTypes.CamSegment}
+                { Enums.AddObjectTypes.CamLoadDiagram, Domain.Enums.AddObjectTypes.CamLoadDiagram},
+                { Enums.AddObjectTypes.CamMotionDiagram, Domain.Enums.AddObjectTypes.CamMotionDiagram}
             };
     }
 }

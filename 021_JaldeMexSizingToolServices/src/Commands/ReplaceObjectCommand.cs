@@ -71,18 +71,18 @@ namespace JaldeMex.SizingTool.Services.Commands
         internal static Dictionary<Enums.ReplaceObjectTypes, Domain.Enums.ReplaceObjectTypes> ReplaceProjectTypeMapper =
             new Dictionary<Enums.ReplaceObjectTypes, Domain.Enums.ReplaceObjectTypes>
             {
-                { Enums.ReplaceObjectTypes.PowerSupplyStage, Domain.Enums.ReplaceObjectTypes.PowerSupplyStage },
-                { Enums.ReplaceObjectTypes.PowerModule, Domain.Enums.ReplaceObjectTypes.PowerModule },
-                { Enums.ReplaceObjectTypes.LogicalAxisModule, Domain.Enums.ReplaceObjectTypes.LogicalAxisModule },
-                { Enums.ReplaceObjectTypes.PhysicalAxisModule, Domain.Enums.ReplaceObjectTypes.PhysicalAxisModule },
-                { Enums.ReplaceObjectTypes.GeneralAxisModule, Domain.Enums.ReplaceObjectTypes.GeneralAxisModule },
-                { Enums.ReplaceObjectTypes.OpenModuleStage, Domain.Enums.ReplaceObjectTypes.OpenModuleStage },
-                { Enums.ReplaceObjectTypes.BrakeStage, Domain.Enums.ReplaceObjectTypes.BrakeStage },
-                { Enums.ReplaceObjectTypes.MechanicStage, Domain.Enums.ReplaceObjectTypes.MechanicStage },
-                { Enums.ReplaceObjectTypes.AxisAdditionalEquipmentStage, Domain.Enums.ReplaceObjectTypes.AxisAdditionalEquipmentStage },
-                {Enums.ReplaceObjectTypes.ProtectiveDeviceStage, Domain.Enums.ReplaceObjectTypes.ProtectiveDeviceStage },
-                {Enums.ReplaceObjectTypes.PowerCircuit, Domain.Enums.ReplaceObjectTypes.PowerCircuit },
-                {Enums.ReplaceObjectTypes.MotorStageUsingMotorData,Domain.Enums.ReplaceObjectTypes.MotorStageUsingMotorData }
+                { Enums.ReplaceObjectTypes.UniversalCaseSingleAxisMechanic, Domain.Enums.ReplaceObjectTypes.UniversalCaseSingleAxisMechanic },
+                { Enums.ReplaceObjectTypes.RotaryTableSingleAxisMechanic, Domain.Enums.ReplaceObjectTypes.RotaryTableSingleAxisMechanic },
+                { Enums.ReplaceObjectTypes.RackAndPinionSingleAxisMechanic, Domain.Enums.ReplaceObjectTypes.RackAndPinionSingleAxisMechanic },
+                { Enums.ReplaceObjectTypes.NipRollSingleAxisMechanic, Domain.Enums.ReplaceObjectTypes.NipRollSingleAxisMechanic },
+                { Enums.ReplaceObjectTypes.LeadScrewSingleAxisMechanic, Domain.Enums.ReplaceObjectTypes.LeadScrewSingleAxisMechanic },
+                { Enums.ReplaceObjectTypes.RotaryCrankSingleAxisMechanic, Domain.Enums.ReplaceObjectTypes.RotaryCrankSingleAxisMechanic },
+                { Enums.ReplaceObjectTypes.LinearCrankSingleAxisMechanic, Domain.Enums.ReplaceObjectTypes.LinearCrankSingleAxisMechanic },
+                { Enums.ReplaceObjectTypes.ConveyorBeltSingleAxisMechanic, Domain.Enums.ReplaceObjectTypes.ConveyorBeltSingleAxisMechanic },
+                { Enums.ReplaceObjectTypes.AdditionalGearTransmission, Domain.Enums.ReplaceObjectTypes.AdditionalGearTransmission },
+                { Enums.ReplaceObjectTypes.BeltPulleyTransmission, Domain.Enums.ReplaceObjectTypes.BeltPulleyTransmission },
+                { Enums.ReplaceObjectTypes.CouplingTransmision, Domain.Enums.ReplaceObjectTypes.CouplingTransmission },
+                { Enums.ReplaceObjectTypes.NoAdditionalGear, Domain.Enums.ReplaceObjectTypes.NoAdditionalGearTransmission },
             };
     }
 }

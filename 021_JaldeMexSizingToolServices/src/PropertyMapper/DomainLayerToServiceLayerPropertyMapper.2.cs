@@ -9,21 +9,12 @@ namespace JaldeMex.SizingTool.Services.PropertyMapper {
     using JaldeMex.SizingTool.Domain.DomainModel.Sizing;
     using JaldeMex.SizingTool.Domain.DomainModel.SizingResult;
     using JaldeMex.SizingTool.Domain.DomainModel.Transformation;
-    using JaldeMex.SizingTool.Services.ServiceModel;
-    using JaldeMex.SizingTool.Services.ServiceModel.Electrics;
-    using JaldeMex.SizingTool.Services.ServiceModel.Mechanic;
-    using JaldeMex.SizingTool.Services.ServiceModel.Motion;
-    using JaldeMex.SizingTool.Services.ServiceModel.Sizing;
-    using JaldeMex.SizingTool.Services.ServiceModel.SizingResult;
-    using JaldeMex.SizingTool.Services.ServiceModel.Transformation;
     using XO.Physics;
 
     // Neues Mapping von Wert auf die gleiche Einheit, wie beim Original ist notwendig, da beim Serialisieren der Wert
     // schon auf die BASE Unit heruntergerechnet wird, obwohl der Wert "eigentlich" in einer anderen Einheit vorliegt
     // und somit auch so gemapped wird und somit die Umrechnung bei einem Unit Change falsch angewandt wird.
     internal static partial class DomainLayerToServiceLayerPropertyMapper {
-        private static IMapper mapper;
-
         #region Unit Conversion
         /// <summary>
         /// Re-converts the value to the unit it already carries, so the returned quantity is tied
@@ -70,84 +61,84 @@ namespace JaldeMex.SizingTool.Services.PropertyMapper {
         /// null input and also for IUserDefinedProfiles, which has no service object. Throws
         /// ArgumentOutOfRangeException for any kind not listed.
         /// </summary>
-        internal static SizingBase CopyProperties(ISizing sizingObjectData) {
+        internal static ServiceModel.SizingBase CopyProperties(ISizing sizingObjectData) {
             if (sizingObjectData == null) {
                 return null;
             }
-            SizingBase sizingObject = null;
+            ServiceModel.SizingBase sizingObject = null;
             // The checks run in order and the first matching interface wins. An object that
             // implements several of these interfaces is mapped as the earliest one, so a more
             // specific interface must stay above any interface it also satisfies.
             if (sizingObjectData is IRoot) {
-                sizingObject = mapper.Map<Root>(sizingObjectData);
+                sizingObject = mapper.Map<ServiceModel.Root>(sizingObjectData);
             } else if (sizingObjectData is IMachine) {
-                sizingObject = mapper.Map<Machine>(sizingObjectData);
+                sizingObject = mapper.Map<ServiceModel.Machine>(sizingObjectData);
             } else if (sizingObjectData is IModuleGroup) {
-                sizingObject = mapper.Map<ModuleGroup>(sizingObjectData);
+                sizingObject = mapper.Map<ServiceModel.ModuleGroup>(sizingObjectData);
             } else if (sizingObjectData is IAxis) {
-                sizingObject = mapper.Map<Axis>(sizingObjectData);
+                sizingObject = mapper.Map<ServiceModel.Axis>(sizingObjectData);
             } else if (sizingObjectData is ISizingReserves) {
-                sizingObject = mapper.Map<SizingReserves>(sizingObjectData);
+                sizingObject = mapper.Map<ServiceModel.Sizing.SizingReserves>(sizingObjectData);
             } else if (sizingObjectData is IMotionLimits) {
-                sizingObject = mapper.Map<MotionLimits>(sizingObjectData);
+                sizingObject = mapper.Map<ServiceModel.Motion.MotionLimits>(sizingObjectData);
             } else if (sizingObjectData is IAxisEnvironment) {
-                sizingObject = mapper.Map<AxisEnvironment>(sizingObjectData);
+                sizingObject = mapper.Map<ServiceModel.Sizing.AxisEnvironment>(sizingObjectData);
             } else if (sizingObjectData is ICamDiagram) {
-                sizingObject = mapper.Map<CamDiagram>(sizingObjectData);
+                sizingObject = mapper.Map<ServiceModel.Motion.CamDiagram>(sizingObjectData);
             } else if (sizingObjectData is ICamSegment) {
-                sizingObject = mapper.Map<CamSegment>(sizingObjectData);
+                sizingObject = mapper.Map<ServiceModel.Motion.CamSegment>(sizingObjectData);
             } else if (sizingObjectData is IPositionDiagram) {
-                sizingObject = mapper.Map<PositionDiagram>(sizingObjectData);
+                sizingObject = mapper.Map<ServiceModel.Motion.PositionDiagram>(sizingObjectData);
             } else if (sizingObjectData is IPositionSegment) {
-                sizingObject = mapper.Map<PositionSegment>(sizingObjectData);
+                sizingObject = mapper.Map<ServiceModel.Motion.PositionSegment>(sizingObjectData);
             } else if (sizingObjectData is ISimpleMotionDiagram) {
-                sizingObject = mapper.Map<SimpleMotionDiagram>(sizingObjectData);
+                sizingObject = mapper.Map<ServiceModel.Motion.SimpleMotionDiagram>(sizingObjectData);
             } else if (sizingObjectData is ISimpleMotionSegment) {
-                sizingObject = mapper.Map<SimpleMotionSegment>(sizingObjectData);
+                sizingObject = mapper.Map<ServiceModel.Motion.SimpleMotionSegment>(sizingObjectData);
             } else if (sizingObjectData is IUniversalCase) {
-                sizingObject = mapper.Map<UniversalCase>(sizingObjectData);
+                sizingObject = mapper.Map<ServiceModel.Mechanic.UniversalCase>(sizingObjectData);
             } else if (sizingObjectData is IConveyorBelt) {
-                sizingObject = mapper.Map<ConveyorBelt>(sizingObjectData);
+                sizingObject = mapper.Map<ServiceModel.Mechanic.ConveyorBelt>(sizingObjectData);
             } else if (sizingObjectData is ICrankMechanicLinear) {
-                sizingObject = mapper.Map<CrankMechanicLinear>(sizingObjectData);
+                sizingObject = mapper.Map<ServiceModel.Mechanic.CrankMechanicLinear>(sizingObjectData);
             } else if (sizingObjectData is ICrankMechanicRotary) {
-                sizingObject = mapper.Map<CrankMechanicRotary>(sizingObjectData);
+                sizingObject = mapper.Map<ServiceModel.Mechanic.CrankMechanicRotary>(sizingObjectData);
             } else if (sizingObjectData is ILeadScrew) {
-                sizingObject = mapper.Map<LeadScrew>(sizingObjectData);
+                sizingObject = mapper.Map<ServiceModel.Mechanic.LeadScrew>(sizingObjectData);
             } else if (sizingObjectData is INipRoll) {
-                sizingObject = mapper.Map<NipRoll>(sizingObjectData);
+                sizingObject = mapper.Map<ServiceModel.Mechanic.NipRoll>(sizingObjectData);
             } else if (sizingObjectData is IRackAndPinion) {
-                sizingObject = mapper.Map<RackAndPinion>(sizingObjectData);
+                sizingObject = mapper.Map<ServiceModel.Mechanic.RackAndPinion>(sizingObjectData);
             } else if (sizingObjectData is IRotaryTable) {
-                sizingObject = mapper.Map<RotaryTable>(sizingObjectData);
+                sizingObject = mapper.Map<ServiceModel.Mechanic.RotaryTable>(sizingObjectData);
             } else if (sizingObjectData is IAdditionalTransmissions) {
-                sizingObject = mapper.Map<AdditionalTransmissions>(sizingObjectData);
+                sizingObject = mapper.Map<ServiceModel.Transformation.AdditionalTransmissions>(sizingObjectData);
             } else if (sizingObjectData is IAdditionalGear) {
-                sizingObject = mapper.Map<AdditionalGear>(sizingObjectData);
+                sizingObject = mapper.Map<ServiceModel.Transformation.AdditionalGear>(sizingObjectData);
             } else if (sizingObjectData is IBeltPulley) {
-                sizingObject = mapper.Map<BeltPulley>(sizingObjectData);
+                sizingObject = mapper.Map<ServiceModel.Transformation.BeltPulley>(sizingObjectData);
             } else if (sizingObjectData is ICoupling) {
-                sizingObject = mapper.Map<Coupling>(sizingObjectData);
+                sizingObject = mapper.Map<ServiceModel.Transformation.Coupling>(sizingObjectData);
             } else if (sizingObjectData is INoAdditionalGear) {
-                sizingObject = mapper.Map<NoAdditionalGear>(sizingObjectData);
+                sizingObject = mapper.Map<ServiceModel.Transformation.NoAdditionalGear>(sizingObjectData);
             } else if (sizingObjectData is ISingleAxisDeviceBundle) {
-                sizingObject = mapper.Map<SingleAxisDeviceBundle>(sizingObjectData);
+                sizingObject = mapper.Map<ServiceModel.SizingResult.SingleAxisDeviceBundle>(sizingObjectData);
             } else if (sizingObjectData is ISingleAxisResult) {
-                sizingObject = mapper.Map<SingleAxisResult>(sizingObjectData);
+                sizingObject = mapper.Map<ServiceModel.SizingResult.SingleAxisResult>(sizingObjectData);
             } else if (sizingObjectData is IPowerCircuits) {
                 // Power circuits are handed out as an empty container; none of the source's data
                 // is mapped here.
-                sizingObject = new PowerCircuits();
+                sizingObject = new ServiceModel.Electrics.PowerCircuits();
             } else if (sizingObjectData is IIntermediateCircuitResults) {
                 // Intermediate circuit results are copied field by field instead of through the
                 // mapper. Only identifier, name, the peak and rated currents, the internal braking
                 // resistor and the braking power are carried over. The output list keeps the
                 // source order, and an empty source gives an empty list.
-                List<IntermediateCircuitResult> result = new List<IntermediateCircuitResult>();
+                List<ServiceModel.Electrics.IntermediateCircuitResult> result = new List<ServiceModel.Electrics.IntermediateCircuitResult>();
                 // Results is enumerated directly, so a null collection throws here instead of
                 // yielding an empty list.
                 foreach (var item in ((IIntermediateCircuitResults)sizingObjectData).Results) {
-                    IntermediateCircuitResult intermediateCircuitResult = new IntermediateCircuitResult();
+                    ServiceModel.Electrics.IntermediateCircuitResult intermediateCircuitResult = new ServiceModel.Electrics.IntermediateCircuitResult();
                     intermediateCircuitResult.Identifier = item.Identifier;
                     intermediateCircuitResult.Name = item.Name;
                     intermediateCircuitResult.OccuringPeakCurrent = item.OccuringPeakCurrent;
@@ -158,17 +149,17 @@ namespace JaldeMex.SizingTool.Services.PropertyMapper {
                     intermediateCircuitResult.OccuringBrakingPower = item.OccuringBrakingPower;
                     result.Add(intermediateCircuitResult);
                 }
-                sizingObject = new IntermediateCircuitResults {
+                sizingObject = new ServiceModel.Electrics.IntermediateCircuitResults {
                     Results = result
                 };
             } else if (sizingObjectData is IPowerCircuit) {
-                sizingObject = mapper.Map<PowerCircuit>(sizingObjectData);
+                sizingObject = mapper.Map<ServiceModel.Electrics.PowerCircuit>(sizingObjectData);
             } else if (sizingObjectData is IPowerCircuitConnectionModule) {
-                sizingObject = mapper.Map<PowerCircuitConnectionModule>(sizingObjectData);
+                sizingObject = mapper.Map<ServiceModel.Electrics.PowerCircuitConnectionModule>(sizingObjectData);
             } else if (sizingObjectData is IPowerCircuitMainsGridResult) {
-                sizingObject = mapper.Map<PowerCircuitMainsGridResult>(sizingObjectData);
+                sizingObject = mapper.Map<ServiceModel.Electrics.PowerCircuitMainsGridResult>(sizingObjectData);
             } else if (sizingObjectData is IUserDefinedProfile) {
-                sizingObject = mapper.Map<UserDefinedProfile>(sizingObjectData);
+                sizingObject = mapper.Map<ServiceModel.Motion.UserDefinedProfile>(sizingObjectData);
             } else if (sizingObjectData is IUserDefinedProfiles) {
                 // Nothing to do
             } else {

@@ -1,35 +1,11 @@
 using AutoMapper;
 using JaldeMex.SizingTool.Domain.DomainModel;
 using JaldeMex.SizingTool.Domain.DomainModel.MassInertia.DataExchange;
-using JaldeMex.SizingTool.Domain.DomainModel.SizeInputs;
-using DriveModel = JaldeMex.SizingTool.Services.ServiceModel.Selections.DriveModel;
-using DomainMachine = JaldeMex.SizingTool.Domain.DomainModel.Machine;
-using ServiceMachine = JaldeMex.SizingTool.Services.ServiceModel.Machine;
-using DomainUserDefinedTrLoadData = JaldeMex.SizingTool.Domain.DomainModel.Mechanic.UserDefinedTrLoadData;
-using ServiceUserDefinedTrLoadData = JaldeMex.SizingTool.Services.ServiceModel.Mechanic.UserDefinedTrLoadData;
-using DomainUserDefinedTrLoadDataRow = JaldeMex.SizingTool.Domain.DomainModel.Mechanic.UserDefinedTrLoadDataRow;
-using ServiceUserDefinedTrLoadDataRow = JaldeMex.SizingTool.Services.ServiceModel.Mechanic.UserDefinedTrLoadDataRow;
-using DomainUserDefinedPeriodicData = JaldeMex.SizingTool.Domain.DomainModel.DutyCycle.UserDefinedPeriodicData;
-using ServiceUserDefinedPeriodicData = JaldeMex.SizingTool.Services.ServiceModel.DutyCycle.UserDefinedPeriodicData;
-using DomainUserDefinedPeriodicDataRow = JaldeMex.SizingTool.Domain.DomainModel.DutyCycle.UserDefinedPeriodicDataRow;
-using ServiceUserDefinedPeriodicDataRow = JaldeMex.SizingTool.Services.ServiceModel.DutyCycle.UserDefinedPeriodicDataRow;
-
-using UnitOfMeasureBase = JaldeMex.XO.DataTypes.DataTypes.UnitOfMeasureBase;
-using ProductDomain = JaldeMex.SizingTool.Domain.DomainModel.Selections.ProductSelection;
-using ProductService = JaldeMex.SizingTool.Services.ServiceModel.Selections.ProductSelection;
-using ProgramDomain = JaldeMex.SizingTool.Domain.DomainModel.AdvancedConfiguration.Program;
-using ProgramService = JaldeMex.SizingTool.Services.ServiceModel.AdvancedConfiguration.Program;
 
 namespace JaldeMex.SizingTool.Services.PropertyMapper
 {
     internal static partial class ServiceLayerToDomainLayerPropertyMapper
     {
-        /// <summary>
-        /// Shared AutoMapper instance for all service-to-domain copies; it must be configured
-        /// before any method here runs, or each call dereferences null.
-        /// </summary>
-        private static IMapper mapper;
-
         /// <summary>
         /// Returns false when either side is null or when no type map exists for the pair of
         /// runtime types, so callers can test before calling CopyProperties and avoid a mapping

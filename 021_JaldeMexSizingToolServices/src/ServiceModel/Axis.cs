@@ -1,7 +1,6 @@
 using System;
 using JaldeMex.SizingTool.Domain.DomainModel;
 using DomainModel = JaldeMex.SizingTool.Domain.DomainModel;
-using DomainUnitSystems = JaldeMex.SizingTool.Domain.DomainModel.UnitSystems;
 
 namespace JaldeMex.SizingTool.Services.ServiceModel
 {

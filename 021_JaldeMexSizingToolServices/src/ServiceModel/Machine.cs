@@ -1,10 +1,7 @@
 using System;
 using System.Security.Principal;
-using JaldeMex.SizingTool.Domain.DomainModel.SizeInputs.AdvancedConfiguration;
-using JaldeMex.SizingTool.Domain.DomainModel.Selections;
 using JaldeMex.XO.Physics;
 using JaldeMex.SizingTool.Domain.DomainModel;
-using JaldeMex.SizingTool.Services.ServiceModel.Selections;
 using JaldeMex.SizingTool.Services.ServiceModel.Sizing;
 using JaldeMex.SizingTool.Services.ServiceModel.MassInertia;
 using DomainModel = JaldeMex.SizingTool.Domain.DomainModel;

@@ -1,6 +1,5 @@
 using JaldeMex.SizingTool.Services.ServiceModel.Sizing;
 using DomainModel = JaldeMex.SizingTool.Domain.DomainModel;
-using DomainUnitSystems = JaldeMex.SizingTool.Domain.DomainModel.UnitSystems;
 
 namespace JaldeMex.SizingTool.Services.ServiceModel
 {

@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using JaldeMex.MotionDesign;
 using JaldeMex.SizingTool.Domain.DomainModel.Motion;
-using JaldeMex.SizingTool.Domain.DomainModel.ProjectFinalizer;
 using JaldeMex.SizingTool.Services.ServiceModel.Motion;
-using JaldeMex.SizingTool.Services.ServiceModel.ProjectFinalizer;
-using JaldeMex.XO.DataTypes.MachineComponents.Mechanics;
 
 namespace JaldeMex.SizingTool.Services.Validation
 {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using JaldeMex.AxisMechanicTransformation;
 using JaldeMex.RepositoryManager.Interfaces;
 using JaldeMex.SizingTool.Services.ServiceModel.SizingResult;
+using ISingleAxisResultSummary = JaldeMex.SizingTool.Services.ServiceModel.SizingResult.ISingleAxisResultSummary;
 using JaldeMex.SizingTool.SizingDataObjectInterfaces;
 
 namespace JaldeMex.SizingTool.Services.Commands

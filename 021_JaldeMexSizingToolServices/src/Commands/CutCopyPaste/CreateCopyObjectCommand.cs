@@ -1,5 +1,4 @@
 using JaldeMex.SizingTool.Domain.Commands;
-using JaldeMex.SizingTool.Domain.Interfaces;
 using System;
 
 namespace JaldeMex.SizingTool.Services.Commands.CutCopyPaste

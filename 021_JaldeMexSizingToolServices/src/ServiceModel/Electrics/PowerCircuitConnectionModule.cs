@@ -32,12 +32,12 @@ namespace JaldeMex.SizingTool.Services.ServiceModel.Electrics
                      {
                          // Keys "db0", "db1"... follow group order and only stay stable if the
                          // input order does.
-                         Reference = new CatalogReference { InstanceReference = g.Key, Type = ReferenceType.PowerDistribution, Quantity = g.Count() }
+                         Reference = new CatalogReference { InstanceReference = g.Key, Type = ReferenceType.DistributionBox, Quantity = g.Count() }
                      }).Select((kvp, i) => new { Key = "db" + i, Value = kvp.Reference }).ToDictionary(kvp => kvp.Key, kvp => kvp.Value as ICatalogReference);
 
                 // The device is added only when set; an empty box list then yields just "device".
                 if (DeviceIdentifier != null)
-                    CatalogReferences.Add("device", new CatalogReference { InstanceReference = DeviceIdentifier, Type = ReferenceType.PowerSupply, Quantity = 1 });
+                    CatalogReferences.Add("device", new CatalogReference { InstanceReference = DeviceIdentifier, Type = ReferenceType.ConnectionModule, Quantity = 1 });
 
                 return CatalogReferences;
             }

@@ -1,6 +1,5 @@
 using JaldeMex.XO.Physics;
 using DomainModel = JaldeMex.SizingTool.Domain.DomainModel;
-using UnitOfMeasure = JaldeMex.XO.DataTypes.DataTypes.UnitOfMeasure;
 
 namespace JaldeMex.SizingTool.Services.ServiceModel.Mechanic
 {

@@ -1,6 +1,5 @@
 using JaldeMex.SizingTool.Services.ServiceModel.MassInertia;
 using JaldeMex.XO.Physics;
-using JaldeMex.XO.Physics.LinqHelpers;
 using JaldeMex.XO.DataTypes;
 
 namespace JaldeMex.SizingTool.Services.ServiceModel.Mechanic

@@ -206,22 +206,22 @@ namespace JaldeMex.SizingTool.Services.ServiceModel.SizingResult
                 {
                     // Each device appears at most once with quantity 1; the keys are fixed
                     // strings, so Add cannot hit a duplicate key.
-                    result.Add("motor", new CatalogReference { InstanceReference = this.MotorIdentifier, Type = ReferenceType.MotorDriveSystem, Quantity = 1 });
+                    result.Add("motor", new CatalogReference { InstanceReference = this.MotorIdentifier, Type = ReferenceType.Motor, Quantity = 1 });
                 }
 
                 if(this.DriveIdentifier != null)
                 {
-                    result.Add("drive", new CatalogReference { InstanceReference = this.DriveIdentifier, Type = ReferenceType.AmplifierInterfaceModule, Quantity = 1 });
+                    result.Add("drive", new CatalogReference { InstanceReference = this.DriveIdentifier, Type = ReferenceType.Drive, Quantity = 1 });
                 }
 
                 if(this.MainGearIdentifier != null)
                 {
-                    result.Add("gearbox", new CatalogReference { InstanceReference = this.MainGearIdentifier, Type = ReferenceType.InlineGear, Quantity = 1 });
+                    result.Add("gearbox", new CatalogReference { InstanceReference = this.MainGearIdentifier, Type = ReferenceType.Gearbox, Quantity = 1 });
                 }
 
                 if(this.BrakingResistorIdentifier != null)
                 {
-                    result.Add("brakingresistor", new CatalogReference { InstanceReference = this.BrakingResistorIdentifier, Type = ReferenceType.AmplifierHardware, Quantity = 1 });
+                    result.Add("brakingresistor", new CatalogReference { InstanceReference = this.BrakingResistorIdentifier, Type = ReferenceType.BrakingResistor, Quantity = 1 });
                 }
 
                 return result;

@@ -1,0 +1,9 @@
+namespace JaldeMex.SizingTool.Services.ServiceModel.Motion
+{
+    /// <summary>
+    /// Interface for position diagrams.
+    /// </summary>
+    public interface IPositionDiagram : IDiagram
+    {
+    }
+}
