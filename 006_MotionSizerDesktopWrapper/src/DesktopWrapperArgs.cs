@@ -90,17 +90,17 @@ namespace MotionSizer.DesktopWrapper
         public string dv { get; set; }
 
         /// <summary>
-        /// drive pidversion
+        /// drive number of phases
         /// </summary>
         public string dp { get; set; }
 
         /// <summary>
-        /// drive fw version
+        /// drive PWM frequency
         /// </summary>
         public string df { get; set; }
 
         /// <summary>
-        /// drive name
+        /// drive number of motors
         /// </summary>
         public string dn { get; set; }
     }

@@ -26,6 +26,7 @@ using MechanicTransformationService = JaldeMex.AxisMechanicTransformation.Mechan
 using CommandService = JaldeMex.SizingTool.Domain.CommandService;
 using IObjectService = JaldeMex.SizingTool.Domain.IObjectService;
 using Services = JaldeMex.SizingTool.Services;
+using IAxis = JaldeMex.SizingTool.Services.ServiceModel.IAxis;
 
 namespace MotionSizer.DesktopWrapper
 {

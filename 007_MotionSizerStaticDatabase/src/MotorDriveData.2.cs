@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using JaldeMex.SizingTool.SizingDataObjects.DataObjects;
 using JaldeMex.SizingTool.SizingDataObjectInterfaces;
 using JaldeMex.RepositoryManager.Interfaces;
@@ -26,10 +27,10 @@ namespace MotionSizer.StaticDatabase
             newMD.PeakCurrent = new Current(dPeakCurrent, Current.Ampere);
             // The split parts pair by position with the key names, so Motorv carries just the
             // model.
-            newMD.Motor = new InstanceReference(new string[] { "Model" }, Motorv.Split(Helper.splitter), typeof(Motor));
+            newMD.Motor = new InstanceReference(new string[] { "Model" }, Motorv.Split(Helper.splitter).ToArray<object>(), typeof(Motor));
             // Drivev must list model, rated voltage, phase count, PWM frequency and motor count,
             // in that order.
-            newMD.Drive = new InstanceReference(new string[] { "Model", "RatedVoltage", "NPhases", "PWMFrequency", "NMotors" }, Drivev.Split(Helper.splitter), typeof(Drive));
+            newMD.Drive = new InstanceReference(new string[] { "Model", "RatedVoltage", "NPhases", "PWMFrequency", "NMotors" }, Drivev.Split(Helper.splitter).ToArray<object>(), typeof(Drive));
             newMD.ModificationAllowed = false;
             return newMD;
         }

@@ -3,13 +3,8 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Mono.Data.Sqlite;
 using JaldeMex.RepositoryManager;
-using JaldeMex.RepositoryManager.AccessLayer;
 using JaldeMex.RepositoryManager.Interfaces;
-using JaldeMex.SizingTool.Domain.Definition;
-using JaldeMex.SizingTool.Services.Session;
-using JaldeMex.SizingTool.Services.SessionObjects;
 using JaldeMex.XO.Physics;
-using JaldeMex.XO.DataTypes.Multilanguage;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -51,7 +46,7 @@ namespace MotionSizer.DesktopWrapper.Common
             // zero.
             logTime(ref timer, "init", info);
 
-            Project prj = new Project();
+            WorkItems.Project prj = new WorkItems.Project();
             logTime(ref timer, "Class: WorkItems.Project", info);
 
             string project = prj.Create(json);
@@ -66,7 +61,7 @@ namespace MotionSizer.DesktopWrapper.Common
                 culture = prj.ProjectMain.Args.culture,
                 dbPath = prj.ProjectMain.Args.dbPath,
                 dbPluginPath = prj.ProjectMain.Args.dbPluginPath,
-                machine = Helper.GetFromJson(prjJsonObj, "machine"),
+                machine = Helper.GetFromJson(prjJsonObj, "msg"),
                 mobile = false
             };
             logTime(ref timer, "Variable: new JsonObject", info);
@@ -159,12 +154,11 @@ namespace MotionSizer.DesktopWrapper.Common
         {
             var renObj = main.serviceCommandService.GetRenameObjectCommand();
             IEnumerable<string> errors;
-            // The name is read from dataAoString[0], so the newName parameter has no effect.
-            renObj.IsValid(selectedGuid, main.Args.dataAoString[0], out errors);
+            renObj.IsValid(selectedGuid, newName, out errors);
 
             if (errors.Count() == 0)
             {
-                renObj.Execute(selectedGuid, main.Args.dataAoString[0]);
+                renObj.Execute(selectedGuid, newName);
             }
             return errors;
         }

@@ -1,6 +1,5 @@
 using JaldeMex.XO.Physics;
 using Newtonsoft.Json;
-using JaldeMex.XO.DataTypes.Multilanguage;
 using System.Collections.Generic;
 
 namespace MotionSizer.DesktopWrapper.Common

@@ -20,14 +20,14 @@ namespace MotionSizer.DesktopWrapper.WorkItems
             if (main.Machine == null)
                 return "We need a machine to add an axes!";
 
-            Guid cloneId = main.Machine.Identifier;
+            Guid cloneId = main.objectService.MainMachine.Identifier;
             if (!String.IsNullOrWhiteSpace(main.Args.dataString))
             {
                 // dataString, when given, is the Guid passed to the add command in place of the
                 // machine's; an invalid Guid throws.
                 cloneId = new Guid(main.Args.dataString);
             }
-            IAddObjectCommand cmd = main.serviceCommandService.GetAddObjectCommand(AddObjectTypes.AxisObject);
+            IAddObjectCommand cmd = main.serviceCommandService.GetAddObjectCommand(AddObjectTypes.Axis);
             var identifier = cmd.Execute(cloneId);
             var po = main.objectService.GetObject(identifier);
 

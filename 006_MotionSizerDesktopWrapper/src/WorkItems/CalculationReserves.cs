@@ -2,7 +2,6 @@ using System;
 using Newtonsoft.Json;
 using ServiceAbstractions = JaldeMex.SizingTool.Services.ServiceModel;
 using JaldeMex.SizingTool.Services.Commands;
-using MotionSizer.DesktopWrapper.Domain;
 using JaldeMex.SizingTool.Services.Enums;
 using JaldeMex.SizingTool.Services.ServiceModel.Sizing;
 using JaldeMex.XO.Physics;
@@ -23,7 +22,7 @@ namespace MotionSizer.DesktopWrapper.WorkItems
 
             //adicionar dentro do projeto a maquina calculation reserves
 
-            IAddObjectCommand newAddObjectCommand = ProjectMain.serviceCommandService.GetAddObjectCommand(AddObjectTypes.CalculationReserves);
+            IAddObjectCommand newAddObjectCommand = ProjectMain.serviceCommandService.GetAddObjectCommand(AddObjectTypes.SizingReserves);
 
             Guid newObjectCommand = newAddObjectCommand.Execute(machine);
 

@@ -62,7 +62,7 @@ namespace MotionSizer.DesktopWrapper.WorkItems
             //unique on m
             foreach (IGrouping<string, MotorDrive> c in main.Args.MotorDrives.GroupBy(c => c.m))
             {
-                JaldeMex.SizingTool.SizingDataObjectInterfaces.Base.InstanceReference mref = new JaldeMex.SizingTool.SizingDataObjectInterfaces.Base.InstanceReference(c.First().m);
+                JaldeMex.SizingTool.SizingDataObjectInterfaces.Base.InstanceReference mref = new JaldeMex.SizingTool.SizingDataObjectInterfaces.Base.InstanceReference(new object[] { c.First().m });
                 motorsIR.Add(mref);
             }
 
@@ -137,7 +137,7 @@ namespace MotionSizer.DesktopWrapper.WorkItems
                                 , motorMaxSpeed = new LabelResult(c.MotorDriveCombinationMaxSpeed, false, c.ExceededMotorMaxSpeed, true, true, 0)
                                 , motorInertia = new LabelResult(c.BetweenMaingearMotorInertiaMotor, false, false, true, true, 3)
                                 , driveModel = c.DriveModel
-                                , driveDescription = ((object[])c.DriveIdentifier.InstanceIdentifierValues)[3] + " Hz - " + new LabelResult((JaldeMex.XO.Physics.PhysicalQuantityBase)((object[])c.DriveIdentifier.InstanceIdentifierValues)[1], false, false).sValue + " - " + ((object[])c.DriveIdentifier.InstanceIdentifierValues)[4] + " ph"
+                                , driveDescription = ((object[])c.DriveIdentifier.InstanceIdentifierValues)[3] + " Hz - " + new LabelResult((JaldeMex.XO.Physics.PhysicalQuantityBase)((object[])c.DriveIdentifier.InstanceIdentifierValues)[1], false, false).sValue + " - " + ((object[])c.DriveIdentifier.InstanceIdentifierValues)[2] + " ph"
                                 , driveIdentifier = c.DriveIdentifier
                                 , pwmFrequency = new LabelResult(c.PWMFrequencyInkHz, false, false, true, true, 0)
                                 , numberOfPhases = new LabelResult(c.NumberOfPhases, false, false, true, true, 0)

@@ -1,14 +1,9 @@
 using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using JaldeMex.MotionDesign.Contracts.UI;
-using JaldeMex.NameChecking.Contracts;
-using JaldeMex.NameChecking.Contracts.UserProject;
 using JaldeMex.ProjectPersistence;
-using JaldeMex.ProjectPersistence.Contracts;
 using JaldeMex.RepositoryManager.Interfaces;
 using JaldeMex.SizingTool.Domain;
-using JaldeMex.SizingTool.Domain.Contracts;
 using JaldeMex.SizingTool.Domain.ProjectModel;
 using JaldeMex.SizingTool.Services;
 using JaldeMex.SizingTool.Services.Commands;
@@ -89,7 +84,7 @@ namespace MotionSizer.DesktopWrapper.WorkItems
                 else
                 {
                     // not detected PhysicalQuantity As accept only double...
-                    result.Add(neededValue, new KeyValuePair<double, string>((double)o, ""));
+                    result.Add(neededValue, new KeyValuePair<double, string>(Convert.ToDouble(o), ""));
                 }
             }
             return result;

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using Newtonsoft.Json;
-using JaldeMex.MotionDesign.Contracts.UI;
+using MotionSizer.DesktopWrapper.Common;
 using JaldeMex.SizingTool.Services;
 using JaldeMex.SizingTool.Services.Messages;
 using JaldeMex.SizingTool.Services.ProjectModel;

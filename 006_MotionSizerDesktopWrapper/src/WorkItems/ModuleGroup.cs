@@ -1,22 +1,15 @@
 using System;
 using System.Linq;
 using Newtonsoft.Json;
-using JaldeMex.MotionDesign.Contracts.UI;
-using JaldeMex.MotionDesign.Services;
-using JaldeMex.NameChecking.Contracts;
-using JaldeMex.NameChecking.Contracts.UserProject;
 using JaldeMex.ProjectPersistence;
-using JaldeMex.ProjectPersistence.Contracts;
 using JaldeMex.RepositoryManager.Interfaces;
-using JaldeMex.SizingTool.Domain.Contracts;
 using JaldeMex.SizingTool.Domain.ProjectModel;
-using JaldeMex.SizingTool.Domain.Services;
 using JaldeMex.SizingTool.Services.Commands;
 using JaldeMex.SizingTool.Services.Enums;
 using JaldeMex.SizingTool.Services.ProjectModel;
 using JaldeMex.SizingTool.Services.ServiceModel;
 using JaldeMex.SizingTool.Services.ServiceModel.Motion;
-using JaldeMex.SizingTool.Services.ServiceModel.Power;
+using IProjectObject = JaldeMex.SizingTool.Services.ProjectModel.IProjectObject;
 
 namespace MotionSizer.DesktopWrapper.WorkItems
 {
@@ -33,12 +26,12 @@ namespace MotionSizer.DesktopWrapper.WorkItems
             if (main.Machine == null)
                 return "We need a machine to add a ModuleGroup!";
 
-            Guid parentGuid = main.Machine.Identifier;
+            Guid parentGuid = main.objectService.MainMachine.Identifier;
             if (!string.IsNullOrWhiteSpace(main.Args.dataString))
                 parentGuid = new Guid(main.Args.dataString);
 
             IAddObjectCommand commandAddObject =
-        main.serviceCommandService.GetAddObjectCommand(AddObjectTypes.ModuleGroup);
+        main.serviceCommandService.GetAddObjectCommand(AddObjectTypes.Module);
 
             Guid newModuleGroupGuid = commandAddObject.Execute(parentGuid);
 

@@ -33,7 +33,7 @@ namespace MotionSizer.DesktopWrapper.WorkItems
         {
             var main = new Main(json);
             var powerCircuitIdentifier = new Guid(main.Args.dataString);
-            var command = main.serviceCommandService.GetAddObjectCommand(AddObjectTypes.PowerCircuitConnectionModule);
+            var command = main.serviceCommandService.GetAddObjectCommand(AddObjectTypes.ConnectionModule);
             command.Execute(powerCircuitIdentifier);
 
             return main.Return(FormatData(main));
@@ -86,7 +86,7 @@ namespace MotionSizer.DesktopWrapper.WorkItems
                 // Only the prefix is stripped. The rest must be a valid Guid, or the Guid
                 // constructor throws a FormatException.
                 var oldCircuit = new Guid(newAxisGuid.Replace("newConnectionModuleFor_",""));
-                var connexionCircuit = main.serviceCommandService.GetAddObjectCommand(AddObjectTypes.PowerCircuitConnectionModule);
+                var connexionCircuit = main.serviceCommandService.GetAddObjectCommand(AddObjectTypes.ConnectionModule);
                 var newPowerCircuitIdentifier = connexionCircuit.Execute(oldCircuit);
 
                 var addcommand = main.serviceCommandService.GetAddAxisToPowerCircuitCommand();
@@ -112,7 +112,7 @@ namespace MotionSizer.DesktopWrapper.WorkItems
 
             var command = main.serviceCommandService.GetChangeBrakingResistorForAxisCommand();
             if(brakingResistor != null)
-                command.Execute(axisIdentifier, new JaldeMex.SizingTool.SizingDataObjectInterfaces.Base.InstanceReference(brakingResistor));
+                command.Execute(axisIdentifier, new JaldeMex.SizingTool.SizingDataObjectInterfaces.Base.InstanceReference(new object[] { brakingResistor }));
             else
                 command.Execute(axisIdentifier, (IInstanceReference)null);
 
@@ -494,16 +494,16 @@ namespace MotionSizer.DesktopWrapper.WorkItems
             var dcbusCommand = main.serviceCommandService.GetGetPermissableDCBusSharingOptionsForPowerCircuitCommand();
             var dcbus = dcbusCommand.Execute(circuit.Identifier);
 
-            // NoSharing leaves the list empty and DCBusSharing null.
-            if (dcbus == DCBusSharingTypes.NoSharing)
+            // None leaves the list empty and DCBusSharing null.
+            if (dcbus == DCBusSharingTypes.None)
                 circuit.DCBusSharingEnable = false;
-            else if (dcbus == DCBusSharingTypes.Mandatory)
+            else if (dcbus == DCBusSharingTypes.AlwaysOn)
             {
                 circuit.DCBusSharingEnable = true;
                 circuit.ListOfDCBusSharing.Add(new Common.MobileListObj("True", "Yes"));
                 circuit.DCBusSharing = "True";
             }
-            else if (dcbus == DCBusSharingTypes.Optional)
+            else if (dcbus == DCBusSharingTypes.Possible)
             {
                 circuit.DCBusSharingEnable = true;
                 circuit.ListOfDCBusSharing.Add(new Common.MobileListObj("True", "Yes"));

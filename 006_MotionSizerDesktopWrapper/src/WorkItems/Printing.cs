@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json;
-using MotionSizer.DesktopWrapper.Domain;
 using JaldeMex.SizingTool.Services.ServiceModel;
 using JaldeMex.SizingTool.Services.ProjectModel;
 using MotionSizer.DesktopWrapper.WorkItems.Diagram;
@@ -36,8 +35,7 @@ namespace MotionSizer.DesktopWrapper.WorkItems
 
             SimpleMotionDiagram motionDiagramClass = new SimpleMotionDiagram();
 
-            // Declared outside the axis loop and never reset, so an axis without a single-axis
-            // mechanic reports the mechanic of the previous axis that had one.
+            // Reset for each axis, so an axis without a single-axis mechanic reports none.
             object machinePrinting = null;
             // Never assigned, so every axis serializes miscPrinting as null.
             object miscellanusPrinting = null;
@@ -52,6 +50,7 @@ namespace MotionSizer.DesktopWrapper.WorkItems
                 List<object> CamDiagramsOptLevel1 = new List<object>();
                 List<object> positionDiagrams = new List<object>();
                 List<object> motionDiagrams = new List<object>();
+                machinePrinting = null;
 
                 // A null here would fail when the anonymous object reads Description below, so
                 // every axis must carry IAxis sizing data.

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using MotionSizer.DesktopWrapper.Domain;
 using JaldeMex.SizingTool.Services.Commands;
 using JaldeMex.SizingTool.Services.Enums;
 using JaldeMex.SizingTool.Services.ServiceModel;
@@ -24,7 +23,7 @@ namespace MotionSizer.DesktopWrapper.WorkItems
         {
             var ProjectMain = new Main(json);
 
-            var exampleFolder = Path.GetFullPath(System.AppDomain.CurrentDomain.BaseDirectory + "..\\ProjectFileExample\\");
+            var exampleFolder = Path.GetFullPath(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "..", "ProjectFileExample") + Path.DirectorySeparatorChar);
             var pathTest = Path.GetFullPath(Path.Combine(exampleFolder, ProjectMain.Args.dataString));
             // The prefix check rejects names that resolve outside the example folder, such as ones
             // climbing out with "..", before any file is read.

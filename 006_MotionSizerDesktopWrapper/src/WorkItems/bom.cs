@@ -27,7 +27,7 @@ namespace MotionSizer.DesktopWrapper.WorkItems
         /// </summary>
         private BOMDomainModelPortable InitBomWithProjectFile(Main main)
         {
-            byte[] brick = ((main.objectService.RootNode.GetSizingData()) as Root).BillOfMaterial;
+            byte[] brick = ((main.objectService.RootNode.GetSizingData()) as IRoot).BillOfMaterial ?? new byte[0];
 
             BOMDomainModelPortable _BOMBrick = new BOMDomainModelPortable("");
             ApplicationContext.Logger = new MSMLog();
@@ -37,12 +37,12 @@ namespace MotionSizer.DesktopWrapper.WorkItems
             // the start.
             newStream.Write(brick, 0, brick.Length);
             newStream.Seek(0, System.IO.SeekOrigin.Begin);
-            _BOMBrick.LoadStream(newStream);
+            if (brick.Length > 0) _BOMBrick.LoadStream(newStream);
 
             foreach (var item in _BOMBrick.DataModel.ItemList)
             {
                 // Every stored item starts as Removed so the merge can tell stale entries apart:
-                // MergeBoms flips the ones still present to NoDiff and then discards the rest.
+                // MergeBoms flips the ones still present to Unchanged and then discards the rest.
                 item.Status = PossibleChangeEnum.Removed;
             }
             return _BOMBrick;
@@ -186,13 +186,13 @@ namespace MotionSizer.DesktopWrapper.WorkItems
 
                     if (oldItem != null)
                     {
-                        oldItem.Status = PossibleChangeEnum.NoDiff;
+                        oldItem.Status = PossibleChangeEnum.Unchanged;
                         continue;
                     }
 
                     switch (itemCatalog.Value.Type)
                     {
-                        case ReferenceType.MOTOR:
+                        case ReferenceType.Motor:
                             IMotor _motor = MotionSizer.StaticDatabase.MotorData.GetData(new InstanceReference(itemCatalog.Value.InstanceReference.InstanceIdentifierValues));
                             // Identifier is the owning object's identifier, a dot, then the
                             // catalog key, e.g. an object identifier X and key "Motor" give
@@ -200,35 +200,35 @@ namespace MotionSizer.DesktopWrapper.WorkItems
                             AddOrUpdateBomBrick(_BOMBrick, couple.Key.Identifier.ToString() + "." + itemCatalog.Key, areaPath, _motor.Model, itemCatalog.Value.Type.ToString(),
                                 _motor.Type, itemCatalog.Value.Quantity);
                             break;
-                        case ReferenceType.DRIVE:
+                        case ReferenceType.Drive:
                             IDrive _drive = MotionSizer.StaticDatabase.DriveData.GetData(new InstanceReference(itemCatalog.Value.InstanceReference.InstanceIdentifierValues));
                             AddOrUpdateBomBrick(_BOMBrick, couple.Key.Identifier.ToString() + "." + itemCatalog.Key, areaPath, _drive.Model, itemCatalog.Value.Type.ToString(),
                                 _drive.Family, itemCatalog.Value.Quantity);
                             break;
-                        case ReferenceType.GEARBOX:
+                        case ReferenceType.Gearbox:
                             IGearbox _gear = MotionSizer.StaticDatabase.GearboxData.GetData(new InstanceReference(itemCatalog.Value.InstanceReference.InstanceIdentifierValues));
                             AddOrUpdateBomBrick(_BOMBrick, couple.Key.Identifier.ToString() + "." + itemCatalog.Key, areaPath, _gear.Model,
                                 itemCatalog.Value.Type.ToString(), _gear.Family, itemCatalog.Value.Quantity);
                             break;
-                        case ReferenceType.BRAKING_RESISTOR:
+                        case ReferenceType.BrakingResistor:
                             // First() throws when the repository returns no row for the reference,
                             // so an unknown part aborts the whole merge and nothing is saved.
                             IBrakingResistor _br = main.repositoryMonoSqlite.GetData<IBrakingResistor>(new InstanceReference(itemCatalog.Value.InstanceReference.InstanceIdentifierValues)).First();
                             AddOrUpdateBomBrick(_BOMBrick, couple.Key.Identifier.ToString() + "." + itemCatalog.Key, areaPath, _br.Model,
                                 itemCatalog.Value.Type.ToString(), "", itemCatalog.Value.Quantity);
                             break;
-                        case ReferenceType.CONNECTION_MODULE:
+                        case ReferenceType.ConnectionModule:
                             IConnectionModule _cm = main.repositoryMonoSqlite.GetData<IConnectionModule>(new InstanceReference(itemCatalog.Value.InstanceReference.InstanceIdentifierValues)).First();
                             AddOrUpdateBomBrick(_BOMBrick, couple.Key.Identifier.ToString() + "." + itemCatalog.Key, areaPath, _cm.Type,
                                 itemCatalog.Value.Type.ToString(), "", itemCatalog.Value.Quantity);
                             break;
-                        case ReferenceType.DISTRIBUTION_BOX:
+                        case ReferenceType.DistributionBox:
                             IDistributionBox _db = main.repositoryMonoSqlite.GetData<IDistributionBox>(new InstanceReference(itemCatalog.Value.InstanceReference.InstanceIdentifierValues)).First();
                             AddOrUpdateBomBrick(_BOMBrick, couple.Key.Identifier.ToString() + "." + itemCatalog.Key, areaPath, _db.Type,
                                 itemCatalog.Value.Type.ToString(), "", itemCatalog.Value.Quantity);
                             break;
 
-                        case ReferenceType.CENTRAL_POWER_SUPPLY:
+                        case ReferenceType.PowerSupply:
                             ICentralPowerSupply _cps = main.repositoryMonoSqlite.GetData<ICentralPowerSupply>(new InstanceReference(itemCatalog.Value.InstanceReference.InstanceIdentifierValues)).First();
                             AddOrUpdateBomBrick(_BOMBrick, couple.Key.Identifier.ToString() + "." + itemCatalog.Key, areaPath, _cps.Model,
                                 itemCatalog.Value.Type.ToString(), "", itemCatalog.Value.Quantity);
@@ -259,7 +259,7 @@ namespace MotionSizer.DesktopWrapper.WorkItems
         {
             MemoryStream BOMstream = new MemoryStream();
             _BOMBrick.SaveStream(BOMstream);
-            Root projectData = (main.objectService.RootNode.GetSizingData()) as Root;
+            IRoot projectData = (main.objectService.RootNode.GetSizingData()) as IRoot;
             projectData.BillOfMaterial = BOMstream.ToArray();
 
             ISaveObjectDataCommand command = main.serviceCommandService.GetSaveObjectDataCommand();
@@ -277,7 +277,7 @@ namespace MotionSizer.DesktopWrapper.WorkItems
             // Each item becomes one seven-field entry; the field order here is the order the
             // caller receives.
             var x = from c in _BOMBrick.DataModel.ItemList
-                    select new l<string, string, string, string, string, int, int>(
+                    select new Tuple<string, string, string, string, string, int, int>(
                         c.Identifier,
                         c.AreaPath,
                         c.Reference,

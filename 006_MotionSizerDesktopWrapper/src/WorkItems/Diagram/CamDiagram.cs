@@ -12,6 +12,8 @@ using JaldeMex.SizingTool.Services.Commands;
 using JaldeMex.MotionDesign;
 using JaldeMex.XO.Physics;
 using JaldeMex.SizingTool.Services.ServiceModel;
+using ICamDiagram = JaldeMex.SizingTool.Services.ServiceModel.Motion.ICamDiagram;
+using ICamSegment = JaldeMex.SizingTool.Services.ServiceModel.Motion.ICamSegment;
 
 namespace MotionSizer.DesktopWrapper.WorkItems.Diagram
 {
@@ -90,12 +92,12 @@ namespace MotionSizer.DesktopWrapper.WorkItems.Diagram
         {
             // Reads the flag that Add sets. On a new instance it is false, so a motion cam is
             // added.
-            return isLoadCam ? AddObjectTypes.AddLoadCamDiagram : AddObjectTypes.AddMotionCamDiagram; 
+            return isLoadCam ? AddObjectTypes.CamLoadDiagram : AddObjectTypes.CamMotionDiagram; 
         }
 
         protected override AddObjectTypes getSegmentAddObjectTypeEnum()
         {
-            return  AddObjectTypes.AddCamSegment;
+            return  AddObjectTypes.CamSegment;
         }
 
         protected override void UpdateSegmentSizing(ICamSegment camSegmentSizingData, JContainer jsonObj)

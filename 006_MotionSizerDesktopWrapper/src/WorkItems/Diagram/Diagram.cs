@@ -9,6 +9,8 @@ using JaldeMex.SizingTool.Services.ServiceModel;
 using JaldeMex.SizingTool.Services.ServiceModel.Motion;
 using System;
 using System.Linq;
+using IDiagram = JaldeMex.SizingTool.Services.ServiceModel.Motion.IDiagram;
+using ISegment = JaldeMex.SizingTool.Services.ServiceModel.Motion.ISegment;
 
 namespace MotionSizer.DesktopWrapper.WorkItems.Diagram
 {
@@ -192,8 +194,8 @@ namespace MotionSizer.DesktopWrapper.WorkItems.Diagram
             var motionLimits = new object();
             var axisIdentifier = diagramProject.Parent;
             var axisProject = main.objectService.GetObject(axisIdentifier);
-            // The limits child is found by its exact runtime type; a subclass would not match.
-            var motionLimitsProject = axisProject.Children.FirstOrDefault(c => c.GetSizingData().GetType() == typeof(JaldeMex.SizingTool.Services.ServiceModel.Motion.MotionLimits));
+            // The limits child is the first child whose sizing data is motion limits.
+            var motionLimitsProject = axisProject.Children.FirstOrDefault(c => c.GetSizingData() is IMotionLimits);
             if (motionLimitsProject != null)
             {
                 var res = main.RefreshObj(motionLimitsProject.Identifier);

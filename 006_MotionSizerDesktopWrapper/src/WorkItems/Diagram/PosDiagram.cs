@@ -86,12 +86,12 @@ namespace MotionSizer.DesktopWrapper.WorkItems.Diagram
 
         protected override AddObjectTypes getDiagramAddObjectTypeEnum()
         {
-            return AddObjectTypes.AddPositionDiagram;
+            return AddObjectTypes.PositionDiagram;
         }
 
         protected override AddObjectTypes getSegmentAddObjectTypeEnum()
         {
-            return AddObjectTypes.AddPositionSegment;
+            return AddObjectTypes.PositionSegment;
         }
 
         public override string Add(string json)

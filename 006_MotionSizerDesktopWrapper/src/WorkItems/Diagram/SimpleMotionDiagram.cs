@@ -4,10 +4,11 @@ using Newtonsoft.Json.Linq;
 using JaldeMex.MotionDesign;
 using JaldeMex.SizingTool.Services.Enums;
 using JaldeMex.SizingTool.Services.ProjectModel;
-using JaldeMex.SizingTool.Services.ServiceModel.Drive;
 using JaldeMex.SizingTool.Services.ServiceModel.Motion;
 using System.Collections.Generic;
 using System.Linq;
+using ISimpleMotionDiagram = JaldeMex.SizingTool.Services.ServiceModel.Motion.ISimpleMotionDiagram;
+using ISimpleMotionSegment = JaldeMex.SizingTool.Services.ServiceModel.Motion.ISimpleMotionSegment;
 
 namespace MotionSizer.DesktopWrapper.WorkItems.Diagram
 {
@@ -41,9 +42,9 @@ namespace MotionSizer.DesktopWrapper.WorkItems.Diagram
             else simplSegmentSizingData.YEnd.Value = Helper.ToDoubleOrDefault(Helper.GetFromJson(jsonObj, "YEnd", "Value"));
 
 
-            // This branch tests the Distance mode, not TotalTime, so XEnd is derived from
-            // TotalTime only when Distance is active.
-            if (isActive(simplSegmentSizingData.ActiveInputParameterOption.Distance))
+            // When TotalTime is an active input, XEnd is derived from XStart plus the total time;
+            // otherwise XEnd is taken from the JSON.
+            if (isActive(simplSegmentSizingData.ActiveInputParameterOption.TotalTime))
             {
                 double timeValue = Helper.ToDoubleOrDefault(Helper.GetFromJson(jsonObj, "TotalTime"));
                 // XEnd is XStart plus the total time, e.g. XStart 2 and TotalTime 3 give XEnd 5,
@@ -100,12 +101,12 @@ namespace MotionSizer.DesktopWrapper.WorkItems.Diagram
 
         protected override AddObjectTypes getDiagramAddObjectTypeEnum()
         {
-            return AddObjectTypes.AddSimpleMotionDiagram;
+            return AddObjectTypes.SimpleMotionDiagram;
         }
 
         protected override AddObjectTypes getSegmentAddObjectTypeEnum()
         {
-            return AddObjectTypes.AddSimpleMotionSegment;
+            return AddObjectTypes.SimpleMotionSegment;
         }
 
         public override string Add(string json)

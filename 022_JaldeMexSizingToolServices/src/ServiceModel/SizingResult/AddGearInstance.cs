@@ -23,6 +23,11 @@ namespace JaldeMex.SizingTool.Services.ServiceModel.SizingResult
         /// <summary>
         ///   The main gear is a coupling.
         /// </summary>
-        AddGearInstance_Coupling = 3
+        AddGearInstance_Coupling = 3,
+
+        /// <summary>
+        ///   No additional gear: the main gear is a shaft.
+        /// </summary>
+        NoGear = AddGearInstance_Shaft
     }
 }
