@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using JaldeMex.SizingTool.SizingDataObjects.DataObjects;
 using JaldeMex.SizingTool.SizingDataObjectInterfaces;
 using JaldeMex.RepositoryManager.Interfaces;
@@ -27,10 +26,10 @@ namespace MotionSizer.StaticDatabase
             newMD.PeakCurrent = new Current(dPeakCurrent, Current.Ampere);
             // The split parts pair by position with the key names, so Motorv carries just the
             // model.
-            newMD.Motor = new InstanceReference(new string[] { "Model" }, Motorv.Split(Helper.splitter).ToArray<object>(), typeof(Motor));
+            newMD.Motor = new InstanceReference(new string[] { "Model" }, Motorv.Split(Helper.splitter), typeof(Motor));
             // Drivev must list model, rated voltage, phase count, PWM frequency and motor count,
             // in that order.
-            newMD.Drive = new InstanceReference(new string[] { "Model", "RatedVoltage", "NPhases", "PWMFrequency", "NMotors" }, Drivev.Split(Helper.splitter).ToArray<object>(), typeof(Drive));
+            newMD.Drive = new InstanceReference(new string[] { "Model", "RatedVoltage", "NPhases", "PWMFrequency", "NMotors" }, Drivev.Split(Helper.splitter), typeof(Drive));
             newMD.ModificationAllowed = false;
             return newMD;
         }

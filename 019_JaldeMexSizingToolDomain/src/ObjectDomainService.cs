@@ -164,6 +164,7 @@ namespace JaldeMex.SizingTool.Domain
             {
                 if (newParent.AddChild(objectToMove))
                 {
+                    objectToMove.ParentObject = newParent;
                     OnObjectMoved(new ObjectMovedEventArgs(identifierOfObjectToMove, oldParentIdentifier, newParentObjectIdentifier));
                     return true;
                 }

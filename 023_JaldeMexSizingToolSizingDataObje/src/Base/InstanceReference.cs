@@ -64,7 +64,7 @@ namespace JaldeMex.SizingTool.SizingDataObjectInterfaces.Base
                     throw new ArgumentException(nameof(identifierValues));
                 }
 
-                this.InstanceIdentifierValues = identifierValues;
+                this.InstanceIdentifierValues = identifierValues.ToArray(); // a fresh object[]: a string[] passed in here would not serialize as object[]
             }
             else
             {
