@@ -118,8 +118,7 @@ namespace MotionSizer.StaticDatabase
             {
             return convAll(getList());
             }
-            var collection = StaticDatabase.Helper.IInstanceToStringList(InstanceIdentifiers);
-            return conv(collection, getList());
+            return conv(InstanceIdentifiers, getList());
         }
 
         public static IBrakingResistor GetData(IInstanceReference InstanceIdentifier)

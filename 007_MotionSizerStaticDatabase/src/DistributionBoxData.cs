@@ -81,8 +81,7 @@ namespace MotionSizer.StaticDatabase
             }
             else
             {
-                var identifiers = Helper.IInstanceToStringList(InstanceIdentifiers);
-                return conv(identifiers, getList());
+                return conv(InstanceIdentifiers, getList());
             }
         }
         /// <summary>

@@ -468,8 +468,7 @@ namespace MotionSizer.StaticDatabase
             // and takes the matching path instead.
             if (InstanceIdentifiers == null)
               return convAll(getList());
-            var l = Helper.IInstanceToStringList(InstanceIdentifiers);
-            return conv(l, getList());
+            return conv(InstanceIdentifiers, getList());
           }
 
           /// <summary>

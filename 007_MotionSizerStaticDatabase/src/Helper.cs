@@ -22,9 +22,9 @@ namespace MotionSizer.StaticDatabase
     internal delegate T converterDelegateSingle<T>(string serachItem, IEnumerable<Tuple<string, Lazy<T>>> data);
 
     /// <summary>
-    /// Returns the values of the entries whose keys appear in the search list, in stored order.
+    /// Returns the values of the entries the search references name, in stored order.
     /// </summary>
-    internal delegate IEnumerable<T> converterDelegate<T>(List<string> serachItems, IEnumerable<Tuple<string, Lazy<T>>> data);
+    internal delegate IEnumerable<T> converterDelegate<T>(IEnumerable<IInstanceReference> serachItems, IEnumerable<Tuple<string, Lazy<T>>> data);
 
     internal static class Helper
     {
@@ -42,13 +42,30 @@ namespace MotionSizer.StaticDatabase
 
         internal static converterDelegate<T> getConverter<T>() where T : IInstanceIdentifier
         {
-            // The expression is compiled on every call, so callers should keep the returned
-            // delegate rather than calling this per lookup.
-            Expression<converterDelegate<T>> lambda = (searchitems, data) =>
-              from d in data
-              where searchitems.Contains(d.Item1)
-              select d.Item2.Value;
-            return lambda.Compile();
+            // A reference whose key equals a stored key returns that entry; any other (partial, or
+            // by name and value) is matched against each entry's identifier values.
+            return (searchitems, data) =>
+            {
+                var keys = IInstanceToStringList(searchitems);
+                var stored = new HashSet<string>(data.Select(d => d.Item1));
+                var open = searchitems.Where((s, i) => !stored.Contains(keys[i])).ToList();
+                return from d in data
+                       where keys.Contains(d.Item1) || open.Any(s => ObjectFitsObjects(searchValues(s, d.Item2.Value), d.Item2.Value.InstanceIdentifierValues))
+                       select d.Item2.Value;
+            };
+        }
+
+        /// <summary>
+        /// The reference's values in the entry's identifier order, as the SQLite plugin orders them:
+        /// names the entry does not list are dropped, names left out become null (any value), a
+        /// reference without names is taken by position; a nested reference gives its values.
+        /// </summary>
+        private static object[] searchValues(IInstanceReference searchItem, IInstanceIdentifier entry)
+        {
+            var names = searchItem.InstanceIdentifierNames;
+            var values = names == null ? searchItem.InstanceIdentifierValues : entry.InstanceIdentifierNames
+                .Select(n => Array.IndexOf(names, n)).Select(i => i < 0 ? null : searchItem.InstanceIdentifierValues[i]).ToArray();
+            return values.Select(v => (v as IInstanceReference)?.InstanceIdentifierValues ?? v).ToArray();
         }
 
         internal static converterDelegateAll<T> getConverterAll<T>() where T : IInstanceIdentifier

@@ -38,8 +38,7 @@ namespace MotionSizer.StaticDatabase
             {
                 return convAll(getList());
             }
-            var collection = StaticDatabase.Helper.IInstanceToStringList(InstanceIdentifiers);
-            return conv(collection, getList());
+            return conv(InstanceIdentifiers, getList());
         }
 
         /// <summary>

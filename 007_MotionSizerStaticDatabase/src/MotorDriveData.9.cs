@@ -42,9 +42,7 @@ namespace MotionSizer.StaticDatabase {
 			if ( InstanceIdentifiers == null )
 				return convAll( getList() );
 
-			var ids = Helper.IInstanceToStringList( InstanceIdentifiers );
-
-			return conv( ids, getList() );
+			return conv( InstanceIdentifiers, getList() );
 		}
 
 		public static IMotorDrive GetData( IInstanceReference InstanceIdentifier ) {

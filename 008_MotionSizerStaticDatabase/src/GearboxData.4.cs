@@ -53,11 +53,10 @@ namespace MotionSizer.StaticDatabase
             }
 
             // Each reference becomes the same comma-joined key form as Item1. For example, values
-            // 5 and 10 give "5,10". Unknown keys are skipped without an error.
-            var list = Helper.IInstanceToStringList(InstanceIdentifiers);
-            // The query is deferred, so only matched entries are built, and only when the result
-            // is enumerated.
-            return conv(list, getList());
+            // 5 and 10 give "5,10". A reference whose key is not stored is matched by its values
+            // instead, which builds every entry; otherwise only matched entries are built, and
+            // only when the result is enumerated.
+            return conv(InstanceIdentifiers, getList());
         }
 
         public static IGearbox GetData(IInstanceReference InstanceIdentifier)

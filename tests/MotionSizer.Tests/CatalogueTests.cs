@@ -110,6 +110,16 @@ INSERT INTO BrakingResistor VALUES (1, 1, 100, 400, 3, 65);";
             Assert.Throws<RepositoryManagerNoPluginForRepositoryAvailable>(() => Open(CreateDb("1.52.0.0")));
         }
 
+        // As GetAlternativeMotorDriveCombinationsCommand asks: by name and value, the pairs of one motor (62 rows in MotorDriveData.7/.8).
+        [Fact]
+        public void StaticCatalogueFindsMotorDrivePairsByMotor()
+        {
+            var motor = new InstanceReference(new[] { "Model" }, new object[] { "SH30703P●●A●●●●" }, null);
+            var pairs = Open(Path.Combine(Bin, "MotionSizer.StaticDatabase.dll")).GetData<IMotorDrive>(new Dictionary<string, object> { { "Motor", motor } }).ToList();
+            Assert.Equal(62, pairs.Count);
+            Assert.All(pairs, p => Assert.Equal("SH30703P●●A●●●●", p.Motor.JoinIdentifierValues()));
+        }
+
         [Fact]
         public void StaticMotorDataLooksUpSeveralReferencesInCatalogueOrder()
         {
