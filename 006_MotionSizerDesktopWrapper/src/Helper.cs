@@ -117,6 +117,8 @@ namespace MotionSizer.DesktopWrapper
         public static object StringToMSObject(string str)
         {
             XmlDocument xmlDoc = new XmlDocument();
+            // Mono's indented Save writes whitespace into empty elements, which loads as text.
+            xmlDoc.PreserveWhitespace = true;
             try
             {
                 xmlDoc.LoadXml(str);

@@ -16,6 +16,8 @@ namespace DesktopHost
                 Console.Error.WriteLine("usage: mono DesktopHost.exe <requests file>");
                 return 2;
             }
+            // Catalogue references hold non-ASCII marks: print them as they are, whatever the locale.
+            Console.OutputEncoding = new System.Text.UTF8Encoding(false);
             var wrapper = typeof(MotionSizer.DesktopWrapper.Init).Assembly;
             string machine = null;
             foreach (var raw in File.ReadAllLines(args[0]))

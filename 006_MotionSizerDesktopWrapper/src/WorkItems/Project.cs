@@ -37,6 +37,7 @@ namespace MotionSizer.DesktopWrapper.WorkItems
             string validXml = input.Replace(" <? xml version =\"1.0\" encoding=\"utf-8\"?>", "");
 
             ProjectMain.Machine = (ProjectRootObject)Helper.StringToMSObject(validXml);
+            ProjectMain.objectDomainService.AddObjectTree(Guid.Empty, ProjectMain.Machine);
 
             return ProjectMain.Return(null);
         }
