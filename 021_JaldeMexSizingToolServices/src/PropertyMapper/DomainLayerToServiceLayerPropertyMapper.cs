@@ -50,6 +50,11 @@ namespace JaldeMex.SizingTool.Services.PropertyMapper
             CreateRangedValueMap<Speed<PhysicalQuantityBase>>(cfg, Clone);
             CreateRangedValueMap<Acceleration<PhysicalQuantityBase>>(cfg, Clone);
             CreateRangedValueMap<Jerk<PhysicalQuantityBase>>(cfg, Clone);
+            // Range bounds (motion limits) are copied too, so edits on service data reach the domain only by a save.
+            cfg.CreateMap<PhysicalQuantityBase, PhysicalQuantityBase>().ConvertUsing(v => v == null ? null : Clone(v));
+            cfg.CreateMap<Speed<PhysicalQuantityBase>, Speed<PhysicalQuantityBase>>().ConvertUsing(v => v == null ? null : Clone(v));
+            cfg.CreateMap<Acceleration<PhysicalQuantityBase>, Acceleration<PhysicalQuantityBase>>().ConvertUsing(v => v == null ? null : Clone(v));
+            cfg.CreateMap<Jerk<PhysicalQuantityBase>, Jerk<PhysicalQuantityBase>>().ConvertUsing(v => v == null ? null : Clone(v));
         }).CreateMapper();
 
         #endregion
