@@ -1,4 +1,5 @@
 using Evberen.Velnenex.ISizing.DTO;
+using AddGearInstance = Evberen.Velnenex.ISizing.DTO.SingleAxisMechanicInOut.AdditionalGearInstance;
 using JaldeMex.SizingTool.SizingDataObjectInterfaces;
 using JaldeMex.SizingTool.SizingDataObjectInterfaces.Base;
 using JaldeMex.XO.Physics;

@@ -1,4 +1,5 @@
 using JaldeMex.XO.Physics;
+using AddGearInstance = Evberen.Velnenex.ISizing.DTO.SingleAxisMechanicInOut.AdditionalGearInstance;
 using JaldeMex.SizingTool.SizingDataObjectInterfaces;
 
 namespace JaldeMex.AxisMechanicTransformation

@@ -47,7 +47,7 @@ namespace JaldeMex.XO.DataTypes
         /// <param name="maximum">Maximum of the RangeCondition</param>
         /// <param name="isMinimumIncluded">Is minimum include in RangeCondition</param>
         /// <param name="isMaximumIncluded">Is maximum include in RangeCondition</param>
-        public RangedValue(T value, T minimum, T maximum, bool isMinimumIncluded, bool isMaximumIncluded)
+        public RangedValue(T value, T minimum, T maximum, bool isMinimumIncluded, bool isMaximumIncluded = true)
         {
             // An invalid min/max pair throws here, before Value is assigned.
             rangeCondition = new Range<T>(minimum, maximum, isMinimumIncluded, isMaximumIncluded);

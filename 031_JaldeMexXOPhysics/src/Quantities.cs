@@ -2,10 +2,24 @@ using System.Runtime.Serialization;
 
 namespace JaldeMex.XO.Physics
 {
-    // Each quantity: a constructor, its Unit and ConvertTo typed to its unit family, and the
-    // units it offers as statics (factors relative to the SI unit).
+    /// <summary>A quantity with its Unit and ConvertTo typed to its own unit family.</summary>
     [DataContract]
-    public class Length : PhysicalQuantityBase
+    public abstract class PhysicalQuantity<TQuantity, TUnit> : PhysicalQuantityBase where TQuantity : PhysicalQuantityBase where TUnit : UnitBase
+    {
+        protected PhysicalQuantity(double value, TUnit unit) : base(value, unit) { }
+
+        public new TUnit Unit
+        {
+            get { return (TUnit)base.Unit; }
+            set { base.Unit = value; }
+        }
+
+        public TQuantity ConvertTo(TUnit unit) { return (TQuantity)base.ConvertTo(unit); }
+    }
+
+    // Each quantity: a constructor and the units it offers as statics (factors relative to the SI unit).
+    [DataContract]
+    public class Length : PhysicalQuantity<Length, LengthUnit>
     {
         public static readonly LengthUnit Meter = new Meter();
         public static readonly LengthUnit Millimeter = new Meter(Multiple.Milli);
@@ -15,88 +29,48 @@ namespace JaldeMex.XO.Physics
 
         public Length(double value, LengthUnit unit) : base(value, unit) { }
 
-        public new LengthUnit Unit
-        {
-            get { return (LengthUnit)base.Unit; }
-            set { base.Unit = value; }
-        }
-
-        public Length ConvertTo(LengthUnit unit) { return (Length)base.ConvertTo(unit); }
-
         public Length Abs() { return new Length(System.Math.Abs(Value), Unit); }
     }
 
     [DataContract]
-    public class Time : PhysicalQuantityBase
+    public class Time : PhysicalQuantity<Time, TimeUnit>
     {
         public static readonly TimeUnit Second = new Second();
 
         public Time(double value, TimeUnit unit) : base(value, unit) { }
-
-        public new TimeUnit Unit
-        {
-            get { return (TimeUnit)base.Unit; }
-            set { base.Unit = value; }
-        }
-
-        public Time ConvertTo(TimeUnit unit) { return (Time)base.ConvertTo(unit); }
     }
 
     [DataContract]
-    public class PlaneAngle : PhysicalQuantityBase
+    public class PlaneAngle : PhysicalQuantity<PlaneAngle, PlaneAngleUnit>
     {
         public static readonly PlaneAngleUnit Degree = new AngleDegree();
         public static readonly PlaneAngleUnit Rad = new PlaneAngleUnit("rad", 1);
 
         public PlaneAngle(double value, PlaneAngleUnit unit) : base(value, unit) { }
-
-        public new PlaneAngleUnit Unit
-        {
-            get { return (PlaneAngleUnit)base.Unit; }
-            set { base.Unit = value; }
-        }
-
-        public PlaneAngle ConvertTo(PlaneAngleUnit unit) { return (PlaneAngle)base.ConvertTo(unit); }
     }
 
     [DataContract]
-    public class Torque : PhysicalQuantityBase
+    public class Torque : PhysicalQuantity<Torque, TorqueUnit>
     {
         public static readonly TorqueUnit NewtonMeter = new TorqueUnit("Nm", 1);
         public static readonly TorqueUnit PoundForceFeet = new TorqueUnit("lbf·ft", 1.3558179483);
 
         public Torque(double value, TorqueUnit unit) : base(value, unit) { }
 
-        public new TorqueUnit Unit
-        {
-            get { return (TorqueUnit)base.Unit; }
-            set { base.Unit = value; }
-        }
-
-        public Torque ConvertTo(TorqueUnit unit) { return (Torque)base.ConvertTo(unit); }
-
         public static Torque operator *(Torque torque, double factor) { return new Torque(torque.Value * factor, torque.Unit); }
     }
 
     [DataContract]
-    public class Force : PhysicalQuantityBase
+    public class Force : PhysicalQuantity<Force, ForceUnit>
     {
         public static readonly ForceUnit Newton = new ForceUnit("N", 1);
         public static readonly ForceUnit PoundForce = new ForceUnit("lbf", 4.4482216152605);
 
         public Force(double value, ForceUnit unit) : base(value, unit) { }
-
-        public new ForceUnit Unit
-        {
-            get { return (ForceUnit)base.Unit; }
-            set { base.Unit = value; }
-        }
-
-        public Force ConvertTo(ForceUnit unit) { return (Force)base.ConvertTo(unit); }
     }
 
     [DataContract]
-    public class Mass : PhysicalQuantityBase
+    public class Mass : PhysicalQuantity<Mass, MassUnit>
     {
         public static readonly MassUnit Kilogram = new MassUnit("kg", 1);
         public static readonly MassUnit Gram = new MassUnit("g", 1e-3);
@@ -104,37 +78,18 @@ namespace JaldeMex.XO.Physics
         public static readonly MassUnit Pound = new MassUnit("lb", 0.45359237);
 
         public Mass(double value, MassUnit unit) : base(value, unit) { }
-
-        public new MassUnit Unit
-        {
-            get { return (MassUnit)base.Unit; }
-            set { base.Unit = value; }
-        }
-
-        public Mass ConvertTo(MassUnit unit) { return (Mass)base.ConvertTo(unit); }
     }
 
-    [DataContract]
-    public class Area : PhysicalQuantityBase
+    public static class Area
     {
         public static readonly AreaUnit SquareCentimeter = new AreaUnit("cm²", 1e-4);
         internal static readonly AreaUnit SquareMeter = new AreaUnit("m²", 1);
         internal static readonly AreaUnit SquareInch = new AreaUnit("in²", 0.0254 * 0.0254);
         internal static readonly AreaUnit SquareFoot = new AreaUnit("ft²", 0.3048 * 0.3048);
-
-        public Area(double value, AreaUnit unit) : base(value, unit) { }
-
-        public new AreaUnit Unit
-        {
-            get { return (AreaUnit)base.Unit; }
-            set { base.Unit = value; }
-        }
-
-        public Area ConvertTo(AreaUnit unit) { return (Area)base.ConvertTo(unit); }
     }
 
     [DataContract]
-    public class Inertia : PhysicalQuantityBase
+    public class Inertia : PhysicalQuantity<Inertia, InertiaUnit>
     {
         public static readonly InertiaUnit KilogramSquareCentimeter = new InertiaUnit(Mass.Kilogram, Area.SquareCentimeter);
         public static readonly InertiaUnit KilogramSquareMeter = new InertiaUnit(Mass.Kilogram, Area.SquareMeter);
@@ -143,48 +98,24 @@ namespace JaldeMex.XO.Physics
         public static readonly InertiaUnit PoundSquareFoot = new InertiaUnit(Mass.Pound, Area.SquareFoot);
 
         public Inertia(double value, InertiaUnit unit) : base(value, unit) { }
-
-        public new InertiaUnit Unit
-        {
-            get { return (InertiaUnit)base.Unit; }
-            set { base.Unit = value; }
-        }
-
-        public Inertia ConvertTo(InertiaUnit unit) { return (Inertia)base.ConvertTo(unit); }
     }
 
     [DataContract]
-    public class Temperature : PhysicalQuantityBase
+    public class Temperature : PhysicalQuantity<Temperature, TemperatureUnit>
     {
         public static readonly TemperatureUnit Celsius = new Celsius();
         public static readonly TemperatureUnit Fahrenheit = new TemperatureUnit("°F", 5.0 / 9, 459.67);
         public static readonly TemperatureUnit Kelvin = new TemperatureUnit("K", 1, 0);
 
         public Temperature(double value, TemperatureUnit unit) : base(value, unit) { }
-
-        public new TemperatureUnit Unit
-        {
-            get { return (TemperatureUnit)base.Unit; }
-            set { base.Unit = value; }
-        }
-
-        public Temperature ConvertTo(TemperatureUnit unit) { return (Temperature)base.ConvertTo(unit); }
     }
 
     [DataContract]
-    public class Current : PhysicalQuantityBase
+    public class Current : PhysicalQuantity<Current, CurrentUnit>
     {
         public static readonly CurrentUnit Ampere = new Ampere();
 
         public Current(double value, CurrentUnit unit) : base(value, unit) { }
-
-        public new CurrentUnit Unit
-        {
-            get { return (CurrentUnit)base.Unit; }
-            set { base.Unit = value; }
-        }
-
-        public Current ConvertTo(CurrentUnit unit) { return (Current)base.ConvertTo(unit); }
 
         public static Current operator *(Current current, double factor) { return new Current(current.Value * factor, current.Unit); }
 
@@ -192,108 +123,59 @@ namespace JaldeMex.XO.Physics
     }
 
     [DataContract]
-    public class Voltage : PhysicalQuantityBase
+    public class Voltage : PhysicalQuantity<Voltage, VoltageUnit>
     {
         public static readonly VoltageUnit Volt = new Volt();
 
         public Voltage(double value, VoltageUnit unit) : base(value, unit) { }
-
-        public new VoltageUnit Unit
-        {
-            get { return (VoltageUnit)base.Unit; }
-            set { base.Unit = value; }
-        }
-
-        public Voltage ConvertTo(VoltageUnit unit) { return (Voltage)base.ConvertTo(unit); }
     }
 
     [DataContract]
-    public class Resistance : PhysicalQuantityBase
+    public class Resistance : PhysicalQuantity<Resistance, ResistanceUnit>
     {
         public static readonly ResistanceUnit Ohm = new Ohm();
 
         public Resistance(double value, ResistanceUnit unit) : base(value, unit) { }
-
-        public new ResistanceUnit Unit
-        {
-            get { return (ResistanceUnit)base.Unit; }
-            set { base.Unit = value; }
-        }
-
-        public Resistance ConvertTo(ResistanceUnit unit) { return (Resistance)base.ConvertTo(unit); }
     }
 
     [DataContract]
-    public class Inductance : PhysicalQuantityBase
+    public class Inductance : PhysicalQuantity<Inductance, InductanceUnit>
     {
         public static readonly InductanceUnit MilliHenry = new Henry(Multiple.Milli);
 
         public Inductance(double value, InductanceUnit unit) : base(value, unit) { }
-
-        public new InductanceUnit Unit
-        {
-            get { return (InductanceUnit)base.Unit; }
-            set { base.Unit = value; }
-        }
-
-        public Inductance ConvertTo(InductanceUnit unit) { return (Inductance)base.ConvertTo(unit); }
     }
 
     [DataContract]
-    public class Power : PhysicalQuantityBase
+    public class Power : PhysicalQuantity<Power, PowerUnit>
     {
         public static readonly PowerUnit Watt = new PowerUnit("W", 1);
 
         public Power(double value, PowerUnit unit) : base(value, unit) { }
 
-        public new PowerUnit Unit
-        {
-            get { return (PowerUnit)base.Unit; }
-            set { base.Unit = value; }
-        }
-
-        public Power ConvertTo(PowerUnit unit) { return (Power)base.ConvertTo(unit); }
-
         /// <summary>Sum and difference are in the left operand's unit.</summary>
-
         public static Power operator +(Power left, Power right) { return new Power(left.Value + right.ConvertTo(left.Unit).Value, left.Unit); }
 
         public static Power operator -(Power left, Power right) { return new Power(left.Value - right.ConvertTo(left.Unit).Value, left.Unit); }
     }
 
     [DataContract]
-    public class Capacitance : PhysicalQuantityBase
+    public class Capacitance : PhysicalQuantity<Capacitance, CapacitanceUnit>
     {
         public static readonly CapacitanceUnit Farad = new CapacitanceUnit("F", 1);
         public static readonly CapacitanceUnit MicroFarad = new CapacitanceUnit("µF", 1e-6);
 
         public Capacitance(double value, CapacitanceUnit unit) : base(value, unit) { }
-
-        public new CapacitanceUnit Unit
-        {
-            get { return (CapacitanceUnit)base.Unit; }
-            set { base.Unit = value; }
-        }
-
-        public Capacitance ConvertTo(CapacitanceUnit unit) { return (Capacitance)base.ConvertTo(unit); }
     }
 
     /// <summary>Revolutions per time; holds the units, values are RotationalSpeed.</summary>
     [DataContract]
-    public class AngularSpeed : PhysicalQuantityBase
+    public class AngularSpeed : PhysicalQuantity<AngularSpeed, RotationalSpeedUnit>
     {
         public static readonly RotationalSpeedUnit RevolutionsPerMinute = new RotationalSpeedUnit("rpm", 1.0 / 60);
         public static readonly RotationalSpeedUnit RevolutionsPerSecond = new RotationalSpeedUnit(Time.Second);
 
         public AngularSpeed(double value, RotationalSpeedUnit unit) : base(value, unit) { }
-
-        public new RotationalSpeedUnit Unit
-        {
-            get { return (RotationalSpeedUnit)base.Unit; }
-            set { base.Unit = value; }
-        }
-
-        public AngularSpeed ConvertTo(RotationalSpeedUnit unit) { return (AngularSpeed)base.ConvertTo(unit); }
     }
 
     [DataContract]
@@ -305,38 +187,22 @@ namespace JaldeMex.XO.Physics
     }
 
     [DataContract]
-    public class Quotient : PhysicalQuantityBase
+    public class Quotient : PhysicalQuantity<Quotient, QuotientUnit>
     {
         public static readonly QuotientUnit Percent = new QuotientUnit("%", 0.01);
         public static readonly QuotientUnit Ratio = new QuotientUnit("", 1);
 
         public Quotient(double value, QuotientUnit unit) : base(value, unit) { }
-
-        public new QuotientUnit Unit
-        {
-            get { return (QuotientUnit)base.Unit; }
-            set { base.Unit = value; }
-        }
-
-        public Quotient ConvertTo(QuotientUnit unit) { return (Quotient)base.ConvertTo(unit); }
     }
 
     [DataContract]
-    public class Generic : PhysicalQuantityBase
+    public class Generic : PhysicalQuantity<Generic, GenericUnit>
     {
         public Generic(double value, GenericUnit unit) : base(value, unit) { }
-
-        public new GenericUnit Unit
-        {
-            get { return (GenericUnit)base.Unit; }
-            set { base.Unit = value; }
-        }
-
-        public Generic ConvertTo(GenericUnit unit) { return (Generic)base.ConvertTo(unit); }
     }
 
     [DataContract]
-    public class ViscousTorque : PhysicalQuantityBase
+    public class ViscousTorque : PhysicalQuantity<ViscousTorque, ViscousTorqueUnit>
     {
         public static readonly ViscousTorqueUnit NewtonMeterPerOneRevolutionPerSecond = new ViscousTorqueUnit("Nm/(rev/s)", 1);
         public static readonly ViscousTorqueUnit NewtonMeterPer1000RevolutionsPerSecond = new ViscousTorqueUnit("Nm/(1000 rev/s)", 1e-3);
@@ -345,18 +211,10 @@ namespace JaldeMex.XO.Physics
         public static readonly ViscousTorqueUnit PoundForceFeetPer1000RevolutionsPerMinute = new ViscousTorqueUnit("lbf·ft/(1000 rpm)", 0.06 * 1.3558179483);
 
         public ViscousTorque(double value, ViscousTorqueUnit unit) : base(value, unit) { }
-
-        public new ViscousTorqueUnit Unit
-        {
-            get { return (ViscousTorqueUnit)base.Unit; }
-            set { base.Unit = value; }
-        }
-
-        public ViscousTorque ConvertTo(ViscousTorqueUnit unit) { return (ViscousTorque)base.ConvertTo(unit); }
     }
 
     [DataContract]
-    public class ViscousForce : PhysicalQuantityBase
+    public class ViscousForce : PhysicalQuantity<ViscousForce, ViscousForceUnit>
     {
         public static readonly ViscousForceUnit NewtonPerMeterPerSecond = new ViscousForceUnit("N/(m/s)", 1);
         public static readonly ViscousForceUnit PoundForcePerMeterPerSecond = new ViscousForceUnit("lbf/(m/s)", 4.4482216152605);
@@ -365,136 +223,64 @@ namespace JaldeMex.XO.Physics
         public static readonly ViscousForceUnit NewtonPer1000RevolutionsPerMinute = new ViscousForceUnit("N/(1000 rpm)", 0.06);
 
         public ViscousForce(double value, ViscousForceUnit unit) : base(value, unit) { }
-
-        public new ViscousForceUnit Unit
-        {
-            get { return (ViscousForceUnit)base.Unit; }
-            set { base.Unit = value; }
-        }
-
-        public ViscousForce ConvertTo(ViscousForceUnit unit) { return (ViscousForce)base.ConvertTo(unit); }
     }
 
     [DataContract]
-    public class AngularAcceleration : PhysicalQuantityBase
+    public class AngularAcceleration : PhysicalQuantity<AngularAcceleration, AngularAccelerationUnit>
     {
         public static readonly AngularAccelerationUnit RadPerSquareSecond = new AngularAccelerationUnit("rad/s²", 1);
 
         public AngularAcceleration(double value, AngularAccelerationUnit unit) : base(value, unit) { }
-
-        public new AngularAccelerationUnit Unit
-        {
-            get { return (AngularAccelerationUnit)base.Unit; }
-            set { base.Unit = value; }
-        }
-
-        public AngularAcceleration ConvertTo(AngularAccelerationUnit unit) { return (AngularAcceleration)base.ConvertTo(unit); }
     }
 
     [DataContract]
-    public class Density : PhysicalQuantityBase
+    public class Density : PhysicalQuantity<Density, DensityUnit>
     {
         public static readonly DensityUnit KilogramPerCubicMeter = new DensityUnit("kg/m³", 1);
 
         public Density(double value, DensityUnit unit) : base(value, unit) { }
-
-        public new DensityUnit Unit
-        {
-            get { return (DensityUnit)base.Unit; }
-            set { base.Unit = value; }
-        }
-
-        public Density ConvertTo(DensityUnit unit) { return (Density)base.ConvertTo(unit); }
     }
 
     [DataContract]
-    public class FeedConstant : PhysicalQuantityBase
+    public class FeedConstant : PhysicalQuantity<FeedConstant, FeedConstantUnit>
     {
         public static readonly AngularFeedConstantUnit DegreePerRotation = AngularFeedConstant.DegreePerRotation;
 
         public FeedConstant(double value, FeedConstantUnit unit) : base(value, unit) { }
-
-        public new FeedConstantUnit Unit
-        {
-            get { return (FeedConstantUnit)base.Unit; }
-            set { base.Unit = value; }
-        }
-
-        public FeedConstant ConvertTo(FeedConstantUnit unit) { return (FeedConstant)base.ConvertTo(unit); }
     }
 
     [DataContract]
-    public class Speed : PhysicalQuantityBase
+    public class Speed : PhysicalQuantity<Speed, SpeedUnit<PhysicalQuantityBase>>
     {
         public static readonly SpeedUnit<PhysicalQuantityBase> MetersPerSecond = new SpeedUnit<PhysicalQuantityBase>(new Length(1, Length.Meter), Time.Second);
 
         public Speed(double value, SpeedUnit<PhysicalQuantityBase> unit) : base(value, unit) { }
-
-        public new SpeedUnit<PhysicalQuantityBase> Unit
-        {
-            get { return (SpeedUnit<PhysicalQuantityBase>)base.Unit; }
-            set { base.Unit = value; }
-        }
-
-        public Speed ConvertTo(SpeedUnit<PhysicalQuantityBase> unit) { return (Speed)base.ConvertTo(unit); }
     }
 
     [DataContract]
-    public class Acceleration : PhysicalQuantityBase
+    public class Acceleration : PhysicalQuantity<Acceleration, AccelerationUnit<PhysicalQuantityBase>>
     {
         public static readonly AccelerationUnit<PhysicalQuantityBase> MetersPerSquareSecond = new AccelerationUnit<PhysicalQuantityBase>(new Length(1, Length.Meter), Time.Second);
 
         public Acceleration(double value, AccelerationUnit<PhysicalQuantityBase> unit) : base(value, unit) { }
-
-        public new AccelerationUnit<PhysicalQuantityBase> Unit
-        {
-            get { return (AccelerationUnit<PhysicalQuantityBase>)base.Unit; }
-            set { base.Unit = value; }
-        }
-
-        public Acceleration ConvertTo(AccelerationUnit<PhysicalQuantityBase> unit) { return (Acceleration)base.ConvertTo(unit); }
     }
 
     [DataContract]
-    public class Speed<T> : PhysicalQuantityBase where T : PhysicalQuantityBase
+    public class Speed<T> : PhysicalQuantity<Speed<T>, SpeedUnit<T>> where T : PhysicalQuantityBase
     {
         public Speed(double value, SpeedUnit<T> unit) : base(value, unit) { }
-
-        public new SpeedUnit<T> Unit
-        {
-            get { return (SpeedUnit<T>)base.Unit; }
-            set { base.Unit = value; }
-        }
-
-        public Speed<T> ConvertTo(SpeedUnit<T> unit) { return (Speed<T>)base.ConvertTo(unit); }
     }
 
     [DataContract]
-    public class Acceleration<T> : PhysicalQuantityBase where T : PhysicalQuantityBase
+    public class Acceleration<T> : PhysicalQuantity<Acceleration<T>, AccelerationUnit<T>> where T : PhysicalQuantityBase
     {
         public Acceleration(double value, AccelerationUnit<T> unit) : base(value, unit) { }
-
-        public new AccelerationUnit<T> Unit
-        {
-            get { return (AccelerationUnit<T>)base.Unit; }
-            set { base.Unit = value; }
-        }
-
-        public Acceleration<T> ConvertTo(AccelerationUnit<T> unit) { return (Acceleration<T>)base.ConvertTo(unit); }
     }
 
     [DataContract]
-    public class Jerk<T> : PhysicalQuantityBase where T : PhysicalQuantityBase
+    public class Jerk<T> : PhysicalQuantity<Jerk<T>, JerkUnit<T>> where T : PhysicalQuantityBase
     {
         public Jerk(double value, JerkUnit<T> unit) : base(value, unit) { }
-
-        public new JerkUnit<T> Unit
-        {
-            get { return (JerkUnit<T>)base.Unit; }
-            set { base.Unit = value; }
-        }
-
-        public Jerk<T> ConvertTo(JerkUnit<T> unit) { return (Jerk<T>)base.ConvertTo(unit); }
     }
 
     public static class DistanceFeedConstant

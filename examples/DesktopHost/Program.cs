@@ -9,34 +9,23 @@ namespace DesktopHost
 {
     public static class Program
     {
-        public static int Main(string[] args)
+        public static void Main(string[] args)
         {
-            if (args.Length != 1)
-            {
-                Console.Error.WriteLine("usage: mono DesktopHost.exe <requests file>");
-                return 2;
-            }
             // Catalogue references hold non-ASCII marks: print them as they are, whatever the locale.
             Console.OutputEncoding = new System.Text.UTF8Encoding(false);
             var wrapper = typeof(MotionSizer.DesktopWrapper.Init).Assembly;
             string machine = null;
-            foreach (var raw in File.ReadAllLines(args[0]))
+            foreach (var line in File.ReadAllLines(args[0]))
             {
-                var line = raw.Trim();
-                if (line.Length == 0 || line.StartsWith("#"))
-                {
+                if (line.Trim().Length == 0 || line.StartsWith("#"))
                     continue;
-                }
                 var parts = line.Split(new[] { ' ' }, 3);
                 var type = wrapper.GetType("MotionSizer.DesktopWrapper." + parts[0], true);
                 var argument = parts.Length > 2 ? parts[2] : "";
                 if (argument.StartsWith("{"))
                 {
                     var request = JObject.Parse(argument);
-                    if (request["machine"] == null && machine != null)
-                    {
-                        request["machine"] = machine;
-                    }
+                    request["machine"] = request["machine"] ?? machine;
                     argument = request.ToString();
                 }
                 Console.WriteLine("> " + parts[0] + " " + parts[1]);
@@ -50,19 +39,9 @@ namespace DesktopHost
                     reply = "exception: " + e.InnerException;
                 }
                 Console.WriteLine(reply);
-                try
-                {
-                    var msg = JObject.Parse(reply)["msg"];
-                    if (msg != null && msg.Type == JTokenType.String)
-                    {
-                        machine = (string)msg;
-                    }
-                }
-                catch (Newtonsoft.Json.JsonException)
-                {
-                }
+                if (reply.StartsWith("{"))
+                    machine = (string)JObject.Parse(reply)["msg"] ?? machine;
             }
-            return 0;
         }
     }
 }

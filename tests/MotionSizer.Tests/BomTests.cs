@@ -19,10 +19,7 @@ namespace MotionSizer.Tests
             Assert.True(bom.SaveStream(saved));
 
             var loaded = new BOMDomainModelPortable("");
-            var stream = new MemoryStream();
-            stream.Write(saved.ToArray(), 0, saved.ToArray().Length);
-            stream.Seek(0, SeekOrigin.Begin);
-            Assert.True(loaded.LoadStream(stream));
+            Assert.True(loaded.LoadStream(new MemoryStream(saved.ToArray())));
 
             var back = loaded.DataModel.ItemList.Single();
             Assert.Equal(new object[] { "A.Motor", "/Axis1", "M-100", "Motor", "servo motor", 2, 1 },

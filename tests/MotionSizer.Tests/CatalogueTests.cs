@@ -41,7 +41,7 @@ INSERT INTO BrakingResistorModel VALUES (1, 'BR1');
 INSERT INTO BrakingResistor VALUES (1, 1, 100, 400, 3, 65);";
 
         // As Main.Initdb registers the catalogue.
-        private static IRepositoryManager Open(string dbPath)
+        internal static IRepositoryManager Open(string dbPath)
         {
             var repository = new RepositoryManagerImplementation(new ConfigurationService());
             repository.Initialize(new List<IRepositoryDescription>
@@ -51,13 +51,14 @@ INSERT INTO BrakingResistor VALUES (1, 1, 100, 400, 3, 65);";
             return repository;
         }
 
-        private static string CreateDb(string softwareVersion)
+        // A .db made from the shipped schema holding the given rows.
+        internal static string CreateDb(string rows)
         {
-            var path = Path.Combine(Path.GetTempPath(), "catalogue-" + softwareVersion + "-" + System.Guid.NewGuid().ToString("N") + ".db");
+            var path = Path.Combine(Path.GetTempPath(), "catalogue-" + System.Guid.NewGuid().ToString("N") + ".db");
             using (var connection = new SqliteConnection("Data Source=" + path))
             {
                 connection.Open();
-                var sql = File.ReadAllText(Path.Combine(Bin, "sql", "SizingDb.sql")) + string.Format(Rows, softwareVersion);
+                var sql = File.ReadAllText(Path.Combine(Bin, "sql", "SizingDb.sql")) + rows;
                 using (var command = new SqliteCommand(sql, connection))
                     command.ExecuteNonQuery();
             }
@@ -101,13 +102,13 @@ INSERT INTO BrakingResistor VALUES (1, 1, 100, 400, 3, 65);";
         [Fact]
         public void PluginServesSqliteDatabaseFromShippedSchema()
         {
-            AssertServesCatalogue(Open(CreateDb("1.51.2.0")));
+            AssertServesCatalogue(Open(CreateDb(string.Format(Rows, "1.51.2.0"))));
         }
 
         [Fact]
         public void RepositoryOfOtherSoftwareVersionIsRefused()
         {
-            Assert.Throws<RepositoryManagerNoPluginForRepositoryAvailable>(() => Open(CreateDb("1.52.0.0")));
+            Assert.Throws<RepositoryManagerNoPluginForRepositoryAvailable>(() => Open(CreateDb(string.Format(Rows, "1.52.0.0"))));
         }
 
         // As GetAlternativeMotorDriveCombinationsCommand asks: by name and value, the pairs of one motor (62 rows in MotorDriveData.7/.8).

@@ -8,7 +8,6 @@ using JaldeMex.MotionDesign;
 using JaldeMex.NameChecking;
 using JaldeMex.PowerCircuitCalculation;
 using JaldeMex.ProjectPersistence;
-using JaldeMex.RepositoryManager;
 using JaldeMex.RepositoryManager.Interfaces;
 using JaldeMex.SizingTool.Domain;
 using JaldeMex.SizingTool.Domain.Enums;
@@ -43,11 +42,7 @@ namespace MotionSizer.Tests
         public DomainTests()
         {
             var bin = AppDomain.CurrentDomain.BaseDirectory;
-            repository = new RepositoryManagerImplementation(new ConfigurationService());
-            repository.Initialize(new List<IRepositoryDescription>
-            {
-                new RepositoryDescription { Path = Path.Combine(bin, "MotionSizer.StaticDatabase.dll"), Name = "Sizing", IsDefaultRepository = false, IsModifiable = false }
-            }, new List<string> { Path.Combine(bin, "JaldeMex.SizingTool.SizingDbPlugin.dll") });
+            repository = CatalogueTests.Open(Path.Combine(bin, "MotionSizer.StaticDatabase.dll"));
             var persistence = new ProjectPersistenceService();
             var nameChecking = new NameCheckingService();
             objects = new ObjectDomainService(nameChecking);

@@ -2,12 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using JaldeMex.Configuration;
-using JaldeMex.NameChecking;
-using JaldeMex.ProjectPersistence;
-using JaldeMex.RepositoryManager;
 using JaldeMex.RepositoryManager.Interfaces;
-using JaldeMex.SizingTool.Domain;
 using JaldeMex.SizingTool.Services.Enums;
 using JaldeMex.SizingTool.Services.Messages;
 using JaldeMex.SizingTool.Services.ProjectModel;
@@ -18,7 +13,8 @@ using JaldeMex.SizingTool.Services.ServiceModel.SizingResult;
 using JaldeMex.SizingTool.Services.ServiceModel.Transformation;
 using JaldeMex.SizingTool.SizingDataObjectInterfaces;
 using JaldeMex.XO.Physics;
-using Mono.Data.Sqlite;
+using MotionSizer.DesktopWrapper;
+using Newtonsoft.Json;
 using Xunit;
 using ServiceCommandService = JaldeMex.SizingTool.Services.CommandService;
 
@@ -51,30 +47,14 @@ INSERT INTO Drive_BrakingResistor VALUES (1, 1);";
         // The services as Main.Initdb and Main.InitService build them, on a new project.
         public ServicesTests()
         {
-            var db = Path.Combine(Path.GetTempPath(), "services-" + Guid.NewGuid().ToString("N") + ".db");
-            using (var connection = new SqliteConnection("Data Source=" + db))
-            {
-                connection.Open();
-                using (var command = new SqliteCommand(File.ReadAllText(Path.Combine(Bin, "sql", "SizingDb.sql")) + Rows, connection))
-                    command.ExecuteNonQuery();
-            }
-            repository = new RepositoryManagerImplementation(new ConfigurationService());
-            repository.Initialize(new List<IRepositoryDescription>
-            {
-                new RepositoryDescription { Path = db, Name = "Sizing", IsDefaultRepository = false, IsModifiable = false }
-            }, new List<string> { Path.Combine(Bin, "JaldeMex.SizingTool.SizingDbPlugin.dll") });
+            var db = CatalogueTests.CreateDb(Rows);
+            var main = new Main(JsonConvert.SerializeObject(new { culture = "en_US", dbPath = db, dbPluginPath = Path.Combine(Bin, "JaldeMex.SizingTool.SizingDbPlugin.dll") }));
+            repository = main.repositoryMonoSqlite;
+            objects = main.objectService;
+            commands = main.serviceCommandService;
+            messages = main.messageService;
 
-            var persistence = new ProjectPersistenceService();
-            var nameChecking = new NameCheckingService();
-            var objectDomainService = new ObjectDomainService(nameChecking);
-            objects = new JaldeMex.SizingTool.Services.ObjectService(objectDomainService, false);
-            var projectDomainService = new ProjectDomainService(objectDomainService, persistence, new ConfigurationService(), new ProjectUpdateService());
-            var projects = new JaldeMex.SizingTool.Services.ProjectService(projectDomainService, false);
-            var commandService = new CommandService(objectDomainService, new JaldeMex.AxisMechanicTransformation.MechanicTransformationService(), new JaldeMex.MotionDesign.MotionDesignService(objectDomainService), repository, projectDomainService, persistence, nameChecking, new JaldeMex.PowerCircuitCalculation.PowerCircuitCalculationService());
-            commands = new ServiceCommandService(commandService, objectDomainService, objects, false);
-            messages = new JaldeMex.SizingTool.Services.MessageStorage(new JaldeMex.SizingTool.Domain.MessageStorage(objectDomainService, repository));
-
-            Assert.True(projects.CreateProject());
+            Assert.True(main.projectService.CreateProject());
             axis = objects.Axes.Single();
         }
 

@@ -1,16 +1,15 @@
 using System;
-using System.IO;
 using System.Linq;
 using MotionSizer.DesktopWrapper.WorkItems;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using static MotionSizer.Tests.WrapperHost;
 
 namespace MotionSizer.Tests
 {
     // Device, result, message, power circuit, printing and bill-of-material jobs, called as the host calls them.
     public class WrapperDeviceTests
     {
-        private static readonly string Bin = AppDomain.CurrentDomain.BaseDirectory;
         private static readonly JObject Bsh = JObject.FromObject(new { m = "BSH0401P●6A●●" });
         private static readonly JObject Lxm32At230 = JObject.FromObject(new { d = "LXM32●U45M2", dv = "230", dp = "1", df = "8", dn = "1" });
         private static readonly JObject Wplfe90 = JObject.FromObject(new { gm = "Neugart", g = "WPLFE 90", gr = "4", gn = "1" });
@@ -20,23 +19,9 @@ namespace MotionSizer.Tests
         // Sends one request on the current project, keeps the project of the reply and gives the reply.
         private JObject Call(Func<string, string> job, object fields = null)
         {
-            var request = JObject.FromObject(new
-            {
-                culture = "en_US",
-                dbPath = Path.Combine(Bin, "MotionSizer.StaticDatabase.dll"),
-                dbPluginPath = Path.Combine(Bin, "JaldeMex.SizingTool.SizingDbPlugin.dll"),
-                machine
-            });
-            if (fields != null)
-                request.Merge(JObject.FromObject(fields));
-            var reply = JObject.Parse(job(request.ToString()));
+            var reply = JObject.Parse(job(Request(machine, fields)));
             machine = (string)reply["msg"] ?? machine;
             return reply;
-        }
-
-        private static JToken Data(JObject reply)
-        {
-            return JToken.Parse((string)reply["data"]);
         }
 
         // A new project with two axes, the first one given motor, drive and gearbox; gives the axes.

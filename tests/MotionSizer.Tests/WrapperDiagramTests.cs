@@ -1,12 +1,11 @@
 using System;
-using System.IO;
 using System.Linq;
 using MotionSizer.DesktopWrapper;
 using MotionSizer.DesktopWrapper.WorkItems;
 using MotionSizer.DesktopWrapper.WorkItems.Diagram;
-using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using static MotionSizer.Tests.WrapperHost;
 
 namespace MotionSizer.Tests
 {
@@ -16,31 +15,11 @@ namespace MotionSizer.Tests
     /// </summary>
     public class WrapperDiagramTests
     {
-        private static readonly string Bin = AppDomain.CurrentDomain.BaseDirectory;
-
         private string machine = "";
 
         private string Req(string dataString = null, params string[] a)
         {
-            return Req(dataString, a, null);
-        }
-
-        private string Req(string dataString, string[] a, object extra)
-        {
-            var request = JObject.FromObject(new
-            {
-                culture = "en_US",
-                dbPath = Path.Combine(Bin, "MotionSizer.StaticDatabase.dll"),
-                dbPluginPath = Path.Combine(Bin, "JaldeMex.SizingTool.SizingDbPlugin.dll"),
-                machine,
-                dataString,
-                dataAoString = a
-            });
-            if (extra != null)
-            {
-                request.Merge(JObject.FromObject(extra));
-            }
-            return request.ToString();
+            return Request(machine, new { dataString, dataAoString = a });
         }
 
         // Keeps the project of the reply and gives its data.
@@ -133,8 +112,9 @@ namespace MotionSizer.Tests
             Assert.Null((string)added["motorModel"]);
             var id = (string)added["moverTreeIdentifier"];
 
-            Data(new Device().Select(Req(axis, new string[0], new
+            Data(new Device().Select(Request(machine, new
             {
+                dataString = axis,
                 Motor = new { m = "BSH0401P●6A●●" },
                 Drive = new { d = "LXM32●U45M2", dv = "115", dp = "1", df = "8", dn = "1" }
             })));

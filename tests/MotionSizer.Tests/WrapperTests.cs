@@ -7,6 +7,7 @@ using MotionSizer.DesktopWrapper.WorkItems;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using static MotionSizer.Tests.WrapperHost;
 
 // The program runs one host call at a time; its services keep static state, so the tests do too.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -15,23 +16,11 @@ namespace MotionSizer.Tests
 {
     public class WrapperTests
     {
-        private static readonly string Bin = AppDomain.CurrentDomain.BaseDirectory;
-
-        // One host request: culture and the static catalogue, the project in machine, dataString, dataAoString.
+        // One host request: the project in machine, dataString, dataAoString.
         private static JObject Call(Func<string, string> job, string machine, string ds = null, params string[] ao)
         {
-            return JObject.Parse(job(JsonConvert.SerializeObject(new
-            {
-                culture = "en_US",
-                dbPath = Path.Combine(Bin, "MotionSizer.StaticDatabase.dll"),
-                dbPluginPath = Path.Combine(Bin, "JaldeMex.SizingTool.SizingDbPlugin.dll"),
-                machine,
-                dataString = ds,
-                dataAoString = ao
-            })));
+            return JObject.Parse(job(Request(machine, new { dataString = ds, dataAoString = ao })));
         }
-
-        private static JToken Data(JObject reply) => JToken.Parse((string)reply["data"]);
 
         private static string NewProject() => (string)Call(new Project().Create, "")["msg"];
 

@@ -1,7 +1,7 @@
 using System;
-using JaldeMex.AxisMechanicTransformation;
-using JaldeMex.MotionDesign;
-using JaldeMex.PowerCircuitCalculation;
+using IMechanicTransformationService = JaldeMex.AxisMechanicTransformation.IMechanicTransformationService;
+using IMotionDesignService = JaldeMex.MotionDesign.IMotionDesignService;
+using IPowerCircuitCalculationService = JaldeMex.PowerCircuitCalculation.IPowerCircuitCalculationService;
 using JaldeMex.RepositoryManager.Interfaces;
 using JaldeMex.SizingTool.Domain.DomainModel;
 using JaldeMex.SizingTool.Domain.DomainModel.Electrics;
@@ -12,19 +12,6 @@ using JaldeMex.SizingTool.Domain.DomainModel.Transformation;
 using JaldeMex.SizingTool.Domain.ProjectModel;
 using System.Linq;
 using JaldeMex.XO.DataTypes;
-using ICrankMechanic = JaldeMex.SizingTool.Domain.DomainModel.Mechanic.ICrankMechanic;
-using IPositionDiagram = JaldeMex.SizingTool.Domain.DomainModel.Motion.IPositionDiagram;
-using IPositionSegment = JaldeMex.SizingTool.Domain.DomainModel.Motion.IPositionSegment;
-using ISimpleMotionDiagram = JaldeMex.SizingTool.Domain.DomainModel.Motion.ISimpleMotionDiagram;
-using ISimpleMotionSegment = JaldeMex.SizingTool.Domain.DomainModel.Motion.ISimpleMotionSegment;
-using ISegment = JaldeMex.SizingTool.Domain.DomainModel.Motion.ISegment;
-using IDiagram = JaldeMex.SizingTool.Domain.DomainModel.Motion.IDiagram;
-using IAxis = JaldeMex.SizingTool.Domain.DomainModel.IAxis;
-using ISingleAxisMechanic = JaldeMex.SizingTool.Domain.DomainModel.Mechanic.ISingleAxisMechanic;
-using IAdditionalTransmission = JaldeMex.SizingTool.Domain.DomainModel.Transformation.IAdditionalTransmission;
-using IAxisEnvironment = JaldeMex.SizingTool.Domain.DomainModel.Sizing.IAxisEnvironment;
-using ISizingReserves = JaldeMex.SizingTool.Domain.DomainModel.Sizing.ISizingReserves;
-using IPowerCircuit = JaldeMex.SizingTool.Domain.DomainModel.Electrics.IPowerCircuit;
 
 namespace JaldeMex.SizingTool.Domain.Commands
 {

@@ -63,12 +63,11 @@ namespace JaldeMex.SizingTool.Services.Commands
         /// <param name="objectData">The object to be changed.</param>
         public bool CanExecute(Guid objectIdentifier, ISizing objectData)
         {
-            var domainData = objectService.GetObject(objectIdentifier).GetSizingData();
             try
             {
                 // No map for the pair of runtime types, or an ArgumentOutOfRangeException from the
                 // mapper, counts as "cannot copy".
-                if (!PropertyMapper.ServiceLayerToDomainLayerPropertyMapper.CanCopyProperties(objectData, domainData))
+                if (!PropertyMapper.ServiceLayerToDomainLayerPropertyMapper.CanCopyProperties(objectData, objectService.GetObject(objectIdentifier).GetSizingData()))
                 {
                     return false;
                 }
@@ -78,9 +77,9 @@ namespace JaldeMex.SizingTool.Services.Commands
                 return false;
             }
 
-            // The data is copied onto the stored domain object, so that object is what the domain
-            // command would save.
-            return domainCommand.CanExecute(objectIdentifier, domainData);
+            // Null is passed instead of the data, so the domain check can depend only on the
+            // identifier.
+            return domainCommand.CanExecute(objectIdentifier, null);
         }
 
         /// <summary>

@@ -62,16 +62,15 @@ namespace JaldeMex.SizingTool.Domain.Commands.AddObject
         /// <returns>The GUID of the newly created object</returns>
         public Guid Execute(System.Guid parentObjectIdentifier)
         {
-            // The axis is created first because its returned identifier is the parent of
+            // The module group is created first because its returned identifier is the parent of
             // every later node and is the value this method returns.
-            var axis = this.objectService.AddObject(parentObjectIdentifier, AddObjectTypes.Axis);
-            this.objectService.AddObject(axis, AddObjectTypes.UniversalCaseSingleAxisMechanic);
-            // The additional transmissions node holds one transmission, by default none.
-            var additionalTransmissions = this.objectService.AddObject(axis, AddObjectTypes.AdditionalTransmissions);
+            var motorDriveGroup = this.objectService.AddObject(parentObjectIdentifier, AddObjectTypes.Axis);
+            this.objectService.AddObject(motorDriveGroup, AddObjectTypes.UniversalCaseSingleAxisMechanic);
+            var additionalTransmissions = this.objectService.AddObject(motorDriveGroup, AddObjectTypes.AdditionalTransmissions);
             this.objectService.AddObject(additionalTransmissions, AddObjectTypes.NoAdditionalGear);
 
-            // The transformation adds the result and the device bundle children.
-            new DoMechanicalTransformationCommand(this.objectService, this.mechanicTransformationService, this.repositoryManager, this.powerCircuitCalculationService, null).Execute(axis);
+            // It might be neccessary to do a different transformation here. As the drive group axis parameters are the default ones, there should be no issue ...
+            new DoMechanicalTransformationCommand(this.objectService, this.mechanicTransformationService, this.repositoryManager, this.powerCircuitCalculationService, null).Execute(motorDriveGroup);
 
             // The transformation runs before the callback so the UI refreshes only once the new
             // axis and its transformed values are in place.
@@ -80,7 +79,7 @@ namespace JaldeMex.SizingTool.Domain.Commands.AddObject
                 this.executedCallback();
             }
 
-            return axis;
+            return motorDriveGroup;
         }
 
         /// <summary>

@@ -56,11 +56,11 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Mechanic
 		{
 			pitch = pitch ?? new RangedValue<Length>(new Length(20, Length.Millimeter), new Length(0, Length.Meter), new Length(Double.PositiveInfinity, Length.Meter));
 			numberOfTeeth = numberOfTeeth ?? new RangedValue<double>(20, 0, Double.PositiveInfinity);
-            massLoad = massLoad ?? new RangedValue<Mass>(new Mass(0, Mass.Kilogram), new Mass(0, Mass.Kilogram), new Mass(Double.PositiveInfinity, Mass.Kilogram), true, true);
+            massLoad = massLoad ?? new RangedValue<Mass>(new Mass(0, Mass.Kilogram), new Mass(0, Mass.Kilogram), new Mass(Double.PositiveInfinity, Mass.Kilogram), true);
 			massLoadBodyObjects = massLoadBodyObjects ?? new BodyComponent[0];
-			massRack = massRack ?? new RangedValue<Mass>(new Mass(0, Mass.Kilogram), new Mass(0, Mass.Kilogram), new Mass(Double.PositiveInfinity, Mass.Kilogram), true, true);
+			massRack = massRack ?? new RangedValue<Mass>(new Mass(0, Mass.Kilogram), new Mass(0, Mass.Kilogram), new Mass(Double.PositiveInfinity, Mass.Kilogram), true);
 			massRackBodyObjects = massRackBodyObjects ?? new BodyComponent[0];
-			inertiaAdditional = inertiaAdditional ?? new RangedValue<Inertia>(new Inertia(0, Inertia.KilogramSquareCentimeter), new Inertia(0, Inertia.KilogramSquareCentimeter), new Inertia(Double.PositiveInfinity, Inertia.KilogramSquareCentimeter), true, true);
+			inertiaAdditional = inertiaAdditional ?? new RangedValue<Inertia>(new Inertia(0, Inertia.KilogramSquareCentimeter), new Inertia(0, Inertia.KilogramSquareCentimeter), new Inertia(Double.PositiveInfinity, Inertia.KilogramSquareCentimeter), true);
 			inertiaAdditionalBodyObjects = inertiaAdditionalBodyObjects ?? new BodyComponent[0];
 			inclinationAngle = inclinationAngle ?? new RangedValue<PlaneAngle>(new PlaneAngle(0, PlaneAngle.Degree), new PlaneAngle(-90, PlaneAngle.Degree), new PlaneAngle(90, PlaneAngle.Degree));
 			pinionDiameter = pinionDiameter ?? new RangedValue<Length>(new Length(20, Length.Millimeter), new Length(0, Length.Millimeter), new Length(Double.PositiveInfinity, Length.Millimeter));

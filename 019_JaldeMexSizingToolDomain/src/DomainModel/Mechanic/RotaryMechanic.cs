@@ -25,9 +25,9 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Mechanic
 		[DataMember(Name="MStatic")]
 		RangedValue<Torque> mStatic = new RangedValue<Torque>(new Torque(0, Torque.NewtonMeter), new Torque(Double.NegativeInfinity, Torque.NewtonMeter), new Torque(Double.PositiveInfinity, Torque.NewtonMeter));
 		[DataMember(Name="Friction")]
-		RangedValue<Torque> friction = new RangedValue<Torque>(new Torque(0, Torque.NewtonMeter), new Torque(0, Torque.NewtonMeter), new Torque(Double.PositiveInfinity, Torque.NewtonMeter), true, true);
+		RangedValue<Torque> friction = new RangedValue<Torque>(new Torque(0, Torque.NewtonMeter), new Torque(0, Torque.NewtonMeter), new Torque(Double.PositiveInfinity, Torque.NewtonMeter), true);
 		[DataMember(Name="MViscous")]
-		RangedValue<ViscousTorque> mViscous = new RangedValue<ViscousTorque>(new ViscousTorque(0, ViscousTorque.NewtonMeterPer1000RevolutionsPerSecond), new ViscousTorque(0, ViscousTorque.NewtonMeterPer1000RevolutionsPerSecond), new ViscousTorque(Double.PositiveInfinity, ViscousTorque.NewtonMeterPer1000RevolutionsPerSecond), true, true);
+		RangedValue<ViscousTorque> mViscous = new RangedValue<ViscousTorque>(new ViscousTorque(0, ViscousTorque.NewtonMeterPer1000RevolutionsPerSecond), new ViscousTorque(0, ViscousTorque.NewtonMeterPer1000RevolutionsPerSecond), new ViscousTorque(Double.PositiveInfinity, ViscousTorque.NewtonMeterPer1000RevolutionsPerSecond), true);
 
 		protected RotaryMechanic() : base() { }
 

@@ -18,7 +18,7 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Mechanic
 	public class RotaryTable : RotaryMechanic , IRotaryTable
 	{
 		[DataMember(Name="JLoad")]
-		RangedValue<Inertia> jLoad = new RangedValue<Inertia>(new Inertia(0, Inertia.KilogramSquareCentimeter), new Inertia(0, Inertia.KilogramSquareCentimeter), new Inertia(Double.PositiveInfinity, Inertia.KilogramSquareCentimeter), true, true);
+		RangedValue<Inertia> jLoad = new RangedValue<Inertia>(new Inertia(0, Inertia.KilogramSquareCentimeter), new Inertia(0, Inertia.KilogramSquareCentimeter), new Inertia(Double.PositiveInfinity, Inertia.KilogramSquareCentimeter), true);
 		[DataMember(Name="JLoadBodyObjects")]
 		BodyComponent[] jLoadBodyObjects = new BodyComponent[0];
 

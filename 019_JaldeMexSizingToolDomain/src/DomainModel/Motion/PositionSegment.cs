@@ -21,7 +21,7 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Motion
         /// field means a deserializer writes it directly and bypasses the checks in the setter.
         /// </summary>
         [DataMember(Name = "DwellTime")]
-        private RangedValue<JaldeMex.XO.Physics.Time> dwellTime = new RangedValue<JaldeMex.XO.Physics.Time>(new Time(0, Time.Second), new Time(0.0, Time.Second), new Time(double.PositiveInfinity, Time.Second), true, true);
+        private RangedValue<JaldeMex.XO.Physics.Time> dwellTime = new RangedValue<JaldeMex.XO.Physics.Time>(new Time(0, Time.Second), new Time(0.0, Time.Second), new Time(double.PositiveInfinity, Time.Second), true);
         public RangedValue<JaldeMex.XO.Physics.Time> DwellTime
         {
             get

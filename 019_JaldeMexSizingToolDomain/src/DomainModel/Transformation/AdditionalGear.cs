@@ -21,7 +21,7 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Transformation
 		[DataMember(Name="Ratio")]
 		double ratio = 1;
 		[DataMember(Name="InertiaGear")]
-		RangedValue<Inertia> inertiaGear = new RangedValue<Inertia>(new Inertia(0, Inertia.KilogramSquareCentimeter), new Inertia(0, Inertia.KilogramSquareCentimeter), new Inertia(Double.PositiveInfinity, Inertia.KilogramSquareCentimeter), true, true);
+		RangedValue<Inertia> inertiaGear = new RangedValue<Inertia>(new Inertia(0, Inertia.KilogramSquareCentimeter), new Inertia(0, Inertia.KilogramSquareCentimeter), new Inertia(Double.PositiveInfinity, Inertia.KilogramSquareCentimeter), true);
 		[DataMember(Name="InertiaGearBodyObjects")]
 		BodyComponent[] inertiaGearBodyObjects = new BodyComponent[0];
 
