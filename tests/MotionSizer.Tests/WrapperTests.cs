@@ -113,6 +113,16 @@ namespace MotionSizer.Tests
         }
 
         [Fact]
+        public void GlobalUpdateValueRefusedLeavesTheProjectAsItWas()
+        {
+            var (machine, mechanic) = RenamedAxis();
+            var refused = Call(new Global().UpdateValue, machine, mechanic, "MFriction", "-2");
+            Assert.Contains("MFriction", (string)refused["validation"]);
+            var friction = Data(Call(new Mechanic().GetSizingData, (string)refused["msg"], mechanic, "MFriction"))["MFriction"];
+            Assert.Equal(0.0, (double)friction["Key"]);
+        }
+
+        [Fact]
         public void GlobalDeleteRemovesTheAxisAndNeedsAnIdentifier()
         {
             var machine = NewProject();
