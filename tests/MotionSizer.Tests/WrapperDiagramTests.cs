@@ -230,6 +230,21 @@ namespace MotionSizer.Tests
         }
 
         [Fact]
+        public void CamDiagramStepBetweenSegmentsAnswersWithItsMessage()
+        {
+            var axis = NewProjectAxis();
+            var id = (string)Data(new CamDiagram().Add(Req(axis, "false")))["projectProperties"]["Identifier"];
+            var second = Data(new CamDiagram().AddSegment(Req(id)))["segmentData"][1];
+            var input = new JObject(((JObject)second["sizingProperties"]).Properties().Where(p => p.Value.Type != JTokenType.Array));
+            input["YStart"] = 20;
+            Data(new CamDiagram().UpdateSegmentSizing(Req((string)second["projectProperties"]["Identifier"], input.ToString())));
+
+            var step = Data(new Message().Get(Req())).Single(m => (string)m["Identifier"] == "MS1453");
+            Assert.Equal("The Y values are not continuous between segments 1 and 2.", (string)step["Description"]);
+            Assert.Equal(2, Data(new CamDiagram().Get(Req(id)))["segmentData"].Count());
+        }
+
+        [Fact]
         public void SimpleMotionSegmentDistanceAndTimeSetItsEnd()
         {
             var axis = NewProjectAxis();

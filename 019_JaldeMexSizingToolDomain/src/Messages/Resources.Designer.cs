@@ -501,7 +501,7 @@ namespace JaldeMex.SizingTool.Domain.Messages {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Sizing results have been saved successfully for Session {0} and version {1} with status {2}..
+        ///   Looks up a localized string similar to There is a gap between the X values of segments {0} and {1}..
         /// </summary>
         internal static string MS1451MessageText {
             get {
@@ -555,7 +555,7 @@ namespace JaldeMex.SizingTool.Domain.Messages {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Sizing results load failed for Session {0} and version {1}..Inner Exception: {2}.
+        ///   Looks up a localized string similar to The Y values are not continuous between segments {0} and {1}..
         /// </summary>
         internal static string MS1453MessageText {
             get {
@@ -1284,7 +1284,7 @@ namespace JaldeMex.SizingTool.Domain.Messages {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Exception during ASQ compliancy for Dynamic sizing for Session {0} and Version {1} and Reference {2}..
+        ///   Looks up a localized string similar to {0} connection modules are needed for this number of axes..
         /// </summary>
         internal static string MS2210MessageText {
             get {
@@ -1311,7 +1311,7 @@ namespace JaldeMex.SizingTool.Domain.Messages {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Requested ASQ Compliacny Calculation for Dynamic Sizing has been not completed for Session {0} and Version {1} and Reference {2}..
+        ///   Looks up a localized string similar to At most {0} axes are allowed, {1} given..
         /// </summary>
         internal static string MS2215MessageText {
             get {
