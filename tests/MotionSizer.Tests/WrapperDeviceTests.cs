@@ -138,8 +138,12 @@ namespace MotionSizer.Tests
             overview = Data(Call(new PowerCircuit().SelectBrakingResistor, new { dataString = axes[0], dataAoString = new[] { "VW3A7704" } }));
             Assert.Equal("VW3A7704", (string)overview["listOfAxis"].Single(a => (string)a["Identifier"] == axes[0])["DriveBrakingResistor"]);
 
-            overview = Data(Call(new PowerCircuit().UpdatePowerSupplyModel, new { dataString = circuit, dataAoString = new[] { "LXM62PD84_400_3_2" } }));
-            Assert.Equal("LXM62PD84_400_3_2", (string)overview["listOfCircuit"].Single(c => (string)c["Identifier"] == circuit)["PowerSupplyModel"]);
+            Call(new PowerCircuit().UpdatePowerSupplyModel, new { dataString = circuit, dataAoString = new[] { "LXM62PD84_400_3_2" } });
+            // Read back from the saved project: two supplies in parallel.
+            var supplied = Data(Call(new PowerCircuit().Get))["listOfCircuit"].Single(c => (string)c["Identifier"] == circuit);
+            Assert.Equal("LXM62PD84_400_3_2", (string)supplied["PowerSupplyModel"]);
+            var bus = supplied["ListOfDCBusResult"].Single();
+            Assert.Equal(new[] { "147.00", "73.90" }, new[] { (string)bus["PermissiblePeakCurrent"]["sValue"], (string)bus["PermissibleRatedCurrent"]["sValue"] });
 
             var id = (string)newCircuit["Identifier"];
             var reply = Call(new PowerCircuit().UpdateCircuitProps, new { dataString = id, dataAoString = new[] { "Bus B", "", "" } });
@@ -152,6 +156,29 @@ namespace MotionSizer.Tests
 
             overview = Data(Call(new PowerCircuit().AxisMoveTo, new { dataString = axes[0], dataAoString = new[] { Guid.Empty.ToString() } }));
             Assert.Equal(Guid.Empty.ToString(), (string)overview["listOfAxis"].Single(a => (string)a["Identifier"] == axes[0])["LinkIdentifier"]);
+        }
+
+        [Fact]
+        public void ConnectionModuleWithMoreAxesThanItsBoxAllowsAnswersWithItsMessage()
+        {
+            machine = "";
+            Call(new Project().Create);
+            for (int i = 0; i < 4; i++)
+                Call(new Axis().Add);
+            var axes = Data(Call(new Axis().Get))["Axes"].Select(a => (string)a["Identifier"]).ToArray();
+            foreach (var axis in axes)
+                Call(new Device().Select, new { dataString = axis, Motor = new { m = "ILM0701P●●A●●●●" }, Drive = new { d = "ILM070 1 P", dv = "400", dp = "3", df = "8", dn = "1" } });
+            var target = "newConnectionModuleFor_" + (string)Data(Call(new PowerCircuit().Get))["listOfCircuit"].Single()["Identifier"];
+            foreach (var axis in axes)
+            {
+                var overview = Data(Call(new PowerCircuit().AxisMoveTo, new { dataString = axis, dataAoString = new[] { target } }));
+                target = (string)overview["listOfCircuit"].Single()["ListOfConnexionModule"].Single()["Identifier"];
+            }
+
+            // One box serves 1 + 3 axes; five need more.
+            var messages = Data(Call(new Message().Get));
+            Assert.Equal("2 connection modules are needed for this number of axes.", (string)messages.Single(m => (string)m["Identifier"] == "MS2210")["Description"]);
+            Assert.Equal(5, Data(Call(new Axis().Get))["Axes"].Count());
         }
     }
 }

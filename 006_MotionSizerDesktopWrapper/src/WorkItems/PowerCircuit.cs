@@ -142,7 +142,7 @@ namespace MotionSizer.DesktopWrapper.WorkItems
                 var splt = powerSupplyModel.Split('_');
                 var nbOfModel = Convert.ToInt32(splt[3]);
 
-                var instanceReference = new JaldeMex.SizingTool.SizingDataObjectInterfaces.Base.InstanceReference(new List<string>() { "Model", "RatedVoltage", "NPhases" }, new object[] { splt[0], new JaldeMex.XO.Physics.Voltage(Convert.ToDouble(splt[1]), JaldeMex.XO.Physics.Voltage.Volt), splt[2] }, typeof(JaldeMex.SizingTool.SizingDataObjectInterfaces.ICentralPowerSupply));
+                var instanceReference = new JaldeMex.SizingTool.SizingDataObjectInterfaces.Base.InstanceReference(new List<string>() { "Model", "RatedVoltage", "NPhases" }, new object[] { splt[0], new JaldeMex.XO.Physics.Voltage(Convert.ToDouble(splt[1]), JaldeMex.XO.Physics.Voltage.Volt), Convert.ToInt32(splt[2]) }, typeof(JaldeMex.SizingTool.SizingDataObjectInterfaces.ICentralPowerSupply));
 
                 // A count of N is sent as N copies of the same reference. The selection logic
                 // reads it back by comparing the number of supplies with N.
