@@ -52,10 +52,6 @@ namespace MotionSizer.StaticDatabase
                 return convAll(getList());
             }
 
-            // Each reference becomes the same comma-joined key form as Item1. For example, values
-            // 5 and 10 give "5,10". A reference whose key is not stored is matched by its values
-            // instead, which builds every entry; otherwise only matched entries are built, and
-            // only when the result is enumerated.
             return conv(InstanceIdentifiers, getList());
         }
 

@@ -483,12 +483,12 @@ namespace JaldeMex.RepositoryManager
                             throw new RepositoryManagerCompletingDefaultRepositorySpecified(repositoryDescription.Name);
                         }
 
-                        if (!string.IsNullOrEmpty(repositoryDescription.ExpandsRepository))
+                        if (repositoryDescription.ExpandsRepository != null)
                         {
                             throw new RepositoryManagerExpandingDefaultRepositorySpecified(repositoryDescription.Name);
                         }
 
-                        if (!string.IsNullOrEmpty(repositoryDescription.FallbackForRepository))
+                        if (repositoryDescription.FallbackForRepository != null)
                         {
                             throw new RepositoryManagerDefaultRepositorySpecifiedAsFallback(repositoryDescription.Name);
                         }
@@ -532,7 +532,7 @@ namespace JaldeMex.RepositoryManager
 
         private static void CheckRepositoryExpandsProperty(IRepositoryDescription repositoryDescription, IEnumerable<IRepositoryDescription> repositoryDescriptions)
         {
-            if (!string.IsNullOrEmpty(repositoryDescription.ExpandsRepository))
+            if (repositoryDescription.ExpandsRepository != null)
             {
                 // The referenced repository must exist among the descriptions, must not be the
                 // repository itself, and an expanding repository may be neither a fallback nor a
@@ -547,7 +547,7 @@ namespace JaldeMex.RepositoryManager
                     throw new RepositoryManagerInvalidExpandedRepository(repositoryDescription.Name);
                 }
 
-                if (!string.IsNullOrEmpty(repositoryDescription.FallbackForRepository))
+                if (repositoryDescription.FallbackForRepository != null)
                 {
                     throw new RepositoryManagerExpandingFallbackRepository(repositoryDescription.Name);
                 }
@@ -577,7 +577,7 @@ namespace JaldeMex.RepositoryManager
                         throw new RepositoryManagerInvalidCompletedRepository(repositoryDescription.Name, completedRepositoryName);
                     }
 
-                    if (!string.IsNullOrEmpty(repositoryDescription.ExpandsRepository))
+                    if (repositoryDescription.ExpandsRepository != null)
                     {
                         throw new RepositoryManagerExpandingAndCompletingRepository(repositoryDescription.Name);
                     }
@@ -589,7 +589,7 @@ namespace JaldeMex.RepositoryManager
         {
             // A fallback must name an existing repository other than itself and may not also
             // expand one.
-            if (!string.IsNullOrEmpty(repositoryDescription.FallbackForRepository))
+            if (repositoryDescription.FallbackForRepository != null)
             {
                 if (!repositoryDescriptions.Where(repo => repo.Name == repositoryDescription.FallbackForRepository).Any())
                 {
@@ -601,7 +601,7 @@ namespace JaldeMex.RepositoryManager
                     throw new RepositoryManagerInvalidFallbackForRepository(repositoryDescription.Name);
                 }
 
-                if (!string.IsNullOrEmpty(repositoryDescription.ExpandsRepository))
+                if (repositoryDescription.ExpandsRepository != null)
                 {
                     throw new RepositoryManagerExpandingFallbackRepository(repositoryDescription.Name);
                 }

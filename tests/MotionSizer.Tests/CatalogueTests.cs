@@ -24,7 +24,7 @@ namespace MotionSizer.Tests
 
         // The rows the SQLite repository holds besides the schema: one of each catalogue type.
         private const string Rows = @"
-INSERT INTO Version VALUES (16, '2014-08-12', 'Test', '{0}');
+INSERT INTO Version VALUES (16, '2014-08-12', 'Test', @softwareVersion);
 INSERT INTO CoolingMethod VALUES (1, 0, 'Natural');
 INSERT INTO Motor (ID, Model, Category, NRated, MPeak, Ppz, CoolingMethodID, U) VALUES (7, 'BSH0401P●6A●●', 'BSH', 9000, 0.72, 3, 1, 400);
 INSERT INTO DriveCategory VALUES (1, 'LXM32');
@@ -51,8 +51,8 @@ INSERT INTO BrakingResistor VALUES (1, 1, 100, 400, 3, 65);";
             return repository;
         }
 
-        // A .db made from the shipped schema holding the given rows.
-        internal static string CreateDb(string rows)
+        // A .db made from the shipped schema holding the given rows; @softwareVersion in them takes the given version.
+        internal static string CreateDb(string rows, string softwareVersion = null)
         {
             var path = Path.Combine(Path.GetTempPath(), "catalogue-" + System.Guid.NewGuid().ToString("N") + ".db");
             using (var connection = new SqliteConnection("Data Source=" + path))
@@ -60,7 +60,10 @@ INSERT INTO BrakingResistor VALUES (1, 1, 100, 400, 3, 65);";
                 connection.Open();
                 var sql = File.ReadAllText(Path.Combine(Bin, "sql", "SizingDb.sql")) + rows;
                 using (var command = new SqliteCommand(sql, connection))
+                {
+                    command.Parameters.AddWithValue("@softwareVersion", softwareVersion);
                     command.ExecuteNonQuery();
+                }
             }
             return path;
         }
@@ -102,13 +105,13 @@ INSERT INTO BrakingResistor VALUES (1, 1, 100, 400, 3, 65);";
         [Fact]
         public void PluginServesSqliteDatabaseFromShippedSchema()
         {
-            AssertServesCatalogue(Open(CreateDb(string.Format(Rows, "1.51.2.0"))));
+            AssertServesCatalogue(Open(CreateDb(Rows, "1.51.2.0")));
         }
 
         [Fact]
         public void RepositoryOfOtherSoftwareVersionIsRefused()
         {
-            Assert.Throws<RepositoryManagerNoPluginForRepositoryAvailable>(() => Open(CreateDb(string.Format(Rows, "1.52.0.0"))));
+            Assert.Throws<RepositoryManagerNoPluginForRepositoryAvailable>(() => Open(CreateDb(Rows, "1.52.0.0")));
         }
 
         // As GetAlternativeMotorDriveCombinationsCommand asks: by name and value, the pairs of one motor (62 rows in MotorDriveData.7/.8).

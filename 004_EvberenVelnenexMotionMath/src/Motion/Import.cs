@@ -229,11 +229,11 @@ namespace Evberen.Velnenex.Motion.Math.Motion
 
                     camSegments.Add(segment);
                 }
-                catch (ErrorWhileImportingDiagramException)
+                catch (ErrorWhileImportingDiagramException ex)
                 {
                     // Only import errors pass through this handler; other exceptions, such as an
                     // index past the end, propagate unchanged.
-                    throw;
+                    throw ex;
                 }
             }
 

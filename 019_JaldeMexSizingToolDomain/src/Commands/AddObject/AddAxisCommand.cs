@@ -62,7 +62,7 @@ namespace JaldeMex.SizingTool.Domain.Commands.AddObject
         /// <returns>The GUID of the newly created object</returns>
         public Guid Execute(System.Guid parentObjectIdentifier)
         {
-            // The module group is created first because its returned identifier is the parent of
+            // The axis is created first because its returned identifier is the parent of
             // every later node and is the value this method returns.
             var motorDriveGroup = this.objectService.AddObject(parentObjectIdentifier, AddObjectTypes.Axis);
             this.objectService.AddObject(motorDriveGroup, AddObjectTypes.UniversalCaseSingleAxisMechanic);
