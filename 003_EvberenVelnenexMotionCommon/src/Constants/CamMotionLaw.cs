@@ -156,8 +156,7 @@ namespace Evberen.Velnenex.Motion.Common.Constants {
         }
 
         /// <summary>
-        /// Inverse of MotionLawText for the displayed name; SPLINE's text is not matched and throws
-        /// like any unknown text.
+        /// Inverse of MotionLawText for the displayed name; any unknown text throws.
         /// </summary>
         public static int MotionLawID(string text) {
             if (text.CompareTo(Resources2.ResourceText19()) == 0) {
@@ -195,6 +194,9 @@ namespace Evberen.Velnenex.Motion.Common.Constants {
             }
             if (text.CompareTo(Resources2.ResourceText03()) == 0) {
                 return GENERALMODISIN;
+            }
+            if (text.CompareTo(Resources2.ResourceText18()) == 0) {
+                return SPLINE;
             }
             throw new FatalMathException(@"Unknown motion law!");
         }
