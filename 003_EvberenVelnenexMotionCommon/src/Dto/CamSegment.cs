@@ -52,6 +52,7 @@ namespace Evberen.Velnenex.Motion.Common.Dto
             this.AEnd = motionSegmentValuesToBeCopied.AEnd;
             this.AStart = motionSegmentValuesToBeCopied.AStart;
             this.ShapeFactor = motionSegmentValuesToBeCopied.ShapeFactor;
+            this.TotalNumberOfPoints = motionSegmentValuesToBeCopied.TotalNumberOfPoints;
             this.Lambda = motionSegmentValuesToBeCopied.Lambda;
             this.LeftBorderCondition = motionSegmentValuesToBeCopied.LeftBorderCondition;
             this.MotionLaw = motionSegmentValuesToBeCopied.MotionLaw;
