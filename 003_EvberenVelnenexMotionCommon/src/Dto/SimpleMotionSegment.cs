@@ -111,6 +111,10 @@ namespace Evberen.Velnenex.Motion.Common.Dto
             VStart = Profil.VStart;
             VEnd = Profil.VEnd;
             Smooth = Profil.Smooth;
+            TotalTime = Profil.TotalTime;
+            Distance = Profil.Distance;
+            AStart = Profil.AStart;
+            AEnd = Profil.AEnd;
 
             // Arrays are cloned so later edits to either segment do not affect the other; a null
             // array in the source leaves this segment's array unchanged.
