@@ -62,11 +62,11 @@ namespace Evberen.Velnenex.Motion.Math.Motion.Cam.Law
         protected override double fSymmetricThirdDerivative(double x, int xIndexInProfile)
         {
             if (0 <= x && x < 0.125)
-                return 8.0 * dz * dz * dz / (dz + 4.0) * System.Math.Cos(4.0 * dz * x);
+                return 16.0 * dz * dz * dz / (dz + 4.0) * System.Math.Cos(4.0 * dz * x);
             else if (0.125 <= x && x <= 0.875)
-                return 8.0 * dz * dz * dz/(3.0*(dz+4.0)) * System.Math.Cos(4.0 * dz / 3.0 * (x + 0.25));
+                return 16.0 * dz * dz * dz/(3.0*(dz+4.0)) * System.Math.Cos(4.0 * dz / 3.0 * (x + 0.25));
             else if (0.875 < x && x <= 1.0)
-                return 8.0 * dz * dz * dz / (dz + 4.0) * System.Math.Cos(4.0 * dz * (x - 0.5));
+                return 16.0 * dz * dz * dz / (dz + 4.0) * System.Math.Cos(4.0 * dz * (x - 0.5));
             else
                 return double.NaN;
         }
