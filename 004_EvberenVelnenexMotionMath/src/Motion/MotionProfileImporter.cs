@@ -32,9 +32,9 @@ namespace Evberen.Velnenex.Motion.Math.Motion
 				// DTD processing is prohibited and no resolver is set, so a DOCTYPE makes loading
 				// fail and the content is handled by the non-XML branches.
 				var settings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null };
-				// Lines are joined with no separator, so XML text split across lines loses its
-				// line breaks; a parse failure only means the content is not treated as XML.
-				using (var reader = XmlReader.Create(new StringReader(string.Join(string.Empty, content)), settings))
+				// Lines are joined with line breaks, so XML text split across lines keeps its
+				// separation; a parse failure only means the content is not treated as XML.
+				using (var reader = XmlReader.Create(new StringReader(string.Join("\n", content)), settings))
 				{
 					tempDoc = XDocument.Load(reader);
 				}
@@ -319,8 +319,8 @@ namespace Evberen.Velnenex.Motion.Math.Motion
 		{
 			XElement adistV = null;
 			var names = new List<string>();
-			// Only table elements with a tablename attribute give names, but the data reader
-			// indexes all table elements, so untitled tables shift the pairing.
+			// Only table elements with a tablename attribute give names, and the data reader
+			// indexes the same named tables, so names and data stay paired.
 			foreach (var d in doc.Descendants("table"))
 			{
 				var x = d;
@@ -342,15 +342,15 @@ namespace Evberen.Velnenex.Motion.Math.Motion
 			var numbers = new List<double>();
 			// ElementAtOrDefault returns null past the last table, giving an empty list that the
 			// caller skips.
-			var table = doc.Descendants("table").ElementAtOrDefault(dataSample);
+			var table = doc.Descendants("table").Where(t => t.Attribute("tablename") != null).ElementAtOrDefault(dataSample);
 			if (table == null)
 				return numbers;
 			var data = table.Element("tableData");
 			if (data == null)
 				return numbers;
-			// Values are comma separated; fields that fail to parse are dropped without ending the
-			// column.
-			foreach (var x in data.Value.Split(new[] { ',' }))
+			// Values are separated by commas or line breaks; fields that fail to parse are dropped
+			// without ending the column.
+			foreach (var x in data.Value.Split(new[] { ',', '\n' }))
 			{
 				double value;
 				if (double.TryParse(x, NumberStyles.Any, CultureInfo.InvariantCulture, out value))
