@@ -495,10 +495,9 @@ namespace Evberen.Velnenex.Sizing.Formulae
                 sum += tmp * tmp;
             }
 
-            // The sum is divided by MLoadGesIA.Length, not by l. If speed is shorter, the mean is
-            // taken over more points than were summed. For example, squares of 4 and 4 over length
-            // 3 give sqrt(8/3) ≈ 1.63, not 2.
-            return Math.Sqrt(sum / MLoadGesIA.Length);
+            // The sum is divided by l, so the mean is taken over exactly the points that were
+            // summed. For example, squares of 4 and 4 give sqrt(8/2) = 2.
+            return Math.Sqrt(sum / l);
         }
 
         /// <summary>
