@@ -50,18 +50,18 @@ namespace Evberen.Velnenex.Sizing.Mechanic.Strategy
                     this.transmissionFactors[index] = firstDerivation[index] * 2.0 * Math.PI;
                 }
             }
-            // When the calculation is not new, or derivatives are missing, speed and acceleration
-            // come later from finite differences of the crank angles in AtLoadMaxSpeed and
-            // AtLoadMaxAngularAcceleration.
-            if (!newCalculation || firstDerivation == null)
+            // When the calculation is not new, or derivatives are missing or zero anywhere, speed
+            // and acceleration come later from finite differences of the crank angles in
+            // AtLoadMaxSpeed and AtLoadMaxAngularAcceleration.
+            if (!newCalculation || firstDerivation == null || firstDerivation.Contains(0.0))
                 return;
             if (samInOut.V != null)
             {
                 this.numberOfRevolutions = new double[this.transmissionFactors.Length];
                 for (int index = 0; index < this.transmissionFactors.Length; ++index)
                 {
-                    // Crank speed is v / (dx/dphi) / (2*pi). This divides by zero where dx/dphi is
-                    // zero, which is at the dead centres of the crank.
+                    // Crank speed is v / (dx/dphi) / (2*pi). Profiles where dx/dphi is zero, at the
+                    // dead centres of the crank, do not reach this step.
                     this.numberOfRevolutions[index] = samInOut.V[index] / (Math.PI * 2.0 * firstDerivation[index]);
                 }
             }
@@ -120,9 +120,8 @@ namespace Evberen.Velnenex.Sizing.Mechanic.Strategy
 
         protected override void AtLoadPeakTorque()
         {
-            // Alpha, A and transmissionFactors must all be non-null and at least Alpha.Length
-            // long. The null check on transmissionFactors inside the second loop comes too late to
-            // protect the first loop.
+            // Alpha and A must be non-null and at least Alpha.Length long; transmissionFactors,
+            // when set, too. Missing transmission factors give zero load-side terms in both loops.
             int length = this.samInOut.Alpha.Length;
             this.samInOut.atLoadDynamicalTorque = new double[length];
             this.samInOut.atLoadFrictionTorque = new double[length];
@@ -132,7 +131,7 @@ namespace Evberen.Velnenex.Sizing.Mechanic.Strategy
             for (int index = 0; index < this.samInOut.Alpha.Length; ++index)
             {
                 double additionalTorque = this.samInOut.crankMechanicLinearMotion_jAdditional * this.samInOut.Alpha[index];
-                double loadTorque = this.samInOut.crankMechanicLinearMotion_mLoad * this.samInOut.A[index] * this.transmissionFactors[index] / (Math.PI * 2.0);
+                double loadTorque = this.transmissionFactors == null ? 0.0 : this.samInOut.crankMechanicLinearMotion_mLoad * this.samInOut.A[index] * this.transmissionFactors[index] / (Math.PI * 2.0);
                 this.samInOut.atLoadDynamicalTorque[index] = additionalTorque + loadTorque;
             }
             for (int index = 0; index < this.samInOut.Alpha.Length; ++index)
@@ -187,9 +186,9 @@ namespace Evberen.Velnenex.Sizing.Mechanic.Strategy
 
         protected override void AtLoadInertia()
         {
-            // Reflected inertia uses the largest transmission factor, giving m*(max dx/dphi)^2 +
-            // J. Because the maximum is signed, a larger negative factor would be overlooked.
-            this.samInOut.atLoadInertiaLoad = Math.Pow(General.Max(this.transmissionFactors) / (Math.PI * 2.0), 2.0) * this.samInOut.crankMechanicLinearMotion_mLoad + this.samInOut.crankMechanicLinearMotion_jAdditional;
+            // Reflected inertia uses the largest absolute transmission factor, giving
+            // m*(max |dx/dphi|)^2 + J.
+            this.samInOut.atLoadInertiaLoad = Math.Pow(General.Max(General.Abs(this.transmissionFactors)) / (Math.PI * 2.0), 2.0) * this.samInOut.crankMechanicLinearMotion_mLoad + this.samInOut.crankMechanicLinearMotion_jAdditional;
         }
     }
 }
