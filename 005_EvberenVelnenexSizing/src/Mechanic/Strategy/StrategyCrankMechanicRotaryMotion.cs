@@ -183,9 +183,9 @@ namespace Evberen.Velnenex.Sizing.Mechanic.Strategy
 
         protected override void AtLoadInertia()
         {
-            // Same reflected-inertia rule as the linear case: the signed maximum transmission
+            // Same reflected-inertia rule as the linear case: the maximum absolute transmission
             // factor over 2*pi, squared, times the load mass, plus the additional inertia.
-            this.samInOut.atLoadInertiaLoad = Math.Pow(General.Max(this.transmissionFactors) / (Math.PI * 2.0), 2.0) * this.samInOut.crankMechanicRotaryMotion_mLoad + this.samInOut.crankMechanicRotaryMotion_jAdditional;
+            this.samInOut.atLoadInertiaLoad = Math.Pow(General.Max(General.Abs(this.transmissionFactors)) / (Math.PI * 2.0), 2.0) * this.samInOut.crankMechanicRotaryMotion_mLoad + this.samInOut.crankMechanicRotaryMotion_jAdditional;
         }
 
         #endregion Pre-calculations
