@@ -229,7 +229,7 @@ namespace Evberen.Velnenex.Sizing.Mechanic.Strategy
 
             if (samInOut.hasMainGearbox)
             {
-                imGearbox = iGear[samInOut.selectedMaingearFactorIndex];
+                imGearbox = iGearWithoutAddGear[samInOut.selectedMaingearFactorIndex];
                 jmGearbox = samInOut.maingearInertia;
             }
 
@@ -252,7 +252,9 @@ namespace Evberen.Velnenex.Sizing.Mechanic.Strategy
             }
 
             samInOut.atLoadInertiaMotor = Inertia.AtLoadInertiaMotor(
-                samInOut.addGearInstGearRatio, jCalc, imGearbox, jmGearbox, samInOut.motorInertia, samInOut.motorBrakeInertia);
+                samInOut.aGI == SingleAxisMechanicInOut.AdditionalGearInstance.NoAddGear ||
+                samInOut.aGI == SingleAxisMechanicInOut.AdditionalGearInstance.AdditionalGearCoupling ? 1 : samInOut.addGearInstGearRatio,
+                jCalc, imGearbox, jmGearbox, samInOut.motorInertia, samInOut.motorBrakeInertia);
         }
 
         public void AtLoadInertiaRatio()
@@ -410,7 +412,7 @@ namespace Evberen.Velnenex.Sizing.Mechanic.Strategy
 
             if (samInOut.hasMainGearbox)
             {
-                imGearbox = iGear[samInOut.selectedMaingearFactorIndex];
+                imGearbox = iGearWithoutAddGear[samInOut.selectedMaingearFactorIndex];
                 jmGearbox = samInOut.maingearInertia;
             }
 
