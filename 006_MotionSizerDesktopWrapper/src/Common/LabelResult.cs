@@ -77,7 +77,7 @@ namespace MotionSizer.DesktopWrapper.Common
             var formatedScentValue = string.Format("{0:0." + digitStr + "E0}", value).Split(new char[] { 'E' });
 
             // e.g. 12345 with nbDigit 2 gives "1.235 E 4", while F2 gives "12345.00".
-            var formatScient = formatedScentValue[0] + " E " + formatedScentValue[1];
+            var formatScient = formatedScentValue.Length > 1 ? formatedScentValue[0] + " E " + formatedScentValue[1] : formatedScentValue[0];
             var formatDefault = string.Format("{0:F" + nbDigit + "}", value);
             // The shorter text wins, and on a tie the scientific form is kept; in the example
             // "1.235 E 4" (9 characters) beats "12345.00" (8)? No: 8 is shorter, so "12345.00" is
