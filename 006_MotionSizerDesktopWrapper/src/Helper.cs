@@ -103,6 +103,7 @@ namespace MotionSizer.DesktopWrapper
             if (list.Count > 0)
             {
                 var oldChild = list.Item(0);
+                ProjectImageChild = null;
                 if (oldChild.HasChildNodes)
                 {
                     ProjectImageChild = oldChild.CloneNode(true);
@@ -189,7 +190,7 @@ namespace MotionSizer.DesktopWrapper
         }
 
         /// <summary>
-        /// Accepts both '.' and ',' as decimal separator by turning each into the UI culture's
+        /// Accepts both '.' and ',' as decimal separator by turning each into the current culture's
         /// separator; "1.5" and "1,5" both give 1.5. Thousands separators are not supported.
         /// </summary>
         public static double ToDoubleOrDefault(object value, double defaultValue = default(double))
@@ -200,7 +201,7 @@ namespace MotionSizer.DesktopWrapper
             }
             else
             {
-                string systemNumberDecimalSeparator = Thread.CurrentThread.CurrentUICulture.NumberFormat.NumberDecimalSeparator;
+                string systemNumberDecimalSeparator = Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator;
                 if (double.TryParse((value.ToString().Replace(".", systemNumberDecimalSeparator).Replace(",", systemNumberDecimalSeparator)), out var dv))
                 {
                     return dv;
