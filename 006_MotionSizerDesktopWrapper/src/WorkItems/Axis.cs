@@ -54,6 +54,8 @@ namespace MotionSizer.DesktopWrapper.WorkItems
         public string Get(string json)
         {
             var main = new Main(json);
+            if (main.Machine == null)
+                return "We need a machine to get the axes!";
             return main.Return(FormatData(main));
         }
 
