@@ -149,7 +149,7 @@ namespace MotionSizer.DesktopWrapper.WorkItems.Diagram
             var main = new Main(json);
 
             var segmentIdentifier = new Guid(main.Args.dataString);
-            Common.Global.Rename(main, segmentIdentifier, main.Args.dataAoString[0]);
+            var sErrors = Common.Global.Rename(main, segmentIdentifier, main.Args.dataAoString[0]);
 
             var segmentProject = main.objectService.GetObject(segmentIdentifier);
             var diagramIdentifier = segmentProject.Parent;
@@ -160,7 +160,7 @@ namespace MotionSizer.DesktopWrapper.WorkItems.Diagram
             var segment = main.RefreshObj(segmentIdentifier);
             var segmentSizingData = segment.Value as SegmentType;
 
-            return main.Return(JsonConvert.SerializeObject(FormatSegmentData(segment.Key, segmentSizingData)), null);
+            return main.Return(JsonConvert.SerializeObject(FormatSegmentData(segment.Key, segmentSizingData)), JsonConvert.SerializeObject(new { sErrors }));
         }
 
         public virtual string UpdateSegmentSizing(string json)
