@@ -153,7 +153,7 @@ namespace MotionSizer.StaticDatabase
             {
                 // Uses current-culture formatting on both sides, so decimal separators agree only
                 // when both strings come from the same culture.
-                return searchItemPhysicalQuantityBase.Value.ToString() == dataBaseItem.ToString();
+                return dataBaseItem != null && searchItemPhysicalQuantityBase.Value.ToString() == dataBaseItem.ToString();
             }
             if (dataBaseItemPhysicalQuantityBase != null && searchItemPhysicalQuantityBase == null)
             {
@@ -164,7 +164,7 @@ namespace MotionSizer.StaticDatabase
 
 
             // all other conditions not ful-filled, just do a string comparison
-            return searchItem.ToString() == Convert.ToString(dataBaseItem, CultureInfo.InvariantCulture);
+            return Convert.ToString(searchItem, CultureInfo.InvariantCulture) == Convert.ToString(dataBaseItem, CultureInfo.InvariantCulture);
         }
 
         /// <summary>
