@@ -158,8 +158,8 @@ namespace JaldeMex.AxisMechanicTransformation
                 }
 
                 double[] yMotion = samInOut.Y.ToArray();
-                double[] vMotion = samInOut.V.ToArray();
-                double[] aMotion = samInOut.A.ToArray();
+                double[] vMotion = samInOut.V == null ? null : samInOut.V.ToArray();
+                double[] aMotion = samInOut.A == null ? null : samInOut.A.ToArray();
                 SingleAxisResultSummary calcResult;
 
                 // loop over the selected combinations
@@ -181,6 +181,11 @@ namespace JaldeMex.AxisMechanicTransformation
                         samInOut.maingearFactorIndices = new double[1];
                         samInOut.maingearFactorIndices[0] = 1;
                         samInOut.selectedMaingearFactorIndex = 0;
+                        samInOut.hasMainGearbox = false;
+                        samInOut.maingearFriction = 0;
+                        samInOut.maingearEfficency = 100;
+                        samInOut.maingearInertia = 0;
+                        samInOut.maingearViscoseTorque = 0;
                         samInOut.Y = yMotion;
                         samInOut.V = vMotion;
                         samInOut.A = aMotion;
