@@ -910,7 +910,7 @@ namespace JaldeMex.MotionDesign
 
         /// <summary>
         /// Copies ranges and values from the bounded values into the record, ahead of every library
-        /// call. The ranges go first, then the values. UserDefinedProfileYScale is not included in
+        /// call. The ranges go first, then the values. UserDefinedProfileYScale is included in
         /// this method.
         /// </summary>
         private void ReadOutRangedValues()
@@ -925,6 +925,7 @@ namespace JaldeMex.MotionDesign
             this.velnenexCamSegment.RangeConfigStates.XStart = CreateVelnenexRangeConfigStates(this.XStart);
             this.velnenexCamSegment.RangeConfigStates.YEnd = CreateVelnenexRangeConfigStates(this.YEnd);
             this.velnenexCamSegment.RangeConfigStates.YStart = CreateVelnenexRangeConfigStates(this.YStart);
+            this.velnenexCamSegment.RangeConfigStates.MotionProfileYScale = CreateVelnenexRangeConfigStates(this.UserDefinedProfileYScale);
 
             this.velnenexCamSegment.AEnd = this.AEnd.Value;
             this.velnenexCamSegment.AStart = this.AStart.Value;
@@ -936,6 +937,7 @@ namespace JaldeMex.MotionDesign
             this.velnenexCamSegment.XStart = this.XStart.Value;
             this.velnenexCamSegment.YEnd = this.YEnd.Value;
             this.velnenexCamSegment.YStart = this.YStart.Value;
+            this.velnenexCamSegment.MotionProfileYScale = this.UserDefinedProfileYScale.Value;
         }
 
         /// <summary>
