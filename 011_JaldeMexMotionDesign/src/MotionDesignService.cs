@@ -77,9 +77,9 @@ namespace JaldeMex.MotionDesign
                     for (var i = 0; i < velnenexDiagram.SegmentListCopy.Count; i++)
                     {
                         velnenexDiagram.CurrentSegmentIndex = i;
-                        // A segment that is not a cam segment becomes null here and is still
-                        // passed to CalculateSegment and ReplaceSegment.
-                        var velnenexSegment = velnenexDiagram.CurrentSegment as Evberen.Velnenex.Motion.Common.Dto.CamSegment;
+                        // Cam, position and simple-motion segments are all handled as Segment2D
+                        // and passed to CalculateSegment and ReplaceSegment.
+                        var velnenexSegment = velnenexDiagram.CurrentSegment as Segment2D;
                         velnenexMotionFacade.CalculateSegment(velnenexSegment);
 
                         velnenexDiagram.ReplaceSegment(i, velnenexSegment, true);
