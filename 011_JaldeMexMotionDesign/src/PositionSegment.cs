@@ -109,33 +109,32 @@ namespace JaldeMex.MotionDesign
                     new PlaneAngle(this.yStart.Maximum.Value, PlaneAngle.Degree));
 
                 // The speed, acceleration and jerk defaults are the same numbers as in the field
-                // declarations. They are repeated so this branch yields the same state as a fresh
-                // instance.
-                this.vStart = new RangedValue<Speed<PhysicalQuantityBase>>(new Speed<PhysicalQuantityBase>(0, new SpeedUnit<PhysicalQuantityBase>(new PlaneAngle(1, PlaneAngle.Degree), Time.Second)),
-                        new Speed<PhysicalQuantityBase>(Double.NegativeInfinity, new SpeedUnit<PhysicalQuantityBase>(new PlaneAngle(1, PlaneAngle.Degree), Time.Second)),
-                        new Speed<PhysicalQuantityBase>(Double.PositiveInfinity, new SpeedUnit<PhysicalQuantityBase>(new PlaneAngle(1, PlaneAngle.Degree), Time.Second)));
-                vEnd = new RangedValue<Speed<PhysicalQuantityBase>>(new Speed<PhysicalQuantityBase>(0, new SpeedUnit<PhysicalQuantityBase>(new PlaneAngle(1, PlaneAngle.Degree), Time.Second)),
-                        new Speed<PhysicalQuantityBase>(Double.NegativeInfinity, new SpeedUnit<PhysicalQuantityBase>(new PlaneAngle(1, PlaneAngle.Degree), Time.Second)),
-                        new Speed<PhysicalQuantityBase>(Double.PositiveInfinity, new SpeedUnit<PhysicalQuantityBase>(new PlaneAngle(1, PlaneAngle.Degree), Time.Second)));
-                aStart = new RangedValue<Acceleration<PhysicalQuantityBase>>(new Acceleration<PhysicalQuantityBase>(0, new AccelerationUnit<PhysicalQuantityBase>(new PlaneAngle(1, PlaneAngle.Degree), Time.Second)),
-                        new Acceleration<PhysicalQuantityBase>(Double.NegativeInfinity, new AccelerationUnit<PhysicalQuantityBase>(new PlaneAngle(1, PlaneAngle.Degree), Time.Second)),
-                        new Acceleration<PhysicalQuantityBase>(Double.PositiveInfinity, new AccelerationUnit<PhysicalQuantityBase>(new PlaneAngle(1, PlaneAngle.Degree), Time.Second)));
-                aEnd = new RangedValue<Acceleration<PhysicalQuantityBase>>(new Acceleration<PhysicalQuantityBase>(0, new AccelerationUnit<PhysicalQuantityBase>(new PlaneAngle(1, PlaneAngle.Degree), Time.Second)),
-                        new Acceleration<PhysicalQuantityBase>(Double.NegativeInfinity, new AccelerationUnit<PhysicalQuantityBase>(new PlaneAngle(1, PlaneAngle.Degree), Time.Second)),
-                        new Acceleration<PhysicalQuantityBase>(Double.PositiveInfinity, new AccelerationUnit<PhysicalQuantityBase>(new PlaneAngle(1, PlaneAngle.Degree), Time.Second)));
+                // declarations. They are expressed per one given angle unit per second.
+                this.vStart = new RangedValue<Speed<PhysicalQuantityBase>>(new Speed<PhysicalQuantityBase>(0, new SpeedUnit<PhysicalQuantityBase>(new PlaneAngle(1, (PlaneAngleUnit)positionUnit), Time.Second)),
+                        new Speed<PhysicalQuantityBase>(Double.NegativeInfinity, new SpeedUnit<PhysicalQuantityBase>(new PlaneAngle(1, (PlaneAngleUnit)positionUnit), Time.Second)),
+                        new Speed<PhysicalQuantityBase>(Double.PositiveInfinity, new SpeedUnit<PhysicalQuantityBase>(new PlaneAngle(1, (PlaneAngleUnit)positionUnit), Time.Second)));
+                vEnd = new RangedValue<Speed<PhysicalQuantityBase>>(new Speed<PhysicalQuantityBase>(0, new SpeedUnit<PhysicalQuantityBase>(new PlaneAngle(1, (PlaneAngleUnit)positionUnit), Time.Second)),
+                        new Speed<PhysicalQuantityBase>(Double.NegativeInfinity, new SpeedUnit<PhysicalQuantityBase>(new PlaneAngle(1, (PlaneAngleUnit)positionUnit), Time.Second)),
+                        new Speed<PhysicalQuantityBase>(Double.PositiveInfinity, new SpeedUnit<PhysicalQuantityBase>(new PlaneAngle(1, (PlaneAngleUnit)positionUnit), Time.Second)));
+                aStart = new RangedValue<Acceleration<PhysicalQuantityBase>>(new Acceleration<PhysicalQuantityBase>(0, new AccelerationUnit<PhysicalQuantityBase>(new PlaneAngle(1, (PlaneAngleUnit)positionUnit), Time.Second)),
+                        new Acceleration<PhysicalQuantityBase>(Double.NegativeInfinity, new AccelerationUnit<PhysicalQuantityBase>(new PlaneAngle(1, (PlaneAngleUnit)positionUnit), Time.Second)),
+                        new Acceleration<PhysicalQuantityBase>(Double.PositiveInfinity, new AccelerationUnit<PhysicalQuantityBase>(new PlaneAngle(1, (PlaneAngleUnit)positionUnit), Time.Second)));
+                aEnd = new RangedValue<Acceleration<PhysicalQuantityBase>>(new Acceleration<PhysicalQuantityBase>(0, new AccelerationUnit<PhysicalQuantityBase>(new PlaneAngle(1, (PlaneAngleUnit)positionUnit), Time.Second)),
+                        new Acceleration<PhysicalQuantityBase>(Double.NegativeInfinity, new AccelerationUnit<PhysicalQuantityBase>(new PlaneAngle(1, (PlaneAngleUnit)positionUnit), Time.Second)),
+                        new Acceleration<PhysicalQuantityBase>(Double.PositiveInfinity, new AccelerationUnit<PhysicalQuantityBase>(new PlaneAngle(1, (PlaneAngleUnit)positionUnit), Time.Second)));
 
-                this.velocityMax = new RangedValue<Speed<PhysicalQuantityBase>>(new Speed<PhysicalQuantityBase>(1000, new SpeedUnit<PhysicalQuantityBase>(new PlaneAngle(1, PlaneAngle.Degree), Time.Second)),
-                        new Speed<PhysicalQuantityBase>(Double.NegativeInfinity, new SpeedUnit<PhysicalQuantityBase>(new PlaneAngle(1, PlaneAngle.Degree), Time.Second)),
-                        new Speed<PhysicalQuantityBase>(Double.PositiveInfinity, new SpeedUnit<PhysicalQuantityBase>(new PlaneAngle(1, PlaneAngle.Degree), Time.Second)));
-                this.accelerationMax = new RangedValue<Acceleration<PhysicalQuantityBase>>(new Acceleration<PhysicalQuantityBase>(10000, new AccelerationUnit<PhysicalQuantityBase>(new PlaneAngle(1, PlaneAngle.Degree), Time.Second)),
-                        new Acceleration<PhysicalQuantityBase>(0, new AccelerationUnit<PhysicalQuantityBase>(new PlaneAngle(1, PlaneAngle.Degree), Time.Second)),
-                        new Acceleration<PhysicalQuantityBase>(System.Double.PositiveInfinity, new AccelerationUnit<PhysicalQuantityBase>(new PlaneAngle(1, PlaneAngle.Degree), Time.Second)));
-                this.decelerationMax = new RangedValue<Acceleration<PhysicalQuantityBase>>(new Acceleration<PhysicalQuantityBase>(10000, new AccelerationUnit<PhysicalQuantityBase>(new PlaneAngle(1, PlaneAngle.Degree), Time.Second)),
-                        new Acceleration<PhysicalQuantityBase>(0, new AccelerationUnit<PhysicalQuantityBase>(new PlaneAngle(1, PlaneAngle.Degree), Time.Second)),
-                        new Acceleration<PhysicalQuantityBase>(System.Double.PositiveInfinity, new AccelerationUnit<PhysicalQuantityBase>(new PlaneAngle(1, PlaneAngle.Degree), Time.Second)));
-                this.jerkMax = new RangedValue<Jerk<PhysicalQuantityBase>>(new Jerk<PhysicalQuantityBase>(100000, new JerkUnit<PhysicalQuantityBase>(new PlaneAngle(1, PlaneAngle.Degree), Time.Second)),
-                        new Jerk<PhysicalQuantityBase>(0, new JerkUnit<PhysicalQuantityBase>(new PlaneAngle(1, PlaneAngle.Degree), Time.Second)),
-                        new Jerk<PhysicalQuantityBase>(System.Double.PositiveInfinity, new JerkUnit<PhysicalQuantityBase>(new PlaneAngle(1, PlaneAngle.Degree), Time.Second)));
+                this.velocityMax = new RangedValue<Speed<PhysicalQuantityBase>>(new Speed<PhysicalQuantityBase>(1000, new SpeedUnit<PhysicalQuantityBase>(new PlaneAngle(1, (PlaneAngleUnit)positionUnit), Time.Second)),
+                        new Speed<PhysicalQuantityBase>(Double.NegativeInfinity, new SpeedUnit<PhysicalQuantityBase>(new PlaneAngle(1, (PlaneAngleUnit)positionUnit), Time.Second)),
+                        new Speed<PhysicalQuantityBase>(Double.PositiveInfinity, new SpeedUnit<PhysicalQuantityBase>(new PlaneAngle(1, (PlaneAngleUnit)positionUnit), Time.Second)));
+                this.accelerationMax = new RangedValue<Acceleration<PhysicalQuantityBase>>(new Acceleration<PhysicalQuantityBase>(10000, new AccelerationUnit<PhysicalQuantityBase>(new PlaneAngle(1, (PlaneAngleUnit)positionUnit), Time.Second)),
+                        new Acceleration<PhysicalQuantityBase>(0, new AccelerationUnit<PhysicalQuantityBase>(new PlaneAngle(1, (PlaneAngleUnit)positionUnit), Time.Second)),
+                        new Acceleration<PhysicalQuantityBase>(System.Double.PositiveInfinity, new AccelerationUnit<PhysicalQuantityBase>(new PlaneAngle(1, (PlaneAngleUnit)positionUnit), Time.Second)));
+                this.decelerationMax = new RangedValue<Acceleration<PhysicalQuantityBase>>(new Acceleration<PhysicalQuantityBase>(10000, new AccelerationUnit<PhysicalQuantityBase>(new PlaneAngle(1, (PlaneAngleUnit)positionUnit), Time.Second)),
+                        new Acceleration<PhysicalQuantityBase>(0, new AccelerationUnit<PhysicalQuantityBase>(new PlaneAngle(1, (PlaneAngleUnit)positionUnit), Time.Second)),
+                        new Acceleration<PhysicalQuantityBase>(System.Double.PositiveInfinity, new AccelerationUnit<PhysicalQuantityBase>(new PlaneAngle(1, (PlaneAngleUnit)positionUnit), Time.Second)));
+                this.jerkMax = new RangedValue<Jerk<PhysicalQuantityBase>>(new Jerk<PhysicalQuantityBase>(100000, new JerkUnit<PhysicalQuantityBase>(new PlaneAngle(1, (PlaneAngleUnit)positionUnit), Time.Second)),
+                        new Jerk<PhysicalQuantityBase>(0, new JerkUnit<PhysicalQuantityBase>(new PlaneAngle(1, (PlaneAngleUnit)positionUnit), Time.Second)),
+                        new Jerk<PhysicalQuantityBase>(System.Double.PositiveInfinity, new JerkUnit<PhysicalQuantityBase>(new PlaneAngle(1, (PlaneAngleUnit)positionUnit), Time.Second)));
             }
             else if (positionUnit is LengthUnit)
             {
