@@ -29,7 +29,7 @@ namespace JaldeMex.PowerCircuitCalculation
             List<double> deltaTimes = new List<double>();
             foreach (IAxis axis in powerCircuit.Axes)
             {
-                if (axis.CycleTime.Value > 0 && axis.n.Length > 0)
+                if (axis.CycleTime.Value > 0 && axis.n != null && axis.n.Length > 0)
                 {
                     deltaTimes.Add(axis.CycleTime.ConvertTo(Time.Second).Value / axis.n.Length);
                 }
@@ -60,7 +60,7 @@ namespace JaldeMex.PowerCircuitCalculation
             List<double> deltaTimes = new List<double>();
             foreach (IAxis axis in powerCircuit.Axes)
             {
-                if (axis.CycleTime.Value > 0 && axis.n.Length > 0)
+                if (axis.CycleTime.Value > 0 && axis.n != null && axis.n.Length > 0)
                 {
                     deltaTimes.Add(axis.CycleTime.ConvertTo(Time.Second).Value / axis.n.Length);
                 }
@@ -69,7 +69,7 @@ namespace JaldeMex.PowerCircuitCalculation
             {
                 foreach (IAxis axis in connection.Axes)
                 {
-                    if (axis.CycleTime.Value > 0 && axis.n.Length > 0)
+                    if (axis.CycleTime.Value > 0 && axis.n != null && axis.n.Length > 0)
                     {
                         deltaTimes.Add(axis.CycleTime.ConvertTo(Time.Second).Value / axis.n.Length);
                     }
