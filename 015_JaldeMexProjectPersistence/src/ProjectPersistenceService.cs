@@ -103,14 +103,25 @@ namespace JaldeMex.ProjectPersistence
 
             try
             {
-                // The call fails for a bare file name, because GetDirectoryName returns an empty
-                // string. The exception is caught below and reported.
-                Directory.CreateDirectory(Path.GetDirectoryName(filePath));
-                // FileMode.Create truncates an existing file. A save that fails partway therefore
-                // leaves the previous contents lost.
-                using (var stream = new FileStream(filePath, FileMode.Create))
+                // A bare file name has an empty directory part, meaning the current folder.
+                var directoryName = Path.GetDirectoryName(filePath);
+                if (!string.IsNullOrEmpty(directoryName))
                 {
-                    success = Save(stream, rootObject, writerSettings, dataContractResolver, out errorMessage);
+                    Directory.CreateDirectory(directoryName);
+                }
+                // The project is serialized to memory first. An existing file is truncated and
+                // rewritten only after serialization has succeeded.
+                using (var buffer = new MemoryStream())
+                {
+                    if (Save(buffer, rootObject, writerSettings, dataContractResolver, out errorMessage))
+                    {
+                        using (var stream = new FileStream(filePath, FileMode.Create))
+                        {
+                            buffer.Position = 0;
+                            buffer.CopyTo(stream);
+                        }
+                        success = true;
+                    }
                 }
             }
             catch (Exception e)
@@ -178,7 +189,7 @@ namespace JaldeMex.ProjectPersistence
                 // Unlike the other public methods, this overload has no catch. An exception when
                 // opening the file, such as a missing path, reaches the caller instead of
                 // errorMessage.
-                stream = new FileStream(filePath, FileMode.Open);
+                stream = new FileStream(filePath, FileMode.Open, FileAccess.Read, FileShare.Read);
                 rootObject = Load(stream, targetType, readerSettings, dataContractResolver, out errorMessage);
             }
             finally
@@ -258,7 +269,7 @@ namespace JaldeMex.ProjectPersistence
 
             try
             {
-                using (var stream = new FileStream(filePath, FileMode.Open))
+                using (var stream = new FileStream(filePath, FileMode.Open, FileAccess.Read, FileShare.Read))
                 {
                     using (var xmlReader = XmlReader.Create(stream))
                     {
