@@ -148,7 +148,7 @@ namespace JaldeMex.SizingTool.Domain
                         }
                         // This reference is kept so the motor drive rebuilt below points at the
                         // same motor as this project.
-                        motorReference = importedMotor.CreateInstanceReference();
+                        motorReference = importedMotor != null ? importedMotor.CreateInstanceReference() : null;
                     }
 
                     // Motor drives follow the same rules as motors: the user is asked on a
@@ -161,7 +161,7 @@ namespace JaldeMex.SizingTool.Domain
                                 axisResult.UserdefinedMotorDriveInsertCommand);
 
                         // takes always the first motor - can be switched to list of motors later
-                        if (motorReference != null)
+                        if (motorReference != null && importedMotorDrive != null)
                             importedMotorDrive.Motor = motorReference;
 
                         // synchonize repository
