@@ -105,9 +105,9 @@ namespace JaldeMex.SizingTool.Domain.Commands.CutCopyPaste
         {
             var projObject = this.GetObjectByIdentifier(objectIdentifier);
 
-            // Copying also requires IsAllowedToRemove, so objects that cannot be removed cannot be
-            // copied even when they are copyable.
-            if (projObject != null && projObject.IsAllowedToRemove && projObject.IsCopyable)
+            // Fixed objects, which cannot be removed, are not copied. A segment cannot be removed
+            // only while it is the last one of its diagram, which does not matter for a copy.
+            if (projObject != null && projObject.IsCopyable && (projObject.IsAllowedToRemove || projObject is ProjectSegmentObject))
             {
                 return true;
             }
