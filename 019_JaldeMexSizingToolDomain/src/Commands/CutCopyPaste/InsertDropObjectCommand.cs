@@ -81,9 +81,12 @@ namespace JaldeMex.SizingTool.Domain.Commands.CutCopyPaste
             bool executedSuccessful = false;
 
             // For a move the source object is removed before the copy is added. If adding then
-            // fails, the source is already gone and this method does not put it back.
+            // fails, the object is put back under its original parent with its identifiers.
+            ProjectObject originalParent = null;
             if (isMove)
             {
+                ProjectObject draggedObject = this.GetObjectByIdentifier(((SerializedObjectInformation)serializedObjectInformation).ObjectIdentifier);
+                originalParent = draggedObject != null ? draggedObject.ParentObject as ProjectObject : null;
                 executedSuccessful = this.RemoveDraggedObject(serializedObjectInformation as SerializedObjectInformation);
             }
 
@@ -100,6 +103,15 @@ namespace JaldeMex.SizingTool.Domain.Commands.CutCopyPaste
 
             if (idChanges == null)
             {
+                if (isMove && originalParent != null)
+                {
+                    ProjectObject restoredObject = this.DeserializeObject(serializedObjectInformation);
+                    if (restoredObject != null)
+                    {
+                        this.objectService.AddObjectTree(originalParent.Identifier, restoredObject);
+                    }
+                }
+
                 return Guid.Empty;
             }
 
