@@ -179,7 +179,7 @@ namespace JaldeMex.SizingTool.Domain.Commands.PowerCircuit
                     if (axis1Object != null)
                     {
                         this.GetFirstDriveInWholePowerCircuit(powerCircuitObject);
-                        var projectSingleAxisResult = axis1Object.ChildrenObjects.OfType<ProjectSingleAxisResultObject>().First();
+                        var projectSingleAxisResult = axis1Object.ChildrenObjects.OfType<ProjectSingleAxisResultObject>().FirstOrDefault();
                         if (projectSingleAxisResult != null && projectSingleAxisResult.GetSizingData() is ISingleAxisResult)
                         {
                             ISingleAxisResult singleAxisResult = projectSingleAxisResult.GetSizingData() as ISingleAxisResult;
@@ -207,7 +207,11 @@ namespace JaldeMex.SizingTool.Domain.Commands.PowerCircuit
 
                         if (resultItem.Identifier != null)
                         {
-                            Guid.TryParse(resultItem.Identifier.ToString(), out itemGuid);
+                            Guid parsedGuid;
+                            if (Guid.TryParse(resultItem.Identifier.ToString(), out parsedGuid))
+                            {
+                                itemGuid = parsedGuid;
+                            }
                         }
 
                         intermediateCircuitResultsList.Add(new IntermediateCircuitResult()
@@ -337,8 +341,8 @@ namespace JaldeMex.SizingTool.Domain.Commands.PowerCircuit
         {
             List<PowerCircuitAxis> axisCollection = new List<PowerCircuitAxis>();
 
-            // These variables live outside the loop, so diagram and segments carry over from the
-            // previous axis when the current axis has no active diagram object.
+            // These variables live outside the loop; diagram and segments are reset for every
+            // axis, so they never carry over from the previous axis.
             ProjectAxisObject projectAxisObject = null;
             JaldeMexAxis axis = null;
             ProjectDiagramObject diagramObject = null;
@@ -356,6 +360,8 @@ namespace JaldeMex.SizingTool.Domain.Commands.PowerCircuit
             foreach (Guid axisId in axisIdentifiers)
             {
                 projectAxisObject = objectService.GetObject(axisId) as ProjectAxisObject;
+                diagram = null;
+                segments = null;
 
                 if (projectAxisObject != null)
                 {
