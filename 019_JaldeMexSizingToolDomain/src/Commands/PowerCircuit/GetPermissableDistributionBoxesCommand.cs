@@ -65,6 +65,8 @@ namespace JaldeMex.SizingTool.Domain.Commands.PowerCircuit
 
                 /* get connection module device data */
                 IConnectionModule cm = deviceRepositoryManager.GetData<IConnectionModule>(sizingData.DeviceIdentifier).FirstOrDefault();
+                if(cm == null)
+                    return possibleDistributionBoxes;
 
                 /* get data */
                 foreach(IDistributionBox dBox in deviceRepositoryManager.GetData<IDistributionBox>(cm.CompatibleDistributionBoxes))
