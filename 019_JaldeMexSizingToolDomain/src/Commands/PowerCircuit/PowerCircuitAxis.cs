@@ -111,11 +111,11 @@ namespace JaldeMex.SizingTool.Domain.Commands.PowerCircuit
                         // throws.
                         double minx = this.segments.Min(segments => segments.XValues.Min());
                         double maxx = this.segments.Max(segments => segments.XValues.Max());
-                        // The value is XOffset / (X span × cycle time value), in the cycle time's
+                        // The value is XOffset / X span × cycle time value, in the cycle time's
                         // unit. For example, an offset of 90 over a span of 360 with a cycle of 2
-                        // s gives 90 / 720 = 0.125 s. If the span is zero, the double division
+                        // s gives 90 / 360 × 2 = 0.5 s. If the span is zero, the double division
                         // gives infinity or NaN.
-                        return new Time(camDiagram.XOffset / ((maxx - minx) * this.CycleTime.Value), this.CycleTime.Unit);
+                        return new Time(camDiagram.XOffset / (maxx - minx) * this.CycleTime.Value, this.CycleTime.Unit);
                     }
                 }
 
