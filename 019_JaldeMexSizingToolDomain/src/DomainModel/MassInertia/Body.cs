@@ -77,10 +77,14 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.MassInertia
         /// </summary>
         JaldeMex.MassInertia.IMaterial JaldeMex.MassInertia.IBody.BodyMaterial
         {
-            // The explicit interface material is a separate, unserialized field and is not kept in
-            // step with BodyMaterial.
-            get { return this.materialMI; }
-            set { this.materialMI = value; }
+            // The explicit interface material is read from and written to the serialized
+            // "Material" field so it stays in step with BodyMaterial.
+            get { return this.material as JaldeMex.MassInertia.IMaterial; }
+            set
+            {
+                this.materialMI = value;
+                this.material = value == null ? null : new Material(value);
+            }
         }
 
         /// <summary>
