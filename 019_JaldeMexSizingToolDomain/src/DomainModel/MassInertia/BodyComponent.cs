@@ -69,10 +69,28 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.MassInertia
         /// </summary>
         JaldeMex.MassInertia.BodyOperation JaldeMex.MassInertia.IBodyComponent.Operation
         {
-            // The explicit interface view is backed by a separate field that is not serialized and
-            // is not synced with Operation.
-            get { return this.operationMI; }
-            set { this.operationMI = value; }
+            // The explicit interface view maps Addition and Subtraction to and from Operation;
+            // other values fall back to a separate field that is not serialized.
+            get
+            {
+                switch (this.operation)
+                {
+                    case BodyOperation.Addition:
+                        return JaldeMex.MassInertia.BodyOperation.Addition;
+                    case BodyOperation.Subtraction:
+                        return JaldeMex.MassInertia.BodyOperation.Subtraction;
+                    default:
+                        return this.operationMI;
+                }
+            }
+            set
+            {
+                this.operationMI = value;
+                if (value == JaldeMex.MassInertia.BodyOperation.Addition)
+                    this.operation = BodyOperation.Addition;
+                else if (value == JaldeMex.MassInertia.BodyOperation.Subtraction)
+                    this.operation = BodyOperation.Subtraction;
+            }
         }
 
         /// <summary>
