@@ -106,8 +106,8 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Mechanic
         public RangedValue<Quotient> Efficency
         {
             get { return efficency; }
-            // This setter stores null unchanged, unlike Pitch and MassLoad.
-            set { efficency = value; }
+            // A null assignment is ignored, as with Pitch and MassLoad.
+            set { efficency = value ?? efficency; }
         }
 
         public RangedValue<Mass> MassLoad
