@@ -37,10 +37,10 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Motion
                 }
                 else
                 {
-                    // Both positions are converted to Degree here whatever angle unit newUnit is.
-                    // This differs from the length branch, which converts to newUnit.
-                    this.yEnd = new RangedValue<PhysicalQuantityBase>(((PlaneAngle)yEnd.Value).ConvertTo(PlaneAngle.Degree), new PlaneAngle(this.yEnd.Minimum.Value, PlaneAngle.Degree), new PlaneAngle(this.yEnd.Maximum.Value, PlaneAngle.Degree));
-                    this.yStart = new RangedValue<PhysicalQuantityBase>(((PlaneAngle)yStart.Value).ConvertTo(PlaneAngle.Degree), new PlaneAngle(this.yStart.Minimum.Value, PlaneAngle.Degree), new PlaneAngle(this.yStart.Maximum.Value, PlaneAngle.Degree));
+                    // Both positions are converted to newUnit here.
+                    // This matches the length branch, which also converts to newUnit.
+                    this.yEnd = new RangedValue<PhysicalQuantityBase>(((PlaneAngle)yEnd.Value).ConvertTo((PlaneAngleUnit)newUnit), new PlaneAngle(this.yEnd.Minimum.Value, PlaneAngle.Degree), new PlaneAngle(this.yEnd.Maximum.Value, PlaneAngle.Degree));
+                    this.yStart = new RangedValue<PhysicalQuantityBase>(((PlaneAngle)yStart.Value).ConvertTo((PlaneAngleUnit)newUnit), new PlaneAngle(this.yStart.Minimum.Value, PlaneAngle.Degree), new PlaneAngle(this.yStart.Maximum.Value, PlaneAngle.Degree));
                     // Speeds keep their existing RangedValue, and only Value is reassigned, so the
                     // speed Minimum and Maximum stay in their old unit. Positions, by contrast,
                     // are rebuilt.
