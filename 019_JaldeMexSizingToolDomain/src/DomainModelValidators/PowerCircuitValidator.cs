@@ -215,12 +215,12 @@ namespace JaldeMex.SizingTool.Domain.DomainModelValidators
                 else
                 {
                     // If no diagram, Cycle time is assumed to be Zero.
-                    if ( cycleTimeOfAxes != null )
+                    if ( cycleTimeOfAxes != null && !cycleTimeOfAxes.Equals( new Time( 0, Time.Second ) ) )
                     {
                         CycleTimeOfAxesIsDifferent = true;
                         this.IsValid = false;
                     }
-                    else
+                    else if ( cycleTimeOfAxes == null )
                     {
                         // An axis without a diagram counts as zero seconds. It therefore conflicts
                         // with any later axis whose diagram has a real cycle time, and with
