@@ -381,7 +381,8 @@ namespace JaldeMex.SizingTool.Domain.ProjectModel
 
       private int NumberOfChildsOfSizingType(Type searchedType)
       {
-         return children.Count(child => searchedType.IsInstanceOfType(child.GetSizingData()));
+         ChildNodeAdminInfo info = AllowedChildNodeTypes.GetAdminInfo(searchedType);
+         return children.Count(child => info == AllowedChildNodeTypes.GetAdminInfo(child));
       }
       
       internal bool InsertChild(IProjectObject successorObject, IProjectObject projectObject)
@@ -493,9 +494,8 @@ namespace JaldeMex.SizingTool.Domain.ProjectModel
             }
             else
             {
-               // This uses the visible index from IndexInChildsListOfParent, not the raw list
-               // index compared later.
-               firstPossibleIndex = firstFoundElement.IndexInChildsListOfParent();
+               // This uses the raw list index, which is what is compared later.
+               firstPossibleIndex = children.IndexOf(firstFoundElement as ProjectObject);
                if ((sortingTypeIndex < AllowedChildNodeTypes.GetSortingIndexOfType(firstFoundElement as ProjectObject)))
                {
                   // No child of this type exists yet, so the only allowed place is right before
@@ -504,7 +504,9 @@ namespace JaldeMex.SizingTool.Domain.ProjectModel
                }
                else
                {
-                  lastPossibleIndex = children.Count();
+                  IProjectObject firstLaterElement =
+                     children.FirstOrDefault(child => (sortingTypeIndex < AllowedChildNodeTypes.GetSortingIndexOfType(child as ProjectObject)));
+                  lastPossibleIndex = (null != firstLaterElement) ? children.IndexOf(firstLaterElement as ProjectObject) : children.Count();
                }
             }
             return true;
