@@ -237,9 +237,9 @@ namespace JaldeMex.SizingTool.Services
                 VirtualProjectSubObject retRotaryMotionCrankMotion = null;
                 VirtualProjectSubObject retLinearMotionCrankMotion = null;
 
-                // Indexes the cache directly, so it throws KeyNotFoundException if a single-axis
-                // object was modified before anything put it in the cache. The add handler and
-                // GetObject are what put it there.
+                // Goes through GetObject first so a single-axis object modified before anything
+                // put it in the cache gets its cached instance before the cache is indexed.
+                this.GetObject(e.ObjectIdentifier);
                 foreach (IVirtualProjectSubObject virtualSubObject in projectObjects[e.ObjectIdentifier].VirtualSubProjectObjects)
                 {
                     // Views whose existence depends on the current data are only collected here
