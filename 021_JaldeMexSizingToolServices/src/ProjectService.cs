@@ -144,7 +144,7 @@ namespace JaldeMex.SizingTool.Services
             {
                 // FileMode.Open throws if the file does not exist. The exception propagates after
                 // the finally block, and errorMessage is not set on that path.
-                projectFileStream = new FileStream(path, FileMode.Open);
+                projectFileStream = new FileStream(path, FileMode.Open, FileAccess.Read);
 
                 retVal = this.domainProjectService.OpenProject(projectFileStream, out errorMessage);
             }
