@@ -118,7 +118,7 @@ namespace JaldeMex.SizingTool.Services.Validation
             messages.Add("AEnd", new List<string>() { errorMessage });
 
          errorMessage = GetErrorMessage<double>(this.domainCamSegment.VStart, this.serviceCamSegment.VStart);
-         if (string.IsNullOrWhiteSpace(errorMessage))
+         if (string.IsNullOrWhiteSpace(errorMessage) && this.serviceCamSegment.ActiveInputParameterOption != null)
          {
             // The slope check receives the input mode of its own field, so a user-entered VStart
             // is only range-checked.
@@ -128,7 +128,7 @@ namespace JaldeMex.SizingTool.Services.Validation
             messages.Add("VStart", new List<string>() { errorMessage });
 
          errorMessage = GetErrorMessage<double>(this.domainCamSegment.VEnd, this.serviceCamSegment.VEnd);
-         if (string.IsNullOrWhiteSpace(errorMessage))
+         if (string.IsNullOrWhiteSpace(errorMessage) && this.serviceCamSegment.ActiveInputParameterOption != null)
          {
             errorMessage = GetPoly5SlopeErrorMessage(this.serviceCamSegment.ActiveInputParameterOption.VEnd, this.serviceCamSegment.VEnd);
          }
@@ -209,7 +209,8 @@ namespace JaldeMex.SizingTool.Services.Validation
          {
             // The length limit applies only when C is entered by the user and both Y values are
             // calculated. Every other combination of input modes passes.
-            if (this.serviceCamSegment.ActiveInputParameterOption.C == InputFieldMode.UserDefinedInput &&
+            if (this.serviceCamSegment.ActiveInputParameterOption != null &&
+                this.serviceCamSegment.ActiveInputParameterOption.C == InputFieldMode.UserDefinedInput &&
                 this.serviceCamSegment.ActiveInputParameterOption.YStart == InputFieldMode.Calculate &&
                 this.serviceCamSegment.ActiveInputParameterOption.YEnd == InputFieldMode.Calculate)
             {
@@ -292,8 +293,8 @@ namespace JaldeMex.SizingTool.Services.Validation
                }
 
                // If Start or End slope is positive and DeltaY is positive then segment length must fit
-               double maxDeltaX = (deltaY / deltaX) * cv_const;
-               double minDeltaX = deltaY / deltaX;
+               double maxDeltaX = Math.Max(deltaY / deltaX, (deltaY / deltaX) * cv_const);
+               double minDeltaX = Math.Min(deltaY / deltaX, (deltaY / deltaX) * cv_const);
                if (v > maxDeltaX || v < minDeltaX)
                {
                   return String.Format(Resources.ErrorValidRangeMustBeGreaterThanOrEqualToAndLessThanOrEqualTo, minDeltaX, maxDeltaX);
@@ -316,7 +317,8 @@ namespace JaldeMex.SizingTool.Services.Validation
          if (cvConstant > 0.0)
          {
             // The same input-mode condition as the length and slope checks applies.
-            if (this.serviceCamSegment.ActiveInputParameterOption.C == InputFieldMode.UserDefinedInput &&
+            if (this.serviceCamSegment.ActiveInputParameterOption != null &&
+                this.serviceCamSegment.ActiveInputParameterOption.C == InputFieldMode.UserDefinedInput &&
                 this.serviceCamSegment.ActiveInputParameterOption.YStart == InputFieldMode.Calculate &&
                 this.serviceCamSegment.ActiveInputParameterOption.YEnd == InputFieldMode.Calculate )
             {
@@ -342,8 +344,8 @@ namespace JaldeMex.SizingTool.Services.Validation
                }
 
                // If Start or End slope is positive and DeltaY is positive then segment length must fit
-               double maxDeltaY = deltaX * v;
-               double minDeltaY = deltaX * v / cvConstant;
+               double maxDeltaY = Math.Max(deltaX * v, deltaX * v / cvConstant);
+               double minDeltaY = Math.Min(deltaX * v, deltaX * v / cvConstant);
                if (deltaY < minDeltaY || deltaY > maxDeltaY)
                {
                   return String.Format(Resources.DeltaYMustBeGreaterThanOrEqualAndLessThanOrEqualTo, minDeltaY, maxDeltaY);
