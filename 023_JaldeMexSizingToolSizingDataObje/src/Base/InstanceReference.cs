@@ -234,8 +234,8 @@ namespace JaldeMex.SizingTool.SizingDataObjectInterfaces.Base
 
             for (var i = 0; i < this.InstanceIdentifierValues.Length; i++)
             {
-                // Throws NullReferenceException when a value in this reference is null.
-                if (!this.InstanceIdentifierValues[i].Equals(other.InstanceIdentifierValues[i]))
+                // A null value is equal only to another null value.
+                if (!object.Equals(this.InstanceIdentifierValues[i], other.InstanceIdentifierValues[i]))
                 {
                     return false;
                 }
@@ -247,7 +247,7 @@ namespace JaldeMex.SizingTool.SizingDataObjectInterfaces.Base
 
         /// <summary>
         /// Sums the value and name hashes, so the result does not depend on their order; a null
-        /// value throws and falls back to the reference hash.
+        /// value counts as zero.
         /// </summary>
         public override int GetHashCode()
         {
@@ -266,7 +266,7 @@ namespace JaldeMex.SizingTool.SizingDataObjectInterfaces.Base
                 var result = 0;
                 foreach (var value in this.InstanceIdentifierValues)
                 {
-                    result += value.GetHashCode();
+                    result += value?.GetHashCode() ?? 0;
                 }
 
                 foreach (var name in this.instanceIdentifierNames)
