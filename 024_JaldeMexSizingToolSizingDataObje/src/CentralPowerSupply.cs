@@ -223,10 +223,10 @@ namespace JaldeMex.SizingTool.SizingDataObjects.DataObjects
 			}
 			set
 			{
-				// Unlike the drive list, a null value is not handled here and Split would throw.
+				// As for the drive list, a null value gives an empty list.
 				InstanceRefHelper.UpdateList<InternalDataObjects.DriveCategory>(
 					new [] { "Name" },
-					value.Split(',').Select(s => new[] { s }),
+					value?.Split(',').Select(s => new[] { s }) ?? new List<string[]>(),
 					out compatibleDriveCategories);
 			}
 		}
@@ -295,10 +295,10 @@ namespace JaldeMex.SizingTool.SizingDataObjects.DataObjects
 			}
 			set
 			{
-				// A null value is not handled here, so Split would throw.
+				// A null value gives an empty list.
 				InstanceRefHelper.UpdateList<DataObjects.ConnectionModule>(
 					new [] { "Type" },
-					value.Split(',').Select(s => new[] { s }),
+					value?.Split(',').Select(s => new[] { s }) ?? new List<string[]>(),
 					out compatibleConnectionModules);
 			}
 		}
