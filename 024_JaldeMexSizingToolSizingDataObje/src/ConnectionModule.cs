@@ -176,7 +176,7 @@ namespace JaldeMex.SizingTool.SizingDataObjects.DataObjects
                 return
                     compatibleDistributionBoxes == null
                     ? null
-                    : string.Join(";", compatibleDistributionBoxes.Select(item => item.JoinIdentifierValues(",")));
+                    : string.Join(",", compatibleDistributionBoxes.Select(item => item.JoinIdentifierValues(",")));
             }
             set
             {
