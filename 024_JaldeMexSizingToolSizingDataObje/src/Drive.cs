@@ -116,9 +116,9 @@ namespace JaldeMex.SizingTool.SizingDataObjects.DataObjects
 
         /// <summary>
         /// The column name differs from the public property,
-        /// PermissibleIntermediateCircuitCapacity, so the mapping is given by string.
+        /// PermissibleIntermediateCircuitCapacity, so the mapping names it explicitly.
         /// </summary>
-        [Column(MappedProperty = "TotalIntermediateCircuitCapacity")]
+        [Column(MappedProperty = nameof(PermissibleIntermediateCircuitCapacity))]
         private double CIntermediateTotal
         {
             get => PermissibleIntermediateCircuitCapacity.ConvertTo(PhysicalUnit.µF).Value;
