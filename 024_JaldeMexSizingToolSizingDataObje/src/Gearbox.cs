@@ -1001,8 +1001,11 @@ namespace JaldeMex.SizingTool.SizingDataObjects.DataObjects
 
         public override int GetHashCode()
         {
-            // Uses the base hash, not the fields compared in Equals.
-            return base.GetHashCode();
+            // Uses a subset of the fields compared in Equals, so equal gearboxes share a hash.
+            unchecked
+            {
+                return ((Model?.GetHashCode() ?? 0) * 397) ^ NGearStages;
+            }
         }
         static Gearbox()
         {
@@ -1031,6 +1034,7 @@ namespace JaldeMex.SizingTool.SizingDataObjects.DataObjects
             // AvailableGearRatios and AvailableGearStages, stay shared with the original until
             // reassigned below.
             var temp = (Gearbox)MemberwiseClone();
+            temp.PropertyChanged = null;
             // and now restore the disable of 'modification allowed'  because of the clone
             temp.ModificationAllowed = true;
             // Each quantity is rebuilt from its Value and Unit so the clone holds its own
