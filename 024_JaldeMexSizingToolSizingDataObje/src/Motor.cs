@@ -431,9 +431,9 @@ namespace JaldeMex.SizingTool.SizingDataObjects.DataObjects
         }
 
         /// <summary>
-        /// The hash comes from the base class, not from the values compared in Equals.
+        /// The hash comes from the model and type, which Equals also compares.
         /// </summary>
-        public override int GetHashCode() { return base.GetHashCode(); }
+        public override int GetHashCode() { return (Model?.GetHashCode() ?? 0) ^ (Type?.GetHashCode() ?? 0); }
 
         /// <summary>
         /// The mapping configuration is built once per application domain and shared by every call
@@ -452,10 +452,10 @@ namespace JaldeMex.SizingTool.SizingDataObjects.DataObjects
 
         public IMotor Clone()
         {
-            // MemberwiseClone copies every field, including the cached ka and kb, the cooling
-            // fields and the PropertyChanged delegate. Handlers attached to this motor are
-            // therefore also invoked when the clone's setters run below.
+            // MemberwiseClone copies every field, including the cached ka and kb and the cooling
+            // fields; the copied PropertyChanged subscribers are dropped from the clone.
             var cloned = (Motor)MemberwiseClone();
+            cloned.PropertyChanged = null;
             cloned.ModificationAllowed = true;
             // The clone must not keep the original's primary key, so it gets 0 instead.
             cloned.Id = 0;
