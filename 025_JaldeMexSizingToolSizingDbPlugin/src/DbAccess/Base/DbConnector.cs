@@ -175,7 +175,10 @@ namespace JaldeMex.SizingTool.SizingDbPlugin.DbAccess.Base
 
 			// Every non-null value becomes a bound parameter, so values never enter the SQL text.
 			// Names are concatenated as written and must be valid column expressions.
-			whereClause = " WHERE " + string.Join(" AND ", whereClauseParts);
+			if (whereClauseParts.Count > 0)
+			{
+				whereClause = " WHERE " + string.Join(" AND ", whereClauseParts);
+			}
 
 			return queryParameters.ToArray();
 		}
@@ -331,10 +334,8 @@ namespace JaldeMex.SizingTool.SizingDbPlugin.DbAccess.Base
 			*/
 
 			FileInfo fi = new FileInfo(databaseFilePath);
-			// TrimEnd removes any trailing characters that occur in the extension string, not the
-			// extension as one suffix. For "data.db", the characters '.', 'd' and 'b' are stripped
-			// from the end.
-			return fi.Name.TrimEnd(fi.Extension.ToCharArray());
+			// The extension is removed as one suffix. For "data.db", the alias is "data".
+			return fi.Name.Substring(0, fi.Name.Length - fi.Extension.Length);
 		}
 		#endregion
 
