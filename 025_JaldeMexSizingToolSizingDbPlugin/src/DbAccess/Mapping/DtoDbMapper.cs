@@ -602,7 +602,7 @@ namespace JaldeMex.SizingTool.SizingDbPlugin.DbAccess.Mapping
             // An empty alias dictionary is treated like null and reads only the main table.
             if (attachedDatabaseAliasNames == null || attachedDatabaseAliasNames.Count == 0)
             {
-                return string.Format("FROM {0}", nameOfTable);
+                return string.Format("FROM {0} ", nameOfTable);
             }
             else
             {
