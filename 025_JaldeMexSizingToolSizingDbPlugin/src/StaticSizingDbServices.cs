@@ -57,7 +57,7 @@ namespace JaldeMex.SizingTool.SizingDbPlugin
         {
             // Same cache lookup as the dictionary overload; a null path reaches IsValidRepository,
             // which returns false without caching.
-            if (_checkedRepositories.ContainsKey(filePath))
+            if ((filePath != null) && _checkedRepositories.ContainsKey(filePath))
             {
                 return _checkedRepositories[filePath] != null;
             }
