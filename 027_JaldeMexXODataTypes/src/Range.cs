@@ -259,10 +259,9 @@ namespace JaldeMex.XO.DataTypes
         /// <returns>True if the range is inside range</returns>
         public bool IsInsideRange(Range<T> range)
         {
-            // Only the two endpoints are tested against the other range, not the flags. For
-            // example, ]1 - 5[ is not inside itself, because its own excluded endpoints fail
-            // ContainsValue.
-            return range.ContainsValue(this.Minimum) && range.ContainsValue(this.Maximum);
+            // Delegates to ContainsRange on the other range, so the inclusion flags of both
+            // ranges are taken into account and ]1 - 5[ is inside itself.
+            return range.ContainsRange(this);
         }
 
         /// <summary>
@@ -272,9 +271,12 @@ namespace JaldeMex.XO.DataTypes
         /// <returns>True if the range contains parameter range</returns>
         public bool ContainsRange(Range<T> range)
         {
-            // The parameter's endpoints are tested even when that range excludes them. So [1 - 5]
-            // does not contain ]0 - 5[, because 0 fails.
-            return this.ContainsValue(range.Minimum) && this.ContainsValue(range.Maximum);
+            // Endpoints are compared together with their inclusion flags. So [1 - 5] does not
+            // contain ]0 - 5[, because values just above 0 fall outside.
+            int minCompare = this.Minimum.CompareTo(range.Minimum);
+            int maxCompare = range.Maximum.CompareTo(this.Maximum);
+            return (minCompare < 0 || (minCompare == 0 && (this.IsMinimumIncluded || !range.IsMinimumIncluded)))
+                && (maxCompare < 0 || (maxCompare == 0 && (this.IsMaximumIncluded || !range.IsMaximumIncluded)));
         }
 
         #region IExtensibleDataObject Members
