@@ -199,15 +199,21 @@ namespace JaldeMex.XO.DataTypes
             {
                 ((INotifyPropertyChanged)this.value).PropertyChanged -= new PropertyChangedEventHandler(RangedValue_PropertyChanged);
             }
-            // If this throws, the handler is not reattached, so later changes to the value are no
-            // longer checked.
-            if (!this.IsInRange(value))
+            // If this throws, the handler is still reattached, so later changes to the value stay
+            // checked.
+            try
             {
-                throw new ValueOutOfRangeException();
+                if (!this.IsInRange(value))
+                {
+                    throw new ValueOutOfRangeException();
+                }
             }
-            if(this.value is INotifyPropertyChanged)
+            finally
             {
-                ((INotifyPropertyChanged)value).PropertyChanged += new PropertyChangedEventHandler(RangedValue_PropertyChanged);
+                if(this.value is INotifyPropertyChanged)
+                {
+                    ((INotifyPropertyChanged)value).PropertyChanged += new PropertyChangedEventHandler(RangedValue_PropertyChanged);
+                }
             }
         }
 
