@@ -100,7 +100,7 @@ namespace ALVATRO.BillOfMaterial.Common.Utilities.Domain.PriceManagement
 				match.Name = group.Name;
 				// An update without a rate takes this group's rate, not the rate the existing
 				// match already had.
-				match.Discount = group.Discount != NO_DISCOUNT_VALUE ? group.Discount : this.Discount;
+				match.Discount = group.IsDiscountDefined ? group.Discount : this.Discount;
 				return match;
 			}
 
