@@ -38,9 +38,8 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Transformation
             // Returns the same RangedValue instance, so changes made through it alter this
             // transmission directly.
             get { return efficency; }
-            // Unlike the torque setters, this one accepts null, and the explicit interface getter
-            // below would then throw on Value.
-            set { efficency = value; }
+            // A null assignment is ignored, as with TorqueFriction.
+            set { efficency = value ?? efficency; }
         }
 
 
@@ -83,7 +82,7 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Transformation
         public RangedValue<ViscousTorque> TorqueViscous
         {
             get { return torqueViscose; }
-            // Accepts null with no check, like Efficency.
+            // Accepts null with no check.
             set { torqueViscose = value; }
         }
 
