@@ -439,10 +439,9 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Motion
                 }
                 else
                 {
-                    // In this branch the positions are converted to degrees, while the rates below
-                    // are converted to newUnit.
-                    this.YEnd = new RangedValue<XO.Physics.PhysicalQuantityBase>(((PlaneAngle)this.YEnd.Value).ConvertTo(PlaneAngle.Degree), new PlaneAngle(this.YEnd.Minimum.Value, PlaneAngle.Degree), new PlaneAngle(this.YEnd.Maximum.Value, PlaneAngle.Degree));
-                    this.YStart = new RangedValue<XO.Physics.PhysicalQuantityBase>(((PlaneAngle)this.YStart.Value).ConvertTo(PlaneAngle.Degree), new PlaneAngle(this.YStart.Minimum.Value, PlaneAngle.Degree), new PlaneAngle(this.YStart.Maximum.Value, PlaneAngle.Degree));
+                    // In this branch the positions are converted to newUnit, like the rates below.
+                    this.YEnd = new RangedValue<XO.Physics.PhysicalQuantityBase>(((PlaneAngle)this.YEnd.Value).ConvertTo((PlaneAngleUnit)newUnit), new PlaneAngle(this.YEnd.Minimum.Value, PlaneAngle.Degree), new PlaneAngle(this.YEnd.Maximum.Value, PlaneAngle.Degree));
+                    this.YStart = new RangedValue<XO.Physics.PhysicalQuantityBase>(((PlaneAngle)this.YStart.Value).ConvertTo((PlaneAngleUnit)newUnit), new PlaneAngle(this.YStart.Minimum.Value, PlaneAngle.Degree), new PlaneAngle(this.YStart.Maximum.Value, PlaneAngle.Degree));
                     // Only the Value of the existing range object is replaced, so its minimum and
                     // maximum keep their previous numbers and units.
                     this.VStart.Value = this.VStart.Value.ConvertTo(new SpeedUnit<XO.Physics.PhysicalQuantityBase>(new PlaneAngle(1, (PlaneAngleUnit)newUnit), XO.Physics.Time.Second));
