@@ -626,9 +626,8 @@ namespace JaldeMex.SizingTool.SizingDataObjects.DataObjects
         /// <returns>Hashcode als int. </returns>
         public override int GetHashCode()
         {
-            // Uses the base hash code, not the values compared in Equals, so value-equal instances
-            // can hash differently in dictionaries and sets.
-            return base.GetHashCode();
+            // Uses DriveId, DriveModel and MotorModel, which Equals also compares.
+            return DriveId ^ (DriveModel?.GetHashCode() ?? 0) ^ (MotorModel?.GetHashCode() ?? 0);
         }
 
         #endregion
@@ -660,10 +659,10 @@ namespace JaldeMex.SizingTool.SizingDataObjects.DataObjects
             // MemberwiseClone copies the references, so motor and drive references stay shared
             // with the original; only the quantities below are replaced with new objects.
             MotorDrive motorDrive = (MotorDrive)MemberwiseClone();
+            motorDrive.PropertyChanged = null;
             // The copy can be edited no matter what flag the original carries.
             motorDrive.ModificationAllowed = true;
-            // Each assignment goes through the public setter, so the copy raises PropertyChanged
-            // for handlers that were copied with the event field.
+            // Each assignment goes through the public setter; the clone has no subscribers yet.
             motorDrive.PeakCurrent = PeakCurrent != null
                                          ? new Current(PeakCurrent.Value, PeakCurrent.Unit)
                                          : null;
