@@ -53,6 +53,36 @@ namespace MotionSizer.Tests
             Assert.Equal(10, data.atLoadMaxSpeed, 9); // v / p revolutions per second
             // Dynamic load torque through the screw efficiency, plus friction force, plus motor inertia.
             Assert.Equal(jLoad * alpha * 100 / eta + fFric * k + jMotor * alpha, data.betweenMaingearMotorPeakTorque, 9);
+
+            // Main gearbox i = 5 behind an additional stage i = 2: motor, brake and gearbox inertias
+            // are referred through the main ratio between the gearboxes, through both at the load.
+            double jBrake = 1e-5, jGear = 3e-5, jAddGear = 4e-5;
+            data.hasMainGearbox = true;
+            data.maingearFactorIndices = new[] { 5.0 };
+            data.maingearInertia = jGear;
+            data.motorBrakeInertia = jBrake;
+            data.aGI = SingleAxisMechanicInOut.AdditionalGearInstance.AdditionalGearWithoutBeltPulleys;
+            data.addGearInstGearRatio = 2;
+            data.addGearInstInertiaGear = jAddGear;
+            new MechanicCalculatorFacade().CalculateLeadScrew(data);
+            Assert.Equal((jMotor + jBrake + jGear) * 25, data.betweenGearboxesInertiaMotor, 12);
+            Assert.Equal(jAddGear * 4 + (jMotor + jBrake + jGear) * 100, data.atLoadInertiaMotor, 12);
+        }
+
+        [Fact]
+        public void CrankLoadInertiaIsReflectedThroughTheLargestTransmissionFactor()
+        {
+            // Crank angles 200° to 340° (r = 0.05 m, rod 0.2 m, no offset) all move the slider back,
+            // so every factor dx/dφ is negative; the largest in size, r at 270°, gives m·r².
+            var data = new SingleAxisMechanicInOut
+            {
+                tCycle = 1, X = new double[5], Y = new double[] { 200, 240, 270, 300, 340 }, V = new double[] { 360, 360, 360, 360, 360 }, A = new double[5],
+                crankMechanicRotaryMotion_radius = 0.05, crankMechanicRotaryMotion_pushRod = 0.2, crankMechanicRotaryMotion_mLoad = 10,
+                motorInertia = 2e-4, maingearFactorIndices = new[] { 1.0 },
+                motorRatedSpeed = 50, motorStandstillTorque = 2, motorRatedTorqueHalfSpeed = 1.8, motorRatedTorque = 1.5,
+            };
+            new MechanicCalculatorFacade().CalculateCrankMechanicRotaryMotion(data);
+            Assert.Equal(10 * 0.05 * 0.05, data.atLoadInertiaLoad, 9);
         }
 
         [Fact]

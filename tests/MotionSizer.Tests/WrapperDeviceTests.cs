@@ -57,6 +57,11 @@ namespace MotionSizer.Tests
             Assert.Equal(new[] { "8 Hz - 115.00 - 1 ph", "8 Hz - 230.00 - 1 ph" }, list.Select(c => (string)c["driveDescription"]));
             Assert.All(list, c => Assert.Equal("Neugart WPLFE 90", (string)c["mainGear"]));
             Assert.All(list, c => Assert.Equal(85.0, (double)c["gearboxPeakTorque"]["value"]));
+
+            // Without gearboxes a combination drives the load directly, with no gear limit to exceed.
+            var direct = Data(Call(new Device().Calculate, new { dataString = axis, Gearboxes = new object[0], MotorDrives = new[] { new JObject(Bsh.Properties().Concat(Lxm32At230.Properties())) } }))["transList"].Single();
+            Assert.False((bool)direct["hasMainGear"]);
+            Assert.False((bool)direct["oneKeyValueExceeded"]);
         }
 
         [Fact]

@@ -185,6 +185,7 @@ namespace MotionSizer.Tests
             Assert.Equal("Feed", (string)Data(reply)["projectProperties"]["Name"]);
             Assert.Empty(Validation(reply)["sErrors"]);
             Assert.Equal("Lift", (string)Data(new PosDiagram().UpdateSegmentName(Req(segmentId, "Lift")))["projectProperties"]["Name"]);
+            Assert.NotEmpty(Validation(new PosDiagram().UpdateSegmentName(Req(segmentId, "")))["sErrors"]);
 
             Func<JaldeMex.SizingTool.Services.ServiceModel.IAxis> axisData = () =>
                 new Main(Req()).objectService.GetObject(new Guid(axis)).GetSizingData() as JaldeMex.SizingTool.Services.ServiceModel.IAxis;
