@@ -65,7 +65,7 @@ namespace MotionSizer.StaticDatabase
         }
     }
 
-    // Second copy of Helper and its delegates; the assembly builds the one in Helper.cs (007).
+    // Second copy of Helper and its delegates; the assembly builds the one in Helper.cs.
 #if false
     internal static class Helper
     {
