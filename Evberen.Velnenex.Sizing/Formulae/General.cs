@@ -7,9 +7,9 @@ namespace Evberen.Velnenex.Sizing.Formulae
     internal class General
     {
         /// <summary>
-        /// Slider position of an offset crank for each angle in radians, measured from zeroPoint.
+        /// Slider position of an offset crank for each angle in radians, measured from xStart.
         /// </summary>
-        public static double[] CrankRotaryToLinearMotionTransmission(double[] angle, double crank, double rod, double offset, double zeroPoint)
+        public static double[] CrankRotaryToLinearMotionTransmission(double[] angle, double pushRod, double offset, double radius, double xStart)
         {
             if (angle == null || angle.Length == 0)
                 return null;
@@ -17,17 +17,17 @@ namespace Evberen.Velnenex.Sizing.Formulae
             double[] resultingPath = new double[angle.Length];
             for (int i = 0; i < angle.Length; i++)
             {
-                double cosa = rod - offset * Math.Sin(angle[i]);
-                cosa *= cosa;
-                double sina = crank * crank;
+                double rodTerm = offset - radius * Math.Sin(angle[i]);
+                rodTerm *= rodTerm;
+                double pushRodSquared = pushRod * pushRod;
                 // Where the square root would be negative the term is set to 0 and does not become
                 // NaN.
-                if (sina < cosa)
-                    cosa = 0.0;
+                if (pushRodSquared < rodTerm)
+                    rodTerm = 0.0;
                 else
-                    cosa = Math.Sqrt(sina - cosa);
+                    rodTerm = Math.Sqrt(pushRodSquared - rodTerm);
 
-                resultingPath[i] = cosa - offset * Math.Cos(angle[i]) - zeroPoint;
+                resultingPath[i] = rodTerm - radius * Math.Cos(angle[i]) - xStart;
             }
 
             return resultingPath;
@@ -37,7 +37,7 @@ namespace Evberen.Velnenex.Sizing.Formulae
         /// First derivative of the crank motion for each angle; null or empty input gives an empty
         /// array, not null.
         /// </summary>
-        public static double[] CrankRotaryToLinearMotionTransmissionFirstDerivation(double[] angle, double crank, double rod, double offset)
+        public static double[] CrankRotaryToLinearMotionTransmissionFirstDerivation(double[] angle, double radius, double offset, double pushRod)
         {
             if (angle == null || angle.Length == 0)
                 return new double[0];
@@ -45,26 +45,26 @@ namespace Evberen.Velnenex.Sizing.Formulae
             double[] ratio = new double[angle.Length];
             for (int i = 0; i < angle.Length; i++)
             {
-                double sina = rod - crank * Math.Sin(angle[i]);
-                sina *= sina;
-                double divisor = offset * offset;
-                // The root term is dropped, leaving only crank*sin, where the root is zero or
+                double rodTerm = offset - radius * Math.Sin(angle[i]);
+                rodTerm *= rodTerm;
+                double divisor = pushRod * pushRod;
+                // The root term is dropped, leaving only radius*sin, where the root is zero or
                 // imaginary, which also avoids dividing by zero.
-                if (divisor <= sina)
-                    sina = 0.0;
+                if (divisor <= rodTerm)
+                    rodTerm = 0.0;
                 else
                 {
-                    sina = Math.Sqrt(divisor - sina);
-                    divisor = crank * Math.Cos(angle[i]) * (rod - crank * Math.Sin(angle[i]));
-                    sina = divisor / sina;
+                    rodTerm = Math.Sqrt(divisor - rodTerm);
+                    divisor = radius * Math.Cos(angle[i]) * (offset - radius * Math.Sin(angle[i]));
+                    rodTerm = divisor / rodTerm;
                 }
 
-                ratio[i] = sina + crank * Math.Sin(angle[i]);
+                ratio[i] = rodTerm + radius * Math.Sin(angle[i]);
             }
             return ratio;
         }
 
-        public static double[] CrankRotaryToLinearMotionTransmissionSecondDerivation(double[] angle, double crank, double rod, double offset)
+        public static double[] CrankRotaryToLinearMotionTransmissionSecondDerivation(double[] angle, double radius, double offset, double pushRod)
         {
             if (angle == null || angle.Length == 0)
                 return new double[0];
@@ -76,8 +76,8 @@ namespace Evberen.Velnenex.Sizing.Formulae
                 {
                     double r_sin = Math.Sin(angle[i]);
                     double r_cos = Math.Cos(angle[i]);
-                    double x_independent = crank * r_sin * (rod - crank * r_sin);
-                    double y_independent = Math.Sqrt((offset * offset) - Math.Pow(rod - crank * r_sin, 2));
+                    double x_independent = radius * r_sin * (offset - radius * r_sin);
+                    double y_independent = Math.Sqrt((pushRod * pushRod) - Math.Pow(offset - radius * r_sin, 2));
                     // Equals(double.NaN) is true for NaN, so this catches a negative radicand; a
                     // zero radicand passes and the division gives Infinity.
                     if (y_independent.Equals(double.NaN))
@@ -85,19 +85,19 @@ namespace Evberen.Velnenex.Sizing.Formulae
                     else
                     {
 
-                        double x1 = (crank * crank) * (r_cos * r_cos);
-                        double y1 = Math.Sqrt(-Math.Pow(rod - crank * r_sin, 2) + offset * offset);
+                        double x1 = (radius * radius) * (r_cos * r_cos);
+                        double y1 = Math.Sqrt(-Math.Pow(offset - radius * r_sin, 2) + pushRod * pushRod);
                         if (y1.Equals(double.NaN))
                             ratio[i] = 0.0;
                         else
                         {
-                            double x2 = (crank * crank) * (r_cos * r_cos) * Math.Pow(rod - crank * r_sin, 2);
-                            double y2 = Math.Pow(-Math.Pow(rod - crank * r_sin, 2) + offset * offset, 1.5);
+                            double x2 = (radius * radius) * (r_cos * r_cos) * Math.Pow(offset - radius * r_sin, 2);
+                            double y2 = Math.Pow(-Math.Pow(offset - radius * r_sin, 2) + pushRod * pushRod, 1.5);
 
                             if (y2.Equals(double.NaN))
                                 ratio[i] = 0.0;
                             else
-                                ratio[i] = -(x_independent / y_independent) - (x1 / y1) - (x2 / y2) + crank * r_cos;
+                                ratio[i] = -(x_independent / y_independent) - (x1 / y1) - (x2 / y2) + radius * r_cos;
                         }
                     }
                 }
@@ -108,9 +108,9 @@ namespace Evberen.Velnenex.Sizing.Formulae
         
 
         /// <summary>
-        /// Crank angle in degrees for each linear position x, offset by length; null x gives null.
+        /// Crank angle in degrees for each linear position x, offset by xStart; null x gives null.
         /// </summary>
-        public static double[] CrankLinearToRotaryMotionTransmission(double length, double[] x, double crank, double rod, double zeroOffset)
+        public static double[] CrankLinearToRotaryMotionTransmission(double xStart, double[] x, double offset, double radius, double pushRod)
         {
             if (x == null)
                 return null;
@@ -121,11 +121,11 @@ namespace Evberen.Velnenex.Sizing.Formulae
 
             for (int i = 0; i < x.Length; ++i)
             {
-                double xSumSquared = length + x[i];
+                double xSumSquared = xStart + x[i];
                 xSumSquared *= xSumSquared;
 
-                dividend[i] = xSumSquared + (crank * crank) + (rod * rod) - (zeroOffset * zeroOffset);
-                divisor[i] = 2 * rod * Math.Sqrt(xSumSquared + (crank * crank));
+                dividend[i] = xSumSquared + (offset * offset) + (radius * radius) - (pushRod * pushRod);
+                divisor[i] = 2 * radius * Math.Sqrt(xSumSquared + (offset * offset));
 
                 if (divisor[i] == 0.0)
                     result[i] = 0.0;
@@ -141,11 +141,11 @@ namespace Evberen.Velnenex.Sizing.Formulae
                 }
 
 
-                divisor[i] = Math.Sqrt(xSumSquared + (crank * crank));
+                divisor[i] = Math.Sqrt(xSumSquared + (offset * offset));
                 result[i] = Math.PI - result[i];
                 if (divisor[i] != 0.0)
                 {
-                    double divider = crank / divisor[i];
+                    double divider = offset / divisor[i];
                     if (divider >= -1.0 && divider <= 1.0)
                     {
                         Math.Asin(divider);
@@ -160,39 +160,39 @@ namespace Evberen.Velnenex.Sizing.Formulae
         }
 
         /// <summary>
-        /// Negative length or offset, or a negative radicand, gives 0 instead of throwing.
+        /// A negative push rod or radius, or a negative radicand, gives 0 instead of throwing.
         /// </summary>
-        public static double XMin(double lenght, double offset, double crank, double rod)
+        public static double XMin(double pushRod, double radius, double offset, double xStart)
         {
-            if (lenght < 0.0 || offset < 0.0)
+            if (pushRod < 0.0 || radius < 0.0)
                 return 0.0;
 
-            double xmin = lenght - offset;
+            double xmin = pushRod - radius;
             xmin *= xmin;
-            xmin -= crank * crank;
+            xmin -= offset * offset;
 
             if (xmin < 0.0)
                 return 0.0;
 
             xmin = Math.Sqrt(xmin);
-            xmin -= rod;
+            xmin -= xStart;
             return xmin;
         }
 
-        public static double XMax(double lenght, double offset, double crank, double rod)
+        public static double XMax(double pushRod, double radius, double offset, double xStart)
         {
-            if (lenght < 0.0 || offset < 0.0)
+            if (pushRod < 0.0 || radius < 0.0)
                 return 0.0;
 
-            double xmin = lenght + offset;
-            xmin *= xmin;
-            xmin -= crank * crank;
-            if (xmin < 0.0)
+            double xmax = pushRod + radius;
+            xmax *= xmax;
+            xmax -= offset * offset;
+            if (xmax < 0.0)
                 return 0.0;
 
-            xmin = Math.Sqrt(xmin);
-            xmin -= rod;
-            return xmin;
+            xmax = Math.Sqrt(xmax);
+            xmax -= xStart;
+            return xmax;
         }
 
         /// <summary>
