@@ -7,20 +7,21 @@ namespace Evberen.Velnenex.Sizing.Formulae
         /// <summary>
         /// Inertia acting on load.
         /// </summary>
-        public static double JLoad(double lambda1, double lambda2, double lambda3)
+        public static double JLoad(double additionalInertia, double loadMass, double feedConstant)
         {
-            // lambda3/(2*pi) squared scales lambda2; e.g. lambda3 = 2*pi gives lambda1 + lambda2.
-            var e_per_2_pi = lambda3 / ((Math.PI) * 2.0);
-            return lambda1 + lambda2 * (Math.Pow(e_per_2_pi, 2.0));
+            // feedConstant/(2*pi) squared scales loadMass; e.g. feedConstant = 2*pi gives
+            // additionalInertia + loadMass.
+            var e_per_2_pi = feedConstant / ((Math.PI) * 2.0);
+            return additionalInertia + loadMass * (Math.Pow(e_per_2_pi, 2.0));
         }
 
-        internal static double BetweenGearboxesInertiaMotor(double ratio, double multiplyFactor, double inertiaTransmission, double inertiaMotor)
+        internal static double BetweenGearboxesInertiaMotor(double mainGearRatio, double mainGearInertia, double motorInertia, double motorBrakeInertia)
         {
-            return (inertiaTransmission + inertiaMotor + multiplyFactor) * ratio * ratio;
+            return (motorInertia + motorBrakeInertia + mainGearInertia) * mainGearRatio * mainGearRatio;
         }
-        internal static double AtLoadInertiaMotor(double normalSpeed, double normalBreakingTorque, double ratio, double inertiaTransmission, double inertiaMotor, double inertiaAddition)
+        internal static double AtLoadInertiaMotor(double additionalGearRatio, double additionalGearInertia, double mainGearRatio, double mainGearInertia, double motorInertia, double motorBrakeInertia)
         {
-            return (normalBreakingTorque * normalSpeed * normalSpeed) + ((inertiaTransmission + inertiaAddition + inertiaMotor) * ratio * ratio * normalSpeed * normalSpeed);
+            return (additionalGearInertia * additionalGearRatio * additionalGearRatio) + ((mainGearInertia + motorBrakeInertia + motorInertia) * mainGearRatio * mainGearRatio * additionalGearRatio * additionalGearRatio);
         }
 
         /// <summary>
@@ -36,11 +37,11 @@ namespace Evberen.Velnenex.Sizing.Formulae
         }
 
         public static double BetweenGearboxesBeltPulleyAdditionInertia(
-            double inertiaTransmission,
-            double inertiaMotor,
-            double inertiaLoad,
+            double beltInertia,
+            double additionalInertia,
+            double drivenPulleyInertia,
             double ratio,
-            double inertiaBrake
+            double driverPulleyInertia
             )
         {
             // A ratio near zero gives MaxValue so callers get a huge inertia and not Infinity or
@@ -48,23 +49,23 @@ namespace Evberen.Velnenex.Sizing.Formulae
             if (Math.Abs(ratio) < Double.Epsilon)
                 return Double.MaxValue;
 
-            return ((inertiaTransmission + inertiaMotor + inertiaLoad) / (ratio * ratio)) + inertiaBrake;
+            return ((beltInertia + additionalInertia + drivenPulleyInertia) / (ratio * ratio)) + driverPulleyInertia;
         }
 
-        public static double BetweenGearBoxesInertiaLoad(double inertiaLoad, double ratio, double inertiaBrake)
+        public static double BetweenGearBoxesInertiaLoad(double inertiaLoad, double ratio, double additionalGearInertia)
         {
             if (Math.Abs(ratio) < Double.Epsilon)
                 return Double.MaxValue;
 
-            return (inertiaLoad / (ratio * ratio)) + inertiaBrake;
+            return (inertiaLoad / (ratio * ratio)) + additionalGearInertia;
         }
 
         /// <summary>
-        /// Scales JacobiDeterminante by lambda squared; e.g. 2 and 3 give 18.
+        /// Scales mass by radius squared; e.g. 2 and 3 give 18.
         /// </summary>
-        public static double InertiaStd(double JacobiDeterminante, double lambda)
+        public static double InertiaStd(double mass, double radius)
         {
-            return JacobiDeterminante * lambda * lambda;
+            return mass * radius * radius;
         }
     }
 }
