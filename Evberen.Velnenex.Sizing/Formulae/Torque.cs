@@ -96,30 +96,30 @@ namespace Evberen.Velnenex.Sizing.Formulae
         }
 
         /// <summary>
-        /// Function to combine a frictional torque by the sign of a force parameter.
+        /// Function to combine a frictional torque by the sign of a velocity parameter.
         /// </summary>
-        /// <param name="force">force in N.</param>
+        /// <param name="velocity">velocity.</param>
         /// <param name="force_lin">The force correction factor in N.</param>
         /// <param name="constFeedpart">The const feedpart.</param>
         /// <returns> output calculated in Nm (newton meter) </returns>
-		public static double[] MLoadFrictionSignByForceVar(double[] force, double force_lin, double constFeedpart)
+		public static double[] MLoadFrictionSignByForceVar(double[] velocity, double force_lin, double constFeedpart)
         {
-            if (force == null)
+            if (velocity == null)
             {
                 return null;
             }
 
-            double[] MLoadFrictionSignCalc = new double[force.Length];
+            double[] MLoadFrictionSignCalc = new double[velocity.Length];
             for (int i = 0; i < MLoadFrictionSignCalc.Length; i++)
             {
                 // short formula
                 double tmp = force_lin * (constFeedpart / (2.0 * Math.PI));
-                // Zero force gives zero friction torque, and any other value gives plus or minus
+                // Zero velocity gives zero friction torque, and any other value gives plus or minus
                 // the full magnitude with no ramp between. NaN fails both comparisons and ends up
                 // negative.
-                if (force[i] > 0)
+                if (velocity[i] > 0)
                     MLoadFrictionSignCalc[i] = tmp;
-                else if (force[i] == 0)
+                else if (velocity[i] == 0)
                     MLoadFrictionSignCalc[i] = 0;
                 else
                     MLoadFrictionSignCalc[i] = -tmp;
@@ -131,14 +131,14 @@ namespace Evberen.Velnenex.Sizing.Formulae
         /// <summary>
         /// A function to combine a dynamically torque for the nip roll.
         /// </summary>
-        /// <param name="inertiaAppliedMotor">motor inertia in kgm²</param>
-        /// <param name="inertiaSum">inertia on the output (in general mechanics) in kgm²</param>
-        /// <param name="nettransRatio">net transmission ratio</param>
-        /// <param name="transEfficiency">transmission efficiency in %</param>
+        /// <param name="loadInertia">inertia of the load mass on the driver roller radius in kgm²</param>
+        /// <param name="driverRollInertia">driver roll inertia in kgm²</param>
+        /// <param name="drivenRollInertia">driven roll inertia in kgm²</param>
+        /// <param name="additionalInertia">additional inertia in kgm²</param>
         /// <param name="inputAlpha">angular acceleration in 1/s²</param>
         /// <returns>output calculated in Nm (newton meter)</returns>
-        public static double[] DynamicalTorqueNipRoll(double inertiaAppliedMotor, double inertiaSum, double nettransRatio,
-            double transEfficiency, double[] inputAlpha)
+        public static double[] DynamicalTorqueNipRoll(double loadInertia, double driverRollInertia, double drivenRollInertia,
+            double additionalInertia, double[] inputAlpha)
         {
             if (inputAlpha == null)
             {
@@ -147,7 +147,7 @@ namespace Evberen.Velnenex.Sizing.Formulae
 
             double[] MDynRel = new double[inputAlpha.Length];
             for (int i = 0; i < MDynRel.Length; i++)
-                MDynRel[i] = (inertiaAppliedMotor + inertiaSum + nettransRatio + transEfficiency) * inputAlpha[i];
+                MDynRel[i] = (loadInertia + driverRollInertia + drivenRollInertia + additionalInertia) * inputAlpha[i];
 
             return MDynRel;
         }
@@ -155,13 +155,13 @@ namespace Evberen.Velnenex.Sizing.Formulae
         /// <summary>
         /// A function to combine a dynamically torque for lead screw and rack and pinion.
         /// </summary>
-        /// <param name="inertiaAppliedMotor">motor inertia in kgm²</param>
-        /// <param name="inertiaSum">inertia on the output (in general mechanics) in kgm²</param>
-        /// <param name="transEfficiency">transmission efficiency in %</param>
+        /// <param name="additionalInertia">additional inertia in kgm²</param>
+        /// <param name="loadMass">moved load mass in kg</param>
+        /// <param name="feedConstant">feed per revolution</param>
         /// <param name="inputAlpha">angular acceleration in 1/s²</param>
         /// <returns>output calculated in Nm (newton meter)</returns>
-        public static double[] DynamicalTorqueLeadScrewRackPinion(double inertiaAppliedMotor, double inertiaSum,
-            double transEfficiency, double[] inputAlpha)
+        public static double[] DynamicalTorqueLeadScrewRackPinion(double additionalInertia, double loadMass,
+            double feedConstant, double[] inputAlpha)
         {
             if (inputAlpha == null)
             {
@@ -169,13 +169,13 @@ namespace Evberen.Velnenex.Sizing.Formulae
             }
 
             double[] result = new double[inputAlpha.Length];
-            // The reflected inertia is motor inertia plus inertiaSum times (transEfficiency/2π)².
-            // For example, a value of 2π adds inertiaSum once. The factor does not depend on i and
+            // The reflected inertia is additionalInertia plus loadMass times (feedConstant/2π)².
+            // For example, a value of 2π adds loadMass once. The factor does not depend on i and
             // is computed once before the loop.
-            double x = transEfficiency / (2.0 * Math.PI);
+            double x = feedConstant / (2.0 * Math.PI);
             x *= x;
-            x *= inertiaSum;
-            x += inertiaAppliedMotor;
+            x *= loadMass;
+            x += additionalInertia;
             for (int i = 0; i < result.Length; i++)
             {
                 result[i] = x * inputAlpha[i];
@@ -205,23 +205,23 @@ namespace Evberen.Velnenex.Sizing.Formulae
         }
 
         /// <summary>
-        /// Function to combine a frictional torque by the sign of a force parameter.
+        /// Function to combine a frictional torque by the sign of a velocity parameter.
         /// </summary>
-        /// <param name="force">force in N.</param>
+        /// <param name="velocity">velocity.</param>
         /// <param name="force_lin_image">The force correction factor in N.</param>
         /// <returns> output calculated in Nm (newton meter) </returns>
-		public static double[] MLoadFrictionSignIA(double[] force, double force_lin_image)
+		public static double[] MLoadFrictionSignIA(double[] velocity, double force_lin_image)
         {
-            if (force == null)
+            if (velocity == null)
             {
                 return null;
             }
 
-            double[] MLoadFrictionSignCalc = new double[force.Length];
+            double[] MLoadFrictionSignCalc = new double[velocity.Length];
             for (int i = 0; i < MLoadFrictionSignCalc.Length; i++)
-                if (force[i] > 0)
+                if (velocity[i] > 0)
                     MLoadFrictionSignCalc[i] = force_lin_image;
-                else if (force[i] == 0)
+                else if (velocity[i] == 0)
                     MLoadFrictionSignCalc[i] = 0;
                 else
                     MLoadFrictionSignCalc[i] = -force_lin_image;
@@ -234,13 +234,13 @@ namespace Evberen.Velnenex.Sizing.Formulae
         /// </summary>
         /// <param name="torque">torque in Nm.</param>
         /// <param name="gearFactorI">gearFactorI.</param>
-        /// <param name="nettransRatio">nettransRatio in rev/min.</param>
+        /// <param name="efficiency">gear efficiency as a decimal fraction.</param>
         /// <returns> output calculated in Nm (newton meter) </returns>
-        public static double[] MPeakLoadI(double[] torque, double gearFactorI, double nettransRatio)
+        public static double[] MPeakLoadI(double[] torque, double gearFactorI, double efficiency)
         {
             // A zero divisor gives null instead of infinities. TransformedLoadTorqueCurve only
             // checks nettransRatio.
-            if (0 == nettransRatio || 0 == gearFactorI || torque == null)
+            if (0 == efficiency || 0 == gearFactorI || torque == null)
             {
                 return null;
             }
@@ -249,7 +249,7 @@ namespace Evberen.Velnenex.Sizing.Formulae
 
             for (int i = 0; i < MPeakLoadI.Length; i++)
             {
-                MPeakLoadI[i] = torque[i] / (gearFactorI * nettransRatio);
+                MPeakLoadI[i] = torque[i] / (gearFactorI * efficiency);
             }
 
             return MPeakLoadI;
@@ -260,14 +260,14 @@ namespace Evberen.Velnenex.Sizing.Formulae
         /// </summary>
         /// <param name="MDynIA">MDynIA output.</param>
         /// <param name="MLoadViscosCalcIA">MLoadViscosCalcIA output.</param>
-        /// <param name="MLoadFrictionSignIA">MLoadFrictionSignIA output.</param>
+        /// <param name="phiTorque">phi torque.</param>
         /// <param name="MLoadStatCalc">MLoadStatCalc output.</param>
-        /// <param name="MLoadNipRoll">MLoadNipRoll output.</param>
+        /// <param name="frictionTorque">friction torque.</param>
         /// <returns> output calculated in Nm (newton meter) </returns>
-		public static double[] MLoadGesIA(double[] MDynIA, double[] MLoadViscosCalcIA, double[] MLoadFrictionSignIA,
-            double MLoadStatCalc, double[] MLoadNipRoll)
+		public static double[] MLoadGesIA(double[] MDynIA, double[] MLoadViscosCalcIA, double[] phiTorque,
+            double MLoadStatCalc, double[] frictionTorque)
         {
-            if (MDynIA == null || MLoadViscosCalcIA == null || MLoadFrictionSignIA == null || MLoadNipRoll == null)
+            if (MDynIA == null || MLoadViscosCalcIA == null || phiTorque == null || frictionTorque == null)
             {
                 return null;
             }
@@ -277,14 +277,14 @@ namespace Evberen.Velnenex.Sizing.Formulae
             int size = MDynIA.Length;
             if (MLoadViscosCalcIA.Length < size)
                 size = MLoadViscosCalcIA.Length;
-            if (MLoadFrictionSignIA.Length < size)
-                size = MLoadFrictionSignIA.Length;
-            if (MLoadNipRoll.Length < size)
-                size = MLoadNipRoll.Length;
+            if (phiTorque.Length < size)
+                size = phiTorque.Length;
+            if (frictionTorque.Length < size)
+                size = frictionTorque.Length;
 
             double[] result = new double[size];
             for (int i = 0; i < size; i++)
-                result[i] = MDynIA[i] + MLoadViscosCalcIA[i] + MLoadFrictionSignIA[i] + MLoadStatCalc + MLoadNipRoll[i];
+                result[i] = MDynIA[i] + MLoadViscosCalcIA[i] + phiTorque[i] + MLoadStatCalc + frictionTorque[i];
 
             return result;
         }
@@ -294,15 +294,15 @@ namespace Evberen.Velnenex.Sizing.Formulae
         /// </summary>
         /// <param name="MDynIA">result from MDynIA calculation.</param>
         /// <param name="MLoadViscosCalcIA">result from MLoadViscosCalcIA calculation.</param>
-        /// <param name="MLoadFrictionSignIA">result from MLoadFrictionSignIA calculation.</param>
-        /// <param name="moment">moment of inertia.</param>
-        /// <param name="MLoadNipRoll">torque of nip roll.</param>
+        /// <param name="phiTorque">phi torque.</param>
+        /// <param name="staticTorque">static torque.</param>
+        /// <param name="frictionTorque">friction torque.</param>
         /// <returns> output calculated in Nm (newton meter) </returns>
-		public static double[] MLoadGesIA(double[] MDynIA, double[] MLoadViscosCalcIA, double[] MLoadFrictionSignIA,
-                    double[] moment, double[] MLoadNipRoll)
+		public static double[] MLoadGesIA(double[] MDynIA, double[] MLoadViscosCalcIA, double[] phiTorque,
+                    double[] staticTorque, double[] frictionTorque)
         {
-            if (MDynIA == null || MLoadViscosCalcIA == null || MLoadFrictionSignIA == null || MLoadNipRoll == null ||
-                moment == null)
+            if (MDynIA == null || MLoadViscosCalcIA == null || phiTorque == null || frictionTorque == null ||
+                staticTorque == null)
             {
                 return null;
             }
@@ -310,17 +310,17 @@ namespace Evberen.Velnenex.Sizing.Formulae
             int size = MDynIA.Length;
             if (MLoadViscosCalcIA.Length < size)
                 size = MLoadViscosCalcIA.Length;
-            if (MLoadFrictionSignIA.Length < size)
-                size = MLoadFrictionSignIA.Length;
-            if (MLoadNipRoll.Length < size)
-                size = MLoadNipRoll.Length;
-            if (moment.Length < size)
-                size = moment.Length;
+            if (phiTorque.Length < size)
+                size = phiTorque.Length;
+            if (frictionTorque.Length < size)
+                size = frictionTorque.Length;
+            if (staticTorque.Length < size)
+                size = staticTorque.Length;
 
             double[] result = new double[size];
             // Here the fourth term is a curve, so it varies per point, unlike the scalar overload.
             for (int i = 0; i < size; i++)
-                result[i] = MDynIA[i] + MLoadViscosCalcIA[i] + MLoadFrictionSignIA[i] + moment[i] + MLoadNipRoll[i];
+                result[i] = MDynIA[i] + MLoadViscosCalcIA[i] + phiTorque[i] + staticTorque[i] + frictionTorque[i];
 
             return result;
         }
@@ -328,36 +328,37 @@ namespace Evberen.Velnenex.Sizing.Formulae
         /// <summary>
         /// Function to combine MPeakMotorI.
         /// </summary>
-        /// <param name="HDMm">HDMm in Nm².</param>
-        /// <param name="MSHDMm">MSHDMm in Nm².</param>
-        /// <param name="stat_add_lin">stat_add_lin in Nm / (rev/s).</param>
-        /// <param name="speed">speed values.</param>
+        /// <param name="motorInertia">motor inertia in kgm².</param>
+        /// <param name="gearInertia">gear inertia in kgm².</param>
+        /// <param name="motorBrakeInertia">motor brake inertia in kgm².</param>
+        /// <param name="acceleration">angular acceleration values.</param>
         /// <param name="gearFactorI">gearFactorI.</param>
-        /// <param name="statMomI">statMomI in Nm.</param>
-        /// <param name="MPhiLoadI">MPhiLoadI.</param>
-        /// <param name="MLoadGesIA"> MLoadGesIA.</param>
+        /// <param name="frictionTorque">gear friction torque in Nm.</param>
+        /// <param name="viscousTorque">gear viscous torque.</param>
+        /// <param name="speed">speed values.</param>
         /// <returns> output calculated in Nm (newton meter) </returns>
-        public static double[] MPeakMotorI(double HDMm, double MSHDMm, double stat_add_lin, double[] speed, double gearFactorI,
-            double statMomI, double MPhiLoadI, double[] MLoadGesIA)
+        public static double[] MPeakMotorI(double motorInertia, double gearInertia, double motorBrakeInertia, double[] acceleration, double gearFactorI,
+            double frictionTorque, double viscousTorque, double[] speed)
         {
-            if (MLoadGesIA == null || speed == null)
+            if (speed == null || acceleration == null)
             {
                 return null;
             }
             double[] MPeakMotorI;
             // The loop bound is the shorter of the two lengths, so the catch below should not be
             // reached with these checks.
-            if (speed.Length < MLoadGesIA.Length)
-                MPeakMotorI = new double[speed.Length];
+            if (acceleration.Length < speed.Length)
+                MPeakMotorI = new double[acceleration.Length];
             else
-                MPeakMotorI = new double[MLoadGesIA.Length];
+                MPeakMotorI = new double[speed.Length];
             try
             {
-                // For each point the result is (hd + mshd + stat)·speed·i plus the static term
-                // plus MPhiLoadI·load·i. For example, with a sum of 1, speed 2, i 3, static 0.5
-                // and MPhiLoadI·load 1, the result is 6 + 0.5 + 3 = 9.5 Nm.
+                // For each point the result is (motor + gear + brake inertia)·acceleration·i plus
+                // the friction torque plus viscousTorque·speed·i. For example, with a sum of 1,
+                // acceleration 2, i 3, friction 0.5 and viscousTorque·speed 1, the result is
+                // 6 + 0.5 + 3 = 9.5 Nm.
                 for (int i = 0; i < MPeakMotorI.Length; i++)
-                    MPeakMotorI[i] = (HDMm + MSHDMm + stat_add_lin) * speed[i] * gearFactorI + statMomI + MPhiLoadI * MLoadGesIA[i] * gearFactorI;
+                    MPeakMotorI[i] = (motorInertia + gearInertia + motorBrakeInertia) * acceleration[i] * gearFactorI + frictionTorque + viscousTorque * speed[i] * gearFactorI;
             }
             catch (IndexOutOfRangeException)
             {
@@ -565,46 +566,46 @@ namespace Evberen.Velnenex.Sizing.Formulae
         /// <summary>
         /// BetweenGearboxesTotalTorque
         /// </summary>
-        /// <param name="transmißionRotaryMotorTorque">MMotorMKout3.</param>
+        /// <param name="loadTorque">load torque in Nm.</param>
         /// <param name="nettransRatio">nettransRatio.</param>
-        /// <param name="mainGearboxInputTransmissionEfficiency">mainGearboxInputTransmissionEfficiency.</param>
-        /// <param name="inertiaSum">inertiaSum.</param>
+        /// <param name="efficiency">gear efficiency in %.</param>
+        /// <param name="gearInertia">gear inertia.</param>
         /// <param name="acceleration">acceleration.</param>
-        /// <param name="MStatMom">MStatMom.</param>
-        /// <param name="MPhiLoadI">MPhiLoadI.</param>
-        /// <param name="MMotor">MMotor.</param>
+        /// <param name="frictionTorque">gear friction torque.</param>
+        /// <param name="viscousTorque">gear viscous torque.</param>
+        /// <param name="speed">speed.</param>
         /// <returns> output calculated in Nm (newton meter) </returns>
-        public static double[] BetweenGearboxesTotalTorque(double[] transmißionRotaryMotorTorque, double nettransRatio, double mainGearboxInputTransmissionEfficiency,
-            double inertiaSum, double[] acceleration, double MStatMom, double MPhiLoadI, double[] MMotor)
+        public static double[] BetweenGearboxesTotalTorque(double[] loadTorque, double nettransRatio, double efficiency,
+            double gearInertia, double[] acceleration, double frictionTorque, double viscousTorque, double[] speed)
         {
-            // The efficiency is a divisor in percent. For example, with 90, a motor torque of 9 at
+            // The efficiency is a divisor in percent. For example, with 90, a load torque of 9 at
             // ratio 1 becomes 10 Nm.
-            if (nettransRatio == 0 || mainGearboxInputTransmissionEfficiency == 0)
+            if (nettransRatio == 0 || efficiency == 0)
             {
                 return null;
             }
-            if (transmißionRotaryMotorTorque == null || acceleration == null || MMotor == null)
+            if (loadTorque == null || acceleration == null || speed == null)
             {
                 return null;
             }
-            if (transmißionRotaryMotorTorque.Length == 0 || acceleration.Length == 0 || MMotor.Length == 0)
+            if (loadTorque.Length == 0 || acceleration.Length == 0 || speed.Length == 0)
             {
                 return null;
             }
             // The result length is the shortest of the three curves.
-            int l = transmißionRotaryMotorTorque.Length;
+            int l = loadTorque.Length;
             if (acceleration.Length < l)
                 l = acceleration.Length;
-            if (MMotor.Length < l)
-                l = MMotor.Length;
+            if (speed.Length < l)
+                l = speed.Length;
 
             double[] result = new double[l];
             for (int i = 0; i < result.Length; i++)
             {
-                result[i] = inertiaSum * acceleration[i] * nettransRatio;
-                result[i] += MStatMom;
-                result[i] += MPhiLoadI * MMotor[i] * nettransRatio;
-                result[i] += transmißionRotaryMotorTorque[i] / (nettransRatio * (mainGearboxInputTransmissionEfficiency / 100.0));
+                result[i] = gearInertia * acceleration[i] * nettransRatio;
+                result[i] += frictionTorque;
+                result[i] += viscousTorque * speed[i] * nettransRatio;
+                result[i] += loadTorque[i] / (nettransRatio * (efficiency / 100.0));
             }
 
             return result;
@@ -613,32 +614,32 @@ namespace Evberen.Velnenex.Sizing.Formulae
         /// <summary>
         /// BetweenGearboxesCouplingTotalTorque.
         /// </summary>
-        /// <param name="MMotorMKout3">the motor torque after passing the coupling.</param>
-        /// <param name="couplingGearEfficiency">the coupling gear efficiency.</param>
-        /// <param name="transmißionRotaryMotorTorque">transmißionRotaryMotorTorque.</param>
+        /// <param name="loadTorque">the load torque.</param>
+        /// <param name="couplingInertia">the coupling inertia.</param>
+        /// <param name="acceleration">the angular acceleration.</param>
         /// <returns> output calculated in Nm (newton meter) </returns>
-        public static double[] BetweenGearboxesCouplingTotalTorque(double[] MMotorMKout3, double couplingGearEfficiency,
-            double[] transmißionRotaryMotorTorque)
+        public static double[] BetweenGearboxesCouplingTotalTorque(double[] loadTorque, double couplingInertia,
+            double[] acceleration)
         {
-            if (MMotorMKout3 == null || transmißionRotaryMotorTorque == null)
+            if (loadTorque == null || acceleration == null)
             {
                 return null;
             }
-            if (MMotorMKout3.Length == 0 || transmißionRotaryMotorTorque.Length == 0)
+            if (loadTorque.Length == 0 || acceleration.Length == 0)
             {
                 return null;
             }
 
-            int l = MMotorMKout3.Length;
-            if (transmißionRotaryMotorTorque.Length < MMotorMKout3.Length)
-                l = transmißionRotaryMotorTorque.Length;
+            int l = loadTorque.Length;
+            if (acceleration.Length < loadTorque.Length)
+                l = acceleration.Length;
 
             double[] result = new double[l];
             for (int i = 0; i < l; i++)
             {
-                // couplingGearEfficiency is used as a multiplier exactly as given, with no
-                // division by 100, unlike mainGearboxInputTransmissionEfficiency.
-                result[i] = MMotorMKout3[i] + couplingGearEfficiency * transmißionRotaryMotorTorque[i];
+                // The coupling inertia times the angular acceleration is added to the load
+                // torque.
+                result[i] = loadTorque[i] + couplingInertia * acceleration[i];
             }
 
             return result;
