@@ -8,24 +8,24 @@ namespace Evberen.Velnenex.Sizing.Formulae
         /// <summary>
         /// Calculate effective motor current.
         /// </summary>
-        /// <param name="MT">Torque vector in Nm.</param>
-        /// <param name="MT0">Rated torque of field type in Nm.</param>
-        /// <param name="dt">Segment duration in s.</param>
+        /// <param name="current">Current vector in A.</param>
+        /// <param name="tCycle">Cycle time in s.</param>
+        /// <param name="deltaTime">Segment duration in s.</param>
         /// <returns></returns>
-        internal static double RatedCurrent(double[] MT, double MT0, double dt)
+        internal static double RatedCurrent(double[] current, double tCycle, double deltaTime)
         {
-            if (MT == null)
+            if (current == null)
                 return 0;
-            if (MT.Length == 0)
+            if (current.Length == 0)
                 return 0;
             double sum = 0;
-            for (int i = 0; i < MT.Length; i++)
-                sum += (MT[i] * MT[i]) * dt;
+            for (int i = 0; i < current.Length; i++)
+                sum += (current[i] * current[i]) * deltaTime;
             try
             {
-                // Math.Sqrt does not throw on a negative or infinite argument, so an MT0 of zero
+                // Math.Sqrt does not throw on a negative or infinite argument, so a tCycle of zero
                 // or below yields Infinity or NaN, not zero.
-                sum = Math.Sqrt((1d / MT0) * sum);
+                sum = Math.Sqrt((1d / tCycle) * sum);
             }
             catch (Exception)
             {

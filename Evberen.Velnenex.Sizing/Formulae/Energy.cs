@@ -174,24 +174,24 @@ namespace Evberen.Velnenex.Sizing.Formulae
                 }
             }
 
-            double[] gridEnergy = new double[motorPowerCurves[0].motorPower.Length];
-            for (int i = 0; i < gridEnergy.Length; ++i)
+            double[] bleederEnergy = new double[motorPowerCurves[0].motorPower.Length];
+            for (int i = 0; i < bleederEnergy.Length; ++i)
             {
                 if (i == 0)
-                    gridEnergy[i] = 0.0;
+                    bleederEnergy[i] = 0.0;
                 else
-                    gridEnergy[i] = gridEnergy[i - 1];
+                    bleederEnergy[i] = bleederEnergy[i - 1];
                 // Exact equality relies on the clamp storing the very same maxEnergyStorage value.
                 if (storedEnergyCyclic[i] == maxEnergyStorage)
                 {
                     for (int j = 0; j < motorPowerCurves.Length; ++j)
                     {
-                        gridEnergy[i] -= motorPowerCurves[j].motorPower[i] * motorPowerCurves[j].deltaTime;
+                        bleederEnergy[i] -= motorPowerCurves[j].motorPower[i] * motorPowerCurves[j].deltaTime;
                     }
                 }
 
             }
-            return gridEnergy;
+            return bleederEnergy;
         }
     }
 }

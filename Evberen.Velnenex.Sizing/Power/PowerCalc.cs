@@ -13,7 +13,7 @@ namespace Evberen.Velnenex.Sizing.Power {
 	public class PowerCalc {
 		private PowerCircuitOut powerCircuitOut;
 		private PowerCircuitIn powerCircuitIn;
-		private double capacityIC;
+		private double maxEnergyStorageIC;
 		private MotorEnergyCurve[] motorIntermediateCircuitEnergy;
 		private double [] energyCurve;
 		private MotorPowerCurve[] motorPower;
@@ -44,16 +44,16 @@ namespace Evberen.Velnenex.Sizing.Power {
 
 			foreach ( string driveType in liste ) {
 				int count = 0;
-				Double temp = 0;
+				Double driveCapacity = 0;
 				for ( int i = 0; i < powerCircuitIn.Axes.Length; i++ ) {
 					if ( driveType == powerCircuitIn.Axes[i].DriveType ) {
 						count++;
 						// The last axis of this type supplies the capacity, so all axes of one
 						// DriveType are assumed to share it.
-						temp = powerCircuitIn.Axes[i].CapacityInFarat;
+						driveCapacity = powerCircuitIn.Axes[i].CapacityInFarat;
 					}
 				}
-				double doubleDriveEffectiveCapacity = 0.5 * temp;
+				double doubleDriveEffectiveCapacity = 0.5 * driveCapacity;
 				// For example, 3 axes of 2 mF each give 3×1 + 1×1 = 4 mF.
 				kapSum = kapSum + count * doubleDriveEffectiveCapacity + count % 2 * doubleDriveEffectiveCapacity;
 			}
@@ -93,11 +93,11 @@ namespace Evberen.Velnenex.Sizing.Power {
             }
 
             powerCircuitOut.TotalIntermediateCircuitCapacityInFarat += EffektiveKapazitaetBerechnen();
-            // capacityIC holds the storable energy between UMin and UMax, not a capacity.
+            // maxEnergyStorageIC holds the storable energy between UMin and UMax.
             tempMaxEnergyStorage = Formulae.Energy.MaxEnergyStorage(powerCircuitIn.PowerSupplyType.UMin,
                                                                       powerCircuitIn.PowerSupplyType.UMax,
                                                                       powerCircuitOut.TotalIntermediateCircuitCapacityInFarat);
-            capacityIC = tempMaxEnergyStorage;
+            maxEnergyStorageIC = tempMaxEnergyStorage;
 		}
         private void CalcMotorIntermediateCircuitEnergy() {
 			motorIntermediateCircuitEnergy = new MotorEnergyCurve[ powerCircuitIn.Axes.Length ];
@@ -114,7 +114,7 @@ namespace Evberen.Velnenex.Sizing.Power {
 		/// </summary>
 		private void CalcEnergyCurve() {
 			double[] tempEnergyCurve = Formulae.Energy.EnergyInIntermediateCircuit( motorIntermediateCircuitEnergy,
-			                                                                          capacityIC,
+			                                                                          maxEnergyStorageIC,
 			                                                                          0 );
 			double lastValue = 0;
 			if ( tempEnergyCurve.Length != 0 ) {
@@ -122,7 +122,7 @@ namespace Evberen.Velnenex.Sizing.Power {
 			}
 
 			energyCurve = Formulae.Energy.EnergyInIntermediateCircuit( motorIntermediateCircuitEnergy,
-			                                                             capacityIC,
+			                                                             maxEnergyStorageIC,
 			                                                             lastValue );
 		}
 
@@ -150,7 +150,7 @@ namespace Evberen.Velnenex.Sizing.Power {
             powerWithinMainGrid = Formulae.Power.PowerFromMainGrid(motorPower, energyCurve);
 		}
 		private void CalcPowerWithinBleeder() {
-			powerWithinBleeder = Formulae.Power.PowerWithinBleeder( motorPower, energyCurve, capacityIC );
+			powerWithinBleeder = Formulae.Power.PowerWithinBleeder( motorPower, energyCurve, maxEnergyStorageIC );
             // Only slot 0 is written. The arrays are sized 1 in RunPowerCalc.
             powerCircuitOut.OccuringBrakingPowerInWatt[0] = Formulae.Power.RatedPowerWithinBleeder( powerWithinBleeder, powerCircuitIn.TimeCycle, powerCircuitIn.DeltaTime );
 		}

@@ -79,19 +79,19 @@ namespace Evberen.Velnenex.Sizing.Mechanic.CharacteristicMotorCurves
         /// <summary>
         /// Calculate all the values of maximum characteristic torque curves. 
         /// </summary>
-        /// <param name="samMechaSizing"></param>
-		public static void MaximumTorqueCurve(CharacteristicMotorCurvesInOut samMechaSizing)
+        /// <param name="cmcInOut"></param>
+		public static void MaximumTorqueCurve(CharacteristicMotorCurvesInOut cmcInOut)
         {
             const double Umax20 = 20.0;
-            double[] percent_tolerance = { samMechaSizing.tolerance0, samMechaSizing.tolerance1, samMechaSizing.tolerance2 };
-            double R = samMechaSizing.resistanceOfWinding;
-            double L = samMechaSizing.inductanceOfWinding;
+            double[] percent_tolerance = { cmcInOut.tolerance0, cmcInOut.tolerance1, cmcInOut.tolerance2 };
+            double R = cmcInOut.resistanceOfWinding;
+            double L = cmcInOut.inductanceOfWinding;
 
-            if (samMechaSizing.x_values == null)
+            if (cmcInOut.x_values == null)
             {
-                samMechaSizing.maxTorqueRatedVoltageTolerance0 = null;
-                samMechaSizing.maxTorqueRatedVoltageTolerance1 = null;
-                samMechaSizing.maxTorqueRatedVoltageTolerance2 = null;
+                cmcInOut.maxTorqueRatedVoltageTolerance0 = null;
+                cmcInOut.maxTorqueRatedVoltageTolerance1 = null;
+                cmcInOut.maxTorqueRatedVoltageTolerance2 = null;
 
                 return;
             }
@@ -99,7 +99,7 @@ namespace Evberen.Velnenex.Sizing.Mechanic.CharacteristicMotorCurves
             // Exactly three tolerance rows are built, matching the three output curves assigned
             // below.
             int z = percent_tolerance.Length;
-            int x_size = samMechaSizing.x_values.Length;
+            int x_size = cmcInOut.x_values.Length;
 
             var M_Toll_lim = new double[z][];
             for (int i = 0; i < M_Toll_lim.Length; i++)
@@ -114,30 +114,30 @@ namespace Evberen.Velnenex.Sizing.Mechanic.CharacteristicMotorCurves
                     // The supply voltage is scaled by its tolerance percent and reduced by the
                     // fixed 20 V margin, then converted to a per-phase value with √3. For example,
                     // 400 V at +10 % gives (440 − 20)/√3 ≈ 242.5 V.
-                    var Uqs = ((samMechaSizing.ratedVoltage*(1 + percent_tolerance[z_i]/100.0)) - Umax20)/Math.Sqrt(3.0);
-                    double omm = Omm(samMechaSizing.x_values[x_i]);
-                    double Uqp = Uq(samMechaSizing.torqueConstant, omm);
-                    var x = X(R, L, Uqp, omm, samMechaSizing.polePairNumber);
-                    var y = Y(Uqp, Uqs, R, samMechaSizing.polePairNumber, L, omm);
+                    var Uqs = ((cmcInOut.ratedVoltage*(1 + percent_tolerance[z_i]/100.0)) - Umax20)/Math.Sqrt(3.0);
+                    double omm = Omm(cmcInOut.x_values[x_i]);
+                    double Uqp = Uq(cmcInOut.torqueConstant, omm);
+                    var x = X(R, L, Uqp, omm, cmcInOut.polePairNumber);
+                    var y = Y(Uqp, Uqs, R, cmcInOut.polePairNumber, L, omm);
                     var z0 = Z(x, y);
                     var I_SV = I(x, z0);
-                    var MToll_SV = MToll(samMechaSizing.torqueConstant, I_SV);
-                    M_Toll_lim[z_i][x_i] = MsToll(samMechaSizing.maxTorque, MToll_SV);
+                    var MToll_SV = MToll(cmcInOut.torqueConstant, I_SV);
+                    M_Toll_lim[z_i][x_i] = MsToll(cmcInOut.maxTorque, MToll_SV);
                 }
             }
-            samMechaSizing.maxTorqueRatedVoltageTolerance0 = M_Toll_lim[0];
-            samMechaSizing.maxTorqueRatedVoltageTolerance1 = M_Toll_lim[1];
-            samMechaSizing.maxTorqueRatedVoltageTolerance2 = M_Toll_lim[2];
+            cmcInOut.maxTorqueRatedVoltageTolerance0 = M_Toll_lim[0];
+            cmcInOut.maxTorqueRatedVoltageTolerance1 = M_Toll_lim[1];
+            cmcInOut.maxTorqueRatedVoltageTolerance2 = M_Toll_lim[2];
         }
 
         /// <summary>
         /// Calculate all the values of rated characteristic torque curves. 
         /// </summary>
-        /// <param name="samMechaSizing"></param>
-		public static void RatedTorqueCurve(CharacteristicMotorCurvesInOut samMechaSizing)
+        /// <param name="cmcInOut"></param>
+		public static void RatedTorqueCurve(CharacteristicMotorCurvesInOut cmcInOut)
         {
-            samMechaSizing.ratedTorqueInterpolatedParabola = General.QuadraticInterpolation3Points(samMechaSizing.x1, samMechaSizing.x2,
-                                                        samMechaSizing.x3, samMechaSizing.fx1, samMechaSizing.fx2, samMechaSizing.fx3);
+            cmcInOut.ratedTorqueInterpolatedParabola = General.QuadraticInterpolation3Points(cmcInOut.x1, cmcInOut.x2,
+                                                        cmcInOut.x3, cmcInOut.fx1, cmcInOut.fx2, cmcInOut.fx3);
         }
     }
 }

@@ -38,7 +38,7 @@ namespace Evberen.Velnenex.Sizing.Mechanic.Strategy
             // runs.
             samInOut.atLoadStaticTorque = new double[samInOut.Alpha.Length]; // MLoadStatCalc
             // constFeedpart -> FeedConstant
-            double tmp = samInOut.conveyor_fStatic * (feedConstant / (2.0 * Math.PI));
+            double staticTorque = samInOut.conveyor_fStatic * (feedConstant / (2.0 * Math.PI));
             // An empty or missing phi input gives a zero curve sized to the dynamic torque.
             // Otherwise the input is scaled by feed/2π.
             if (samInOut.atLoadDynamicalTorque != null && (samInOut.atLoadPhiTorqueOrFriction == null || samInOut.atLoadPhiTorqueOrFriction.Length == 0))
@@ -56,19 +56,18 @@ namespace Evberen.Velnenex.Sizing.Mechanic.Strategy
             }
             for (int i = 0; i < samInOut.atLoadStaticTorque.Length; i++)
             {
-                samInOut.atLoadStaticTorque[i] = tmp;
+                samInOut.atLoadStaticTorque[i] = staticTorque;
             }
-            // V-based friction is passed as the nip-roll term, and the phi curve is passed as the
-            // friction term. The sum is only as long as the shortest curve.
+            // The sum is only as long as the shortest curve.
             samInOut.atLoadTotalTorque = Torque.MLoadGesIA(samInOut.atLoadDynamicalTorque, samInOut.atLoadViscoseTorque,
-                                                           samInOut.atLoadPhiTorque, tmp, samInOut.atLoadFrictionTorque);
+                                                           samInOut.atLoadPhiTorque, staticTorque, samInOut.atLoadFrictionTorque);
 
             // Gravity along the incline, times the pulley radius, is added to every point. The
             // angle is passed to Math.Sin, so it is in radians.
-            double X = samInOut.conveyor_mLoad * GRAVITATIONAL_ACCELERATION * Math.Sin(samInOut.conveyor_inclinationAngle) * D_over_2;
+            double mLoadGravity = samInOut.conveyor_mLoad * GRAVITATIONAL_ACCELERATION * Math.Sin(samInOut.conveyor_inclinationAngle) * D_over_2;
             for (int i = 0; i < samInOut.atLoadTotalTorque.Length; i++)
             {
-                samInOut.atLoadTotalTorque[i] += X;
+                samInOut.atLoadTotalTorque[i] += mLoadGravity;
             }
 
             // The peak is taken on magnitudes, so a negative torque can set the peak.

@@ -98,14 +98,14 @@ namespace Evberen.Velnenex.Sizing.Mechanic.Strategy
                 // Efficiencies multiply: for example 95 % main and 90 % additional give an overall
                 // factor of 0.855.
                 etaGear *= General.FullPercentValueToDecimalFraction(samInOut.addGearInstEfficency);
-                double retainingFactor;
+                double mainGearRatio;
                 for (int i = 0; i < samInOut.maingearFactorIndices.Length; i++)
                 {
-                    retainingFactor = samInOut.maingearFactorIndices[i];
+                    mainGearRatio = samInOut.maingearFactorIndices[i];
                     // Additional-stage friction and viscous torques are divided by the main ratio
                     // to refer them to the motor side; a zero factor yields infinity here.
-                    mGearFric[i] += samInOut.addGearInstTorqueFriction / retainingFactor;
-                    mGearVis[i] += samInOut.addGearInstTorqueViscose / retainingFactor;
+                    mGearFric[i] += samInOut.addGearInstTorqueFriction / mainGearRatio;
+                    mGearVis[i] += samInOut.addGearInstTorqueViscose / mainGearRatio;
                     // iGear becomes the overall ratio, for example main 5 times additional 2 gives
                     // 10.
                     iGear[i] *= samInOut.addGearInstGearRatio;
@@ -304,15 +304,15 @@ namespace Evberen.Velnenex.Sizing.Mechanic.Strategy
 
             if (samInOut.aGI != SingleAxisMechanicInOut.AdditionalGearInstance.NoAddGear)
             {
-                double retainingFactor;
+                double mainGearRatio;
                 for (int i = 0; i < jGear.Length; i++)
                 {
-                    retainingFactor = samInOut.maingearFactorIndices[i];
+                    mainGearRatio = samInOut.maingearFactorIndices[i];
                     // The additional gear inertia is referred to the motor by dividing by the
                     // square of the main ratio, for example ratio 4 divides it by 16; zero ratios
                     // are skipped.
-                    if (Math.Abs(retainingFactor) > double.Epsilon)
-                        jGear[i] += samInOut.addGearInstInertiaGear / (retainingFactor * retainingFactor);
+                    if (Math.Abs(mainGearRatio) > double.Epsilon)
+                        jGear[i] += samInOut.addGearInstInertiaGear / (mainGearRatio * mainGearRatio);
                 }
             }
 

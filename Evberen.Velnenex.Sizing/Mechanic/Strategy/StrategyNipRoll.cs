@@ -25,9 +25,9 @@ namespace Evberen.Velnenex.Sizing.Mechanic.Strategy
         protected override void AtLoadPeakTorque()
         {
             // The load mass is treated as sitting on the driver roller radius.
-            double jTest = Inertia.InertiaStd(samInOut.nipRoll_mLoad, driverRollerRadius);
+            double loadInertia = Inertia.InertiaStd(samInOut.nipRoll_mLoad, driverRollerRadius);
 
-            samInOut.atLoadDynamicalTorque = Torque.DynamicalTorqueNipRoll(jTest,
+            samInOut.atLoadDynamicalTorque = Torque.DynamicalTorqueNipRoll(loadInertia,
                 samInOut.nipRoll_jDriverRoll, samInOut.nipRoll_jDrivenRoll, samInOut.nipRoll_jAdditional, samInOut.Alpha);
 
             samInOut.atLoadFrictionTorque = Torque.MLoadFrictionSignByForceVar(
