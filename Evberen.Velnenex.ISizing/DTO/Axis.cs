@@ -6,21 +6,21 @@ namespace Evberen.Velnenex.ISizing.DTO
   /// </summary>
   public class Axis
   {
-    private string ba;
-    private object bb;
-    private bool bc;
-    private string bd;
-    private double be;
+    private string axisNameValue;
+    private object identifier;
+    private bool isDoubleDrive;
+    private string driveType;
+    private double capacityInFarat;
 
     public string axisName
     {
       get
       {
-        return this.ba;
+        return this.axisNameValue;
       }
       set
       {
-        this.ba = value;
+        this.axisNameValue = value;
       }
     }
 
@@ -28,11 +28,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.bb;
+        return this.identifier;
       }
       set
       {
-        this.bb = value;
+        this.identifier = value;
       }
     }
 
@@ -44,11 +44,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.bc;
+        return this.isDoubleDrive;
       }
       set
       {
-        this.bc = value;
+        this.isDoubleDrive = value;
       }
     }
 
@@ -56,11 +56,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.bd;
+        return this.driveType;
       }
       set
       {
-        this.bd = value;
+        this.driveType = value;
       }
     }
 
@@ -68,11 +68,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.be;
+        return this.capacityInFarat;
       }
       set
       {
-        this.be = value;
+        this.capacityInFarat = value;
       }
     }
 

@@ -5,17 +5,17 @@ namespace Evberen.Velnenex.ISizing.DTO
   /// </summary>
   public class DCCoupler
   {
-    private double bf;
+    private double capacityInFarat;
 
     public double CapacityInFarat
     {
       get
       {
-        return this.bf;
+        return this.capacityInFarat;
       }
       set
       {
-        this.bf = value;
+        this.capacityInFarat = value;
       }
     }
   }

@@ -2,18 +2,18 @@ namespace Evberen.Velnenex.ISizing.DTO
 {
   public class DistributionBox
   {
-    private double bg;
-    private double bh;
+    private double capacityInFarat;
+    private double numberOfDistributionBoxes;
 
     public double CapacityInFarat
     {
       get
       {
-        return this.bg;
+        return this.capacityInFarat;
       }
       set
       {
-        this.bg = value;
+        this.capacityInFarat = value;
       }
     }
 
@@ -24,11 +24,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.bh;
+        return this.numberOfDistributionBoxes;
       }
       set
       {
-        this.bh = value;
+        this.numberOfDistributionBoxes = value;
       }
     }
   }

@@ -6,28 +6,28 @@ namespace Evberen.Velnenex.ISizing.DTO
   /// </summary>
   public class PowerCircuitOut
   {
-    private double[] bi;
-    private double[] bj;
-    private double[] bk;
-    private double[] bl;
-    private double[] bo;
-    private double[] bp;
-    private double[] bq;
-    private double bm;
-    private double bn;
-    private double br;
-    private double bs;
-    private double bt;
+    private double[] peakCurrentICMasterDataInAmpere;
+    private double[] ratedCurrentICMasterDataInAmpere;
+    private double[] peakCurrentICCalculatedInAmpere;
+    private double[] ratedCurrentICCalculatedInAmpere;
+    private double[] internalBrakingResistorInWatt;
+    private double[] occuringBrakingPowerInWatt;
+    private double[] externalBrakingResistorInWatt;
+    private double peakCurrentGridInAmpere;
+    private double ratedCurrentGridInAmpere;
+    private double apparentPowerInWatt;
+    private double effectivePowerInWatt;
+    private double totalIntermediateCircuitCapacityInFarat;
 
     public double[] PeakCurrentICMasterDataInAmpere
     {
       get
       {
-        return this.bi;
+        return this.peakCurrentICMasterDataInAmpere;
       }
       set
       {
-        this.bi = value;
+        this.peakCurrentICMasterDataInAmpere = value;
       }
     }
 
@@ -35,11 +35,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.bj;
+        return this.ratedCurrentICMasterDataInAmpere;
       }
       set
       {
-        this.bj = value;
+        this.ratedCurrentICMasterDataInAmpere = value;
       }
     }
 
@@ -47,11 +47,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.bk;
+        return this.peakCurrentICCalculatedInAmpere;
       }
       set
       {
-        this.bk = value;
+        this.peakCurrentICCalculatedInAmpere = value;
       }
     }
 
@@ -59,11 +59,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.bl;
+        return this.ratedCurrentICCalculatedInAmpere;
       }
       set
       {
-        this.bl = value;
+        this.ratedCurrentICCalculatedInAmpere = value;
       }
     }
 
@@ -75,11 +75,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.bo;
+        return this.internalBrakingResistorInWatt;
       }
       set
       {
-        this.bo = value;
+        this.internalBrakingResistorInWatt = value;
       }
     }
 
@@ -87,11 +87,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.bp;
+        return this.occuringBrakingPowerInWatt;
       }
       set
       {
-        this.bp = value;
+        this.occuringBrakingPowerInWatt = value;
       }
     }
 
@@ -99,11 +99,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.bq;
+        return this.externalBrakingResistorInWatt;
       }
       set
       {
-        this.bq = value;
+        this.externalBrakingResistorInWatt = value;
       }
     }
 
@@ -114,11 +114,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.bm;
+        return this.peakCurrentGridInAmpere;
       }
       set
       {
-        this.bm = value;
+        this.peakCurrentGridInAmpere = value;
       }
     }
 
@@ -126,11 +126,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.bn;
+        return this.ratedCurrentGridInAmpere;
       }
       set
       {
-        this.bn = value;
+        this.ratedCurrentGridInAmpere = value;
       }
     }
 
@@ -138,11 +138,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.br;
+        return this.apparentPowerInWatt;
       }
       set
       {
-        this.br = value;
+        this.apparentPowerInWatt = value;
       }
     }
 
@@ -150,11 +150,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.bs;
+        return this.effectivePowerInWatt;
       }
       set
       {
-        this.bs = value;
+        this.effectivePowerInWatt = value;
       }
     }
 
@@ -162,11 +162,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.bt;
+        return this.totalIntermediateCircuitCapacityInFarat;
       }
       set
       {
-        this.bt = value;
+        this.totalIntermediateCircuitCapacityInFarat = value;
       }
     }
   }

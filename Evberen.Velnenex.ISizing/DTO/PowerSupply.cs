@@ -5,19 +5,19 @@ namespace Evberen.Velnenex.ISizing.DTO
   /// </summary>
   public class PowerSupply
   {
-    private double bu;
-    private double bv;
-    private double bw;
+    private double uMin;
+    private double uMax;
+    private double capacityInFarat;
 
     public double UMin
     {
       get
       {
-        return this.bu;
+        return this.uMin;
       }
       set
       {
-        this.bu = value;
+        this.uMin = value;
       }
     }
 
@@ -25,11 +25,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.bv;
+        return this.uMax;
       }
       set
       {
-        this.bv = value;
+        this.uMax = value;
       }
     }
 
@@ -37,11 +37,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.bw;
+        return this.capacityInFarat;
       }
       set
       {
-        this.bw = value;
+        this.capacityInFarat = value;
       }
     }
   }

@@ -11,12 +11,12 @@ namespace Evberen.Velnenex.ISizing.DTO
     public double tCycle;
     public double[] X;
     public double[] Y;
-    private double bx;
-    private double bz;
-    private double ca;
-    private double cb;
-    private double cc;
-    private double cd;
+    private double motorMaxTorqueReserveInNewtonMeter;
+    private double motorRatedTorqueReserveInNewtonMeter;
+    private double motorMaxSpeedReserveInRevsPerMinute;
+    private double gearRatedTorqueReserveInNewtonMeter;
+    private double gearRatedSpeedReserveInRevsPerMinute;
+    private double gearEmergencyTorqueReserveInNewtonMeter;
     /// <summary>
     /// Efficiencies default to 100.0, matching the percent scale of the reserve fields, and 1.0 is
     /// the neutral gear ratio.
@@ -24,18 +24,18 @@ namespace Evberen.Velnenex.ISizing.DTO
     public double leadScrew_efficency = 100.0;
     public double addGearInstGearRatio = 1.0;
     public double addGearInstEfficency = 100.0;
-    private bool ce;
-    private bool cf;
-    private bool cg;
-    private bool ch;
-    private bool ci;
-    private bool cj;
-    private bool ck;
-    private bool cl;
-    private bool cm;
-    private bool cn;
-    private bool co;
-    private bool cp;
+    private bool useMotorMaxTorqueReserveInNewtonMeter;
+    private bool useMotorRatedTorqueReserveInNewtonMeter;
+    private bool useMotorMaxSpeedReserveInRevsPerMinute;
+    private bool useGearRatedTorqueReserveInNewtonMeter;
+    private bool useGearRatedSpeedReserveInRevsPerMinute;
+    private bool useGearEmergencyTorqueReserveInNewtonMeter;
+    private bool useMotorMaxTorqueReserveInPercent;
+    private bool useMotorRatedTorqueReserveInPercent;
+    private bool useMotorMaxSpeedReserveInPercent;
+    private bool useGearRatedTorqueReserveInPercent;
+    private bool useGearRatedSpeedReserveInPercent;
+    private bool useGearEmergencyTorqueReserveInPercent;
     /// <summary>
     /// Input fields are grouped by mechanism prefix and are independent of each other. Any group
     /// left unset keeps the zero default.
@@ -88,8 +88,8 @@ namespace Evberen.Velnenex.ISizing.DTO
     /// <summary>
     /// Starts as FeedConstantCalculationMethod.None because None is the enum's zero value.
     /// </summary>
-    private FeedConstantCalculationMethod cq;
-    private double cr;
+    private FeedConstantCalculationMethod feedConstantCalculationMethod;
+    private double pinionDiameter;
     public double crankMechanicLinearMotion_radius;
     public double crankMechanicLinearMotion_pushRod;
     public double crankMechanicLinearMotion_xStart;
@@ -266,11 +266,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.bx;
+        return this.motorMaxTorqueReserveInNewtonMeter;
       }
       set
       {
-        this.bx = value;
+        this.motorMaxTorqueReserveInNewtonMeter = value;
       }
     }
 
@@ -278,11 +278,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.bz;
+        return this.motorRatedTorqueReserveInNewtonMeter;
       }
       set
       {
-        this.bz = value;
+        this.motorRatedTorqueReserveInNewtonMeter = value;
       }
     }
 
@@ -290,11 +290,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.ca;
+        return this.motorMaxSpeedReserveInRevsPerMinute;
       }
       set
       {
-        this.ca = value;
+        this.motorMaxSpeedReserveInRevsPerMinute = value;
       }
     }
 
@@ -302,11 +302,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.cb;
+        return this.gearRatedTorqueReserveInNewtonMeter;
       }
       set
       {
-        this.cb = value;
+        this.gearRatedTorqueReserveInNewtonMeter = value;
       }
     }
 
@@ -314,11 +314,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.cc;
+        return this.gearRatedSpeedReserveInRevsPerMinute;
       }
       set
       {
-        this.cc = value;
+        this.gearRatedSpeedReserveInRevsPerMinute = value;
       }
     }
 
@@ -326,11 +326,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.cd;
+        return this.gearEmergencyTorqueReserveInNewtonMeter;
       }
       set
       {
-        this.cd = value;
+        this.gearEmergencyTorqueReserveInNewtonMeter = value;
       }
     }
 
@@ -342,11 +342,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.ce;
+        return this.useMotorMaxTorqueReserveInNewtonMeter;
       }
       set
       {
-        this.ce = value;
+        this.useMotorMaxTorqueReserveInNewtonMeter = value;
       }
     }
 
@@ -354,11 +354,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.cf;
+        return this.useMotorRatedTorqueReserveInNewtonMeter;
       }
       set
       {
-        this.cf = value;
+        this.useMotorRatedTorqueReserveInNewtonMeter = value;
       }
     }
 
@@ -366,11 +366,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.cg;
+        return this.useMotorMaxSpeedReserveInRevsPerMinute;
       }
       set
       {
-        this.cg = value;
+        this.useMotorMaxSpeedReserveInRevsPerMinute = value;
       }
     }
 
@@ -378,11 +378,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.ch;
+        return this.useGearRatedTorqueReserveInNewtonMeter;
       }
       set
       {
-        this.ch = value;
+        this.useGearRatedTorqueReserveInNewtonMeter = value;
       }
     }
 
@@ -390,11 +390,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.ci;
+        return this.useGearRatedSpeedReserveInRevsPerMinute;
       }
       set
       {
-        this.ci = value;
+        this.useGearRatedSpeedReserveInRevsPerMinute = value;
       }
     }
 
@@ -402,11 +402,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.cj;
+        return this.useGearEmergencyTorqueReserveInNewtonMeter;
       }
       set
       {
-        this.cj = value;
+        this.useGearEmergencyTorqueReserveInNewtonMeter = value;
       }
     }
 
@@ -414,11 +414,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.ck;
+        return this.useMotorMaxTorqueReserveInPercent;
       }
       set
       {
-        this.ck = value;
+        this.useMotorMaxTorqueReserveInPercent = value;
       }
     }
 
@@ -426,11 +426,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.cl;
+        return this.useMotorRatedTorqueReserveInPercent;
       }
       set
       {
-        this.cl = value;
+        this.useMotorRatedTorqueReserveInPercent = value;
       }
     }
 
@@ -438,11 +438,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.cm;
+        return this.useMotorMaxSpeedReserveInPercent;
       }
       set
       {
-        this.cm = value;
+        this.useMotorMaxSpeedReserveInPercent = value;
       }
     }
 
@@ -450,11 +450,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.cn;
+        return this.useGearRatedTorqueReserveInPercent;
       }
       set
       {
-        this.cn = value;
+        this.useGearRatedTorqueReserveInPercent = value;
       }
     }
 
@@ -462,11 +462,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.co;
+        return this.useGearRatedSpeedReserveInPercent;
       }
       set
       {
-        this.co = value;
+        this.useGearRatedSpeedReserveInPercent = value;
       }
     }
 
@@ -474,11 +474,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.cp;
+        return this.useGearEmergencyTorqueReserveInPercent;
       }
       set
       {
-        this.cp = value;
+        this.useGearEmergencyTorqueReserveInPercent = value;
       }
     }
 
@@ -486,11 +486,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.cq;
+        return this.feedConstantCalculationMethod;
       }
       set
       {
-        this.cq = value;
+        this.feedConstantCalculationMethod = value;
       }
     }
 
@@ -498,11 +498,11 @@ namespace Evberen.Velnenex.ISizing.DTO
     {
       get
       {
-        return this.cr;
+        return this.pinionDiameter;
       }
       set
       {
-        this.cr = value;
+        this.pinionDiameter = value;
       }
     }
 
