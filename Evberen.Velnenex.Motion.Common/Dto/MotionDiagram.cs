@@ -216,10 +216,10 @@ namespace Evberen.Velnenex.Motion.Common.Dto
 				// leave it out.
 				targetSegmentPoints.Add(GetProfileEnd());
 
-				foreach (Segment lastSegment in SegmentList)
+				foreach (Segment segment in SegmentList)
 				{
 					// Every segment must be a Segment2D here or the cast throws.
-					Segment2D seg = (Segment2D)lastSegment;
+					Segment2D seg = (Segment2D)segment;
 					seg.XValues = targetSegmentPoints.Where(x => x >= seg.XStart && x <= seg.XEnd).ToArray();
 				}
 			}
@@ -544,7 +544,7 @@ namespace Evberen.Velnenex.Motion.Common.Dto
 
 		public bool DeleteSegment(int positionInList)
 		{
-			PosSegment lastSeg;
+			PosSegment nextSeg;
 			if (positionInList >= 0 && positionInList < SegmentList.Count)
 			{
 				// Later segments move left by the removed length and, for position segments, down
@@ -561,9 +561,9 @@ namespace Evberen.Velnenex.Motion.Common.Dto
 					{
 						// The next segment takes over the removed segment's start velocity and
 						// acceleration so the motion stays continuous at the joint.
-						lastSeg = (PosSegment)SegmentList[positionInList + 1];
-						lastSeg.AStart = oldSeg.AStart;
-						lastSeg.VStart = oldSeg.VStart;
+						nextSeg = (PosSegment)SegmentList[positionInList + 1];
+						nextSeg.AStart = oldSeg.AStart;
+						nextSeg.VStart = oldSeg.VStart;
 					}
 				}
 
@@ -616,7 +616,7 @@ namespace Evberen.Velnenex.Motion.Common.Dto
 
                 // YEnd is saved before SetValues overwrites it, so the Y change can shift the
                 // following segments.
-                double segmentLength = oldSegment.YEnd;
+                double oldYEnd = oldSegment.YEnd;
 
                 oldSegment.SetValues(newSegment);
 
@@ -645,7 +645,7 @@ namespace Evberen.Velnenex.Motion.Common.Dto
 						nextSegment.AStart = ((PosSegment)newSegment).AEnd;
                     }
 
-					MoveUpperSegmentsByDelta(positionOfOldSegment + 1, oldSegment.XEnd - xEnd, oldSegment.YEnd - segmentLength);
+					MoveUpperSegmentsByDelta(positionOfOldSegment + 1, oldSegment.XEnd - xEnd, oldSegment.YEnd - oldYEnd);
                 }
 
                 DistributeCurvePointsOnSegments();

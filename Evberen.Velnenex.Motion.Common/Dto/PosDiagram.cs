@@ -16,15 +16,15 @@ namespace Evberen.Velnenex.Motion.Common.Dto
 		{
 			var posSegment = new PosSegment();
 			// Non-position segments are skipped, so chaining follows only PosSegments.
-			var posSegment2 = SegmentList.OfType<PosSegment>().LastOrDefault();
-			if (posSegment2 != null)
+			var lastPosSegment = SegmentList.OfType<PosSegment>().LastOrDefault();
+			if (lastPosSegment != null)
 			{
-				posSegment.YEnd += posSegment2.YEnd;
-				posSegment.YStart = posSegment2.YEnd;
-				posSegment.XEnd += posSegment2.XEnd;
-				posSegment.XStart = posSegment2.XEnd;
-				posSegment.VStart = posSegment2.VEnd;
-				posSegment.AStart = posSegment2.AEnd;
+				posSegment.YEnd += lastPosSegment.YEnd;
+				posSegment.YStart = lastPosSegment.YEnd;
+				posSegment.XEnd += lastPosSegment.XEnd;
+				posSegment.XStart = lastPosSegment.XEnd;
+				posSegment.VStart = lastPosSegment.VEnd;
+				posSegment.AStart = lastPosSegment.AEnd;
 			}
 
 			return posSegment;
@@ -56,10 +56,10 @@ namespace Evberen.Velnenex.Motion.Common.Dto
 				{
 					return list.ToArray();
 				}
-				foreach (var posSegment2 in SegmentList.OfType<PosSegment>())
+				foreach (var posSegment in SegmentList.OfType<PosSegment>())
 				{
 					// A segment whose YValues is null would throw here, as AddRange rejects null.
-					list.AddRange(posSegment2.YValues);
+					list.AddRange(posSegment.YValues);
 				}
 				return list.ToArray();
 			}
@@ -74,9 +74,9 @@ namespace Evberen.Velnenex.Motion.Common.Dto
 				{
 					return list.ToArray();
 				}
-				foreach (var posSegment2 in SegmentList.OfType<PosSegment>())
+				foreach (var posSegment in SegmentList.OfType<PosSegment>())
 				{
-					list.AddRange(posSegment2.VelocityValues);
+					list.AddRange(posSegment.VelocityValues);
 				}
 				return list.ToArray();
 			}
@@ -91,9 +91,9 @@ namespace Evberen.Velnenex.Motion.Common.Dto
 				{
 					return list.ToArray();
 				}
-				foreach (var posSegment2 in SegmentList.OfType<PosSegment>())
+				foreach (var posSegment in SegmentList.OfType<PosSegment>())
 				{
-					list.AddRange(posSegment2.AccelerationValues);
+					list.AddRange(posSegment.AccelerationValues);
 				}
 				return list.ToArray();
 			}
@@ -108,9 +108,9 @@ namespace Evberen.Velnenex.Motion.Common.Dto
 				{
 					return list.ToArray();
 				}
-				foreach (var posSegment2 in SegmentList.OfType<PosSegment>())
+				foreach (var posSegment in SegmentList.OfType<PosSegment>())
 				{
-					list.AddRange(posSegment2.JerkValues);
+					list.AddRange(posSegment.JerkValues);
 				}
 				return list.ToArray();
 			}
