@@ -122,16 +122,16 @@ namespace Evberen.Velnenex.Motion.Math
                     {
                         // Shifting to the origin keeps the length. For example, Distance 5 and
                         // YStart 2 give YStart 0 and YEnd 5.
-                        var yx = segmentPos.Distance;
-                        segmentPos.YEnd = yx;
+                        var dy = segmentPos.Distance;
+                        segmentPos.YEnd = dy;
                         segmentPos.YStart = 0;
                     }
 
                     if (!segmentPos.XStart.Equals(0))
                     {
                         // TotalTime becomes XEnd once XStart is 0, so the duration is unchanged.
-                        var yx = segmentPos.TotalTime;
-                        segmentPos.XEnd = yx;
+                        var dx = segmentPos.TotalTime;
+                        segmentPos.XEnd = dx;
                         segmentPos.XStart = 0;
                     }
 

@@ -191,27 +191,27 @@ namespace JaldeMex.MotionDesign
             }
             if (diagramSegment is PosSegment)
             {
-                UnitBase lastYend = null;
+                UnitBase lastYEndUnit = null;
                 // With no earlier segments the unit stays null; otherwise it comes from the last
                 // segment's YEnd.
                 if (diagram.Segments.Length != 0)
                 {
                     // The cast result is used without a null check, so a last segment of another
                     // type throws a NullReferenceException.
-                    lastYend = (diagram.Segments.LastOrDefault() as IPositionSegment).YEnd.Value.Unit;
+                    lastYEndUnit = (diagram.Segments.LastOrDefault() as IPositionSegment).YEnd.Value.Unit;
                 }
 
-                return new PositionSegment(diagramSegment as PosSegment, lastYend);
+                return new PositionSegment(diagramSegment as PosSegment, lastYEndUnit);
             }
             if (diagramSegment is Evberen.Velnenex.Motion.Common.Dto.SimpleMotionSegment)
             {
-                UnitBase lastYend = null;
+                UnitBase lastYEndUnit = null;
                 if (diagram.Segments.Length != 0)
                 {
-                    lastYend = (diagram.Segments.LastOrDefault() as ISimpleMotionSegment).YEnd.Value.Unit;
+                    lastYEndUnit = (diagram.Segments.LastOrDefault() as ISimpleMotionSegment).YEnd.Value.Unit;
                 }
 
-                return new SimpleMotionSegment(diagramSegment as Evberen.Velnenex.Motion.Common.Dto.SimpleMotionSegment, lastYend);
+                return new SimpleMotionSegment(diagramSegment as Evberen.Velnenex.Motion.Common.Dto.SimpleMotionSegment, lastYEndUnit);
             }
 
             // Position and simple-motion segments are also handled above; this is reached only for

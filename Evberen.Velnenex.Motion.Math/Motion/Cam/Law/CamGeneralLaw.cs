@@ -119,7 +119,7 @@ namespace Evberen.Velnenex.Motion.Math.Motion.Cam.Law
         protected override void UnSymFunction()
         {
             var xIn = camSegment.X;
-            var xOut = new double[xIn.Length];
+            var yOut = new double[xIn.Length];
 
             var xShift = camSegment.XStart;
 
@@ -127,24 +127,24 @@ namespace Evberen.Velnenex.Motion.Math.Motion.Cam.Law
             {
                 // Maps each profile x into the unit interval: XStart gives 0 and XEnd gives 1.
                 var xFunctionInput = (xIn[i] - xShift) / xscal;
-                xOut[i] = camSegment.YStart + yscal * Displacement(xFunctionInput);
+                yOut[i] = camSegment.YStart + yscal * Displacement(xFunctionInput);
             }
-            camSegment.Y = xOut;
+            camSegment.Y = yOut;
         }
 
         protected override void UnSymFunctionFirstDerivation()
         {
             var xIn = camSegment.X;
-            var yOut = new double[xIn.Length];
+            var vOut = new double[xIn.Length];
 
             var xShift = camSegment.XStart;
 
             for (var i = 0; i < camSegment.X.Length; i++)
             {
                 var xFunctionInput = (xIn[i] - xShift) / xscal;
-                yOut[i] = vscal * (fFirstDerivative(xFunctionInput));
+                vOut[i] = vscal * (fFirstDerivative(xFunctionInput));
             }
-            camSegment.V = yOut;
+            camSegment.V = vOut;
         }
 
         protected override void UnSymFunctionSecondDerivation()

@@ -229,13 +229,13 @@ namespace Evberen.Velnenex.Motion.Math.Motion.Cam.Law
 
         private double LeftArgument(double c, double lambda, double x)
         {
-            double cm = 0;
+            double argument = 0;
             // With C or lambda at zero the left flank has no width, and the argument is kept at 0
             // to avoid dividing by zero.
             if (c != 0)
                 if (lambda != 0)
-                    cm = x / (2 * c * lambda);
-            return cm;
+                    argument = x / (2 * c * lambda);
+            return argument;
         }
 
         private double LinearSection(double c, double lambda, double cm, double x)
@@ -255,21 +255,21 @@ namespace Evberen.Velnenex.Motion.Math.Motion.Cam.Law
 
         private double RightArgument(double c, double lambda, double x)
         {
-            double cm = 1;
+            double argument = 1;
             // With lambda 1 or C 0 the right flank has no width, and the argument stays at 1.
             if (lambda != 1)
                 if (c != 0)
-                    cm = (x - 1 + 2 * c * (1 - lambda)) / (2 * c * (1 - lambda));
-            return cm;
+                    argument = (x - 1 + 2 * c * (1 - lambda)) / (2 * c * (1 - lambda));
+            return argument;
         }
 
         private double LeftArgumentDerivative(double c, double lambda)
         {
-            double cm = 0;
+            double argumentDerivative = 0;
             if (c != 0)
                 if (lambda != 0)
-                    cm = 1 / (2 * c * lambda);
-            return cm;
+                    argumentDerivative = 1 / (2 * c * lambda);
+            return argumentDerivative;
         }
 
         private double LinearGradient(double c, double lambda, double cm)
@@ -279,11 +279,11 @@ namespace Evberen.Velnenex.Motion.Math.Motion.Cam.Law
 
         private double RightArgumentDerivative(double c, double lambda)
         {
-            double cm = 1;
+            double argumentDerivative = 1;
             if (lambda != 1)
                 if (c != 0)
-                    cm = 1 / (2 * c * (1 - lambda));
-            return cm;
+                    argumentDerivative = 1 / (2 * c * (1 - lambda));
+            return argumentDerivative;
         }
 
         protected override double Displacement(double x)

@@ -9,26 +9,26 @@ namespace Evberen.Velnenex.Motion.Math.Motion.Cam.Law
     /// </summary>
     public class ModifiedAcceleratedTrapecoid : DwellDwellLaw
     {
-        private double dy;
+        private double pi;
 
         public ModifiedAcceleratedTrapecoid()
         {
-            dy = System.Math.PI;
+            pi = System.Math.PI;
             CoefficientM = 2.0;
             // Peak acceleration factor 8π/(2+π), about 4.89, equal to the constant second
             // derivative on 1/8–3/8.
-            CoefficientK = 8.0*dy/(2.0+dy);
+            CoefficientK = 8.0*pi/(2.0+pi);
         }
 
         protected override double fSymmetric(double x)
         {
             // Inputs outside 0..1, and NaN, fall through to the final branch and return NaN.
             if (0 <= x && x < 0.125)
-                return 2.0 / (dy + 2.0) * (x - 1.0 / (4.0 * dy) * System.Math.Sin(4.0 * dy * x));
+                return 2.0 / (pi + 2.0) * (x - 1.0 / (4.0 * pi) * System.Math.Sin(4.0 * pi * x));
             else if(0.125<= x && x<=0.375)
-                return 1.0 / (dy + 2.0) * (4.0*dy*x*x+(2.0-dy)*x+(dy*dy-8.0)/(16.0*dy));
+                return 1.0 / (pi + 2.0) * (4.0*pi*x*x+(2.0-pi)*x+(pi*pi-8.0)/(16.0*pi));
             else if (0.375 < x && x <= 0.5)
-                return 2.0 / (dy + 2.0) * ((dy + 1.0) * x - 1.0 / (4.0 * dy) * System.Math.Sin(4.0 * dy * (x - 0.25)) - dy / 4.0);
+                return 2.0 / (pi + 2.0) * ((pi + 1.0) * x - 1.0 / (4.0 * pi) * System.Math.Sin(4.0 * pi * (x - 0.25)) - pi / 4.0);
             else if (x > 0.5 && x <= 1.0)
                 return 1.0 - fSymmetric(1.0 - x);
             else
@@ -38,11 +38,11 @@ namespace Evberen.Velnenex.Motion.Math.Motion.Cam.Law
         protected override double fSymmetricFirstDerivative(double x)
         {
             if (0 <= x && x < 0.125)
-                return 2.0/(dy+2.0)*(1.0-System.Math.Cos(4.0*dy*x));
+                return 2.0/(pi+2.0)*(1.0-System.Math.Cos(4.0*pi*x));
             else if(0.125<= x && x<=0.375)
-                return 1.0 / (dy + 2.0) * (8.0*dy*x+2.0-dy);
+                return 1.0 / (pi + 2.0) * (8.0*pi*x+2.0-pi);
             else if (0.375 < x && x <= 0.5)
-                return 2.0 / (dy + 2.0) * (dy + 1.0 - System.Math.Cos(4.0 * dy * (x - 0.25)));
+                return 2.0 / (pi + 2.0) * (pi + 1.0 - System.Math.Cos(4.0 * pi * (x - 0.25)));
             else if (x > 0.5 && x <= 1.0)
                 return fSymmetricFirstDerivative(1.0 - x);
             else
@@ -52,11 +52,11 @@ namespace Evberen.Velnenex.Motion.Math.Motion.Cam.Law
         protected override double fSymmetricSecondDerivative(double x)
         {
             if (0 <= x && x < 0.125)
-                return 8.0*dy/(dy+2.0)*System.Math.Sin(4.0*dy*x);
+                return 8.0*pi/(pi+2.0)*System.Math.Sin(4.0*pi*x);
             else if (0.125 <= x && x <= 0.375)
-                return 8.0 * dy / (dy + 2.0);
+                return 8.0 * pi / (pi + 2.0);
             else if (0.375 < x && x <= 0.5)
-                return 8.0 * dy / (dy + 2.0) * System.Math.Sin(4.0 * dy * (x - 0.25));
+                return 8.0 * pi / (pi + 2.0) * System.Math.Sin(4.0 * pi * (x - 0.25));
             else if (x > 0.5 && x <= 1.0)
                 return -fSymmetricSecondDerivative(1.0 - x);
             else
@@ -66,11 +66,11 @@ namespace Evberen.Velnenex.Motion.Math.Motion.Cam.Law
         protected override double fSymmetricThirdDerivative(double x, int xIndexInProfile)
         {
             if (0 <= x && x < 0.125)
-                return 32.0*dy*dy/(dy+2.0)*System.Math.Cos(4.0*dy*x);
+                return 32.0*pi*pi/(pi+2.0)*System.Math.Cos(4.0*pi*x);
             else if (0.125 <= x && x <= 0.375)
                 return 0.0;
             else if (0.375 < x && x <= 0.5)
-                return 32.0*dy*dy/(dy+2.0)*System.Math.Cos(4.0*dy*(x-0.25));
+                return 32.0*pi*pi/(pi+2.0)*System.Math.Cos(4.0*pi*(x-0.25));
             else if (x > 0.5 && x <= 1.0)
                 return fSymmetricThirdDerivative(1.0 - x, xIndexInProfile);
             else

@@ -9,16 +9,16 @@ namespace Evberen.Velnenex.Motion.Math.Motion.Cam.Law
     /// </summary>
     public class ModifiedSinoid : DwellDwellLaw
     {
-        private double dz;
+        private double pi;
 
         public ModifiedSinoid()
         {
-            dz = System.Math.PI;
+            pi = System.Math.PI;
             // Peak velocity factor 4π/(4+π), about 1.76, reached at x = 0.5 where the middle
             // cosine term is −1.
-            CoefficientM = 4.0*dz/(4.0+dz);
+            CoefficientM = 4.0*pi/(4.0+pi);
             // Peak acceleration factor 4π²/(4+π), about 5.53, reached at x = 1/8 and x = 7/8.
-            CoefficientK = 4.0*dz*dz/(4.0+dz);
+            CoefficientK = 4.0*pi*pi/(4.0+pi);
         }
 
         protected override double fSymmetric(double x)
@@ -26,11 +26,11 @@ namespace Evberen.Velnenex.Motion.Math.Motion.Cam.Law
             // Each span is written out directly instead of mirrored; out-of-range input returns
             // NaN.
             if (0 <= x && x < 0.125)
-                return dz / (dz + 4.0) * (x - 1.0 / (4.0 * dz) * System.Math.Sin(4.0 * dz * x));
+                return pi / (pi + 4.0) * (x - 1.0 / (4.0 * pi) * System.Math.Sin(4.0 * pi * x));
             else if (0.125 <= x && x <= 0.875)
-                return dz / (dz + 4.0) * (x - 9.0 / (4.0 * dz) * System.Math.Sin(4.0 * dz / 3.0 * (x + 0.25)) + 2.0 / dz);
+                return pi / (pi + 4.0) * (x - 9.0 / (4.0 * pi) * System.Math.Sin(4.0 * pi / 3.0 * (x + 0.25)) + 2.0 / pi);
             else if (0.875 < x && x <= 1.0)
-                return dz / (dz + 4.0) * (x - 1.0 / (4.0 * dz) * System.Math.Sin(4.0 * dz * (x - 0.5)) - 1.0) + 1.0;
+                return pi / (pi + 4.0) * (x - 1.0 / (4.0 * pi) * System.Math.Sin(4.0 * pi * (x - 0.5)) - 1.0) + 1.0;
             else
                 return double.NaN;
         }
@@ -38,11 +38,11 @@ namespace Evberen.Velnenex.Motion.Math.Motion.Cam.Law
         protected override double fSymmetricFirstDerivative(double x)
         {
             if (0 <= x && x < 0.125)
-                return dz / (dz + 4.0) * (1.0 - System.Math.Cos(4.0 * dz * x));
+                return pi / (pi + 4.0) * (1.0 - System.Math.Cos(4.0 * pi * x));
             else if (0.125 <= x && x <= 0.875)
-                return dz / (dz + 4.0) * (1.0 - 3.0 * System.Math.Cos(4.0 * dz / 3.0 * (x + 0.25)));
+                return pi / (pi + 4.0) * (1.0 - 3.0 * System.Math.Cos(4.0 * pi / 3.0 * (x + 0.25)));
             else if (0.875 < x && x <= 1.0)
-                return dz / (dz + 4.0) * (1.0 - System.Math.Cos(4.0 * dz * (x - 0.5)));
+                return pi / (pi + 4.0) * (1.0 - System.Math.Cos(4.0 * pi * (x - 0.5)));
             else
                 return double.NaN;
         }
@@ -50,11 +50,11 @@ namespace Evberen.Velnenex.Motion.Math.Motion.Cam.Law
         protected override double fSymmetricSecondDerivative(double x)
         {
             if (0 <= x && x < 0.125)
-                return 4.0 * dz * dz / (dz + 4.0) * System.Math.Sin(4.0 * dz * x);
+                return 4.0 * pi * pi / (pi + 4.0) * System.Math.Sin(4.0 * pi * x);
             else if (0.125 <= x && x <= 0.875)
-                return 4.0 * dz*dz / (dz + 4.0) * System.Math.Sin(4.0 * dz / 3.0 * (x + 0.25));
+                return 4.0 * pi*pi / (pi + 4.0) * System.Math.Sin(4.0 * pi / 3.0 * (x + 0.25));
             else if (0.875 < x && x <= 1.0)
-                return 4.0 * dz*dz / (dz + 4.0) * System.Math.Sin(4.0 * dz * (x - 0.5));
+                return 4.0 * pi*pi / (pi + 4.0) * System.Math.Sin(4.0 * pi * (x - 0.5));
             else
                 return double.NaN;
         }
@@ -62,11 +62,11 @@ namespace Evberen.Velnenex.Motion.Math.Motion.Cam.Law
         protected override double fSymmetricThirdDerivative(double x, int xIndexInProfile)
         {
             if (0 <= x && x < 0.125)
-                return 16.0 * dz * dz * dz / (dz + 4.0) * System.Math.Cos(4.0 * dz * x);
+                return 16.0 * pi * pi * pi / (pi + 4.0) * System.Math.Cos(4.0 * pi * x);
             else if (0.125 <= x && x <= 0.875)
-                return 16.0 * dz * dz * dz/(3.0*(dz+4.0)) * System.Math.Cos(4.0 * dz / 3.0 * (x + 0.25));
+                return 16.0 * pi * pi * pi/(3.0*(pi+4.0)) * System.Math.Cos(4.0 * pi / 3.0 * (x + 0.25));
             else if (0.875 < x && x <= 1.0)
-                return 16.0 * dz * dz * dz / (dz + 4.0) * System.Math.Cos(4.0 * dz * (x - 0.5));
+                return 16.0 * pi * pi * pi / (pi + 4.0) * System.Math.Cos(4.0 * pi * (x - 0.5));
             else
                 return double.NaN;
         }
