@@ -62,9 +62,9 @@ namespace Evberen.Velnenex.Motion.Common.Constants
         public static string GetNameOfSplineInterpolationMode(int splineInterpolationMode) {
             if (splineInterpolationMode == NATURAL_SPLINE) {
                 return Resources2.ResourceText10();
-            } else if (1 == splineInterpolationMode) {
+            } else if (SPLINE_ON_BASE_OF_THE_SLOPE_OF_THE_BORDERS == splineInterpolationMode) {
                 return Resources2.ResourceText17();
-            } else if (2 == splineInterpolationMode) {
+            } else if (PERIODIC_SPLINE == splineInterpolationMode) {
                 return Resources2.ResourceText11();
             } else {
                 throw new System.ArgumentException(@"The spline interpolation type is not known!");
