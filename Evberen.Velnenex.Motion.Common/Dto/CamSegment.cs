@@ -113,10 +113,7 @@ namespace Evberen.Velnenex.Motion.Common.Dto
         /// </summary>
         public override object Clone()
         {
-            // This instance is overwritten by MemberwiseClone on the next line, so constructor
-            // defaults do not reach the copy.
-            CamSegment copy = new CamSegment();
-            copy = (CamSegment)this.MemberwiseClone();
+            CamSegment copy = (CamSegment)this.MemberwiseClone();
             copy.pinConfiguration = (PinConfiguration)this.pinConfiguration.Clone();
             copy.rangeConstraints = (RangeConstraints)this.rangeConstraints.Clone();
             // Resets the copy's up-to-date flag to true even when the original's flag was false.

@@ -456,19 +456,16 @@ namespace Evberen.Velnenex.Motion.Math.Motion
 
 		private static double GetDataPointsValueFromDefinedContent(IEnumerable<string> content, string value)
 		{
-			string first;
 			double temp;
 			foreach (var line in content)
 			{
-				first = line;
-				if (!first.StartsWith(value))
+				if (!line.StartsWith(value))
 					continue;
 				// The key is removed wherever it occurs in the line and the rest is parsed; the
 				// first parsable line wins, otherwise 1.0 is returned.
-				if (double.TryParse(first.Replace(value, String.Empty), NumberStyles.Any, CultureInfo.InvariantCulture, out temp))
+				if (double.TryParse(line.Replace(value, String.Empty), NumberStyles.Any, CultureInfo.InvariantCulture, out temp))
 				{
-					var y = temp;
-					return y;
+					return temp;
 				}
 			}
 			return 1.0;

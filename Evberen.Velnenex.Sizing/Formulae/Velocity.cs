@@ -15,8 +15,7 @@ namespace Evberen.Velnenex.Sizing.Formulae
         {
             // The sample spacing is handled by General.NumDiff. The caller passes the time value
             // directly.
-            double[] input_vel = General.NumDiff(input_pos_x, time);
-            return input_vel;
+            return General.NumDiff(input_pos_x, time);
         }
 
         /// <summary>
@@ -27,8 +26,7 @@ namespace Evberen.Velnenex.Sizing.Formulae
         public static double[] VelAbsJV(double[] input_velocity)
         {
             // Only the sign is dropped, element by element.
-            double[] input_abs_velocity = General.Abs(input_velocity);
-            return input_abs_velocity;
+            return General.Abs(input_velocity);
         }
 
         /// <summary>
@@ -40,8 +38,7 @@ namespace Evberen.Velnenex.Sizing.Formulae
         {
             // Call this on the output of VelAbsJV to get the peak magnitude. A raw signed curve
             // returns the largest positive value.
-            double velocity_max = General.Max(input_velocity);
-            return velocity_max;
+            return General.Max(input_velocity);
         }
     }
 }

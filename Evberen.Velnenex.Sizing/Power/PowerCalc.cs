@@ -65,7 +65,6 @@ namespace Evberen.Velnenex.Sizing.Power {
 
 		private void CalcCurrentMaxEnergyStorageIntermediateCircuit() {
             powerCircuitOut.TotalIntermediateCircuitCapacityInFarat = 0;
-            double tempMaxEnergyStorage = 0;
             // With more than one axis the link must be coupled. Uncoupled axes go through
             // CalcUncoupledStdDrives, one axis at a time.
             if(powerCircuitIn.Axes.Length > 1)
@@ -94,10 +93,9 @@ namespace Evberen.Velnenex.Sizing.Power {
 
             powerCircuitOut.TotalIntermediateCircuitCapacityInFarat += EffektiveKapazitaetBerechnen();
             // maxEnergyStorageIC holds the storable energy between UMin and UMax.
-            tempMaxEnergyStorage = Formulae.Energy.MaxEnergyStorage(powerCircuitIn.PowerSupplyType.UMin,
+            maxEnergyStorageIC = Formulae.Energy.MaxEnergyStorage(powerCircuitIn.PowerSupplyType.UMin,
                                                                       powerCircuitIn.PowerSupplyType.UMax,
                                                                       powerCircuitOut.TotalIntermediateCircuitCapacityInFarat);
-            maxEnergyStorageIC = tempMaxEnergyStorage;
 		}
         private void CalcMotorIntermediateCircuitEnergy() {
 			motorIntermediateCircuitEnergy = new MotorEnergyCurve[ powerCircuitIn.Axes.Length ];

@@ -47,8 +47,7 @@ namespace Evberen.Velnenex.Sizing.Mechanic.CharacteristicMotorCurves
         {
             // This is the discriminant of I² + X·I + Y = 0. Only a positive value gives a current,
             // see I.
-            double tmp = X*X - 4.0*Y;
-            return tmp;
+            return X*X - 4.0*Y;
         }
 
         internal static double I(double X, double Z)

@@ -13,7 +13,7 @@ namespace Evberen.Velnenex.Sizing.Mechanic.OutputComparison
         /// <param name="samMechaSizing">The sam mecha sizing.</param>
         public static void Compare(SingleAxisMechanicInOut samMechaSizing)
         {
-            if ((object)samMechaSizing == null)
+            if (samMechaSizing == null)
             {
                 return;
             }

@@ -24,8 +24,7 @@ namespace Evberen.Velnenex.Motion.Math.Motion.Cam.Law
             this.segment = segment;
             // A segment that is not a CamSegment leaves camSegment null, and the following steps
             // then fail on member access.
-            var camSegment = segment as CamSegment;
-            this.camSegment = camSegment;
+            this.camSegment = segment as CamSegment;
             PreCalculations();
             NormalizeInputData();
             NormalizedCalculations();
