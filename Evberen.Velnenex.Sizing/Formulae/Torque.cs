@@ -113,16 +113,16 @@ namespace Evberen.Velnenex.Sizing.Formulae
             for (int i = 0; i < MLoadFrictionSignCalc.Length; i++)
             {
                 // short formula
-                double tmp = force_lin * (constFeedpart / (2.0 * Math.PI));
+                double frictionTorque = force_lin * (constFeedpart / (2.0 * Math.PI));
                 // Zero velocity gives zero friction torque, and any other value gives plus or minus
                 // the full magnitude with no ramp between. NaN fails both comparisons and ends up
                 // negative.
                 if (velocity[i] > 0)
-                    MLoadFrictionSignCalc[i] = tmp;
+                    MLoadFrictionSignCalc[i] = frictionTorque;
                 else if (velocity[i] == 0)
                     MLoadFrictionSignCalc[i] = 0;
                 else
-                    MLoadFrictionSignCalc[i] = -tmp;
+                    MLoadFrictionSignCalc[i] = -frictionTorque;
             }
 
             return MLoadFrictionSignCalc;
