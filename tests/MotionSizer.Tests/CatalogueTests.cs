@@ -114,7 +114,7 @@ INSERT INTO BrakingResistor VALUES (1, 1, 100, 400, 3, 65);";
             Assert.Throws<RepositoryManagerNoPluginForRepositoryAvailable>(() => Open(CreateDb(Rows, "1.52.0.0")));
         }
 
-        // As GetAlternativeMotorDriveCombinationsCommand asks: by name and value, the pairs of one motor (62 rows in MotorDriveData.7/.8).
+        // As GetAlternativeMotorDriveCombinationsCommand asks: by name and value, the pairs of one motor (62 rows in MotorDriveData.IlmMh3Sh3.cs and MotorDriveData.Sh3Bmi.cs).
         [Fact]
         public void StaticCatalogueFindsMotorDrivePairsByMotor()
         {
