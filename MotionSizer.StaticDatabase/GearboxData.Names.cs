@@ -67,8 +67,8 @@ namespace MotionSizer.StaticDatabase
         private const string _ctLib_Default = c1474;
 
         /// <summary>
-        /// The rows of getList1 to getList12 (the other makers of the pool above) are not part of
-        /// the first commit, so these lists yield no rows.
+        /// The rows of getList1 to getList12 (the other makers of the pool above) are missing from
+        /// this catalogue, so these lists yield no rows.
         /// </summary>
         private static IEnumerable<Tuple<string, Lazy<IGearbox>>> getList1() { yield break; }
         private static IEnumerable<Tuple<string, Lazy<IGearbox>>> getList2() { yield break; }

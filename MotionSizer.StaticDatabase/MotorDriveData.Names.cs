@@ -276,7 +276,7 @@ namespace MotionSizer.StaticDatabase
 
         /// <summary>
         /// The rows of getList2 (BSH keys c80 to c115) and getList8 (BMI, FCE and LXM keys c450 to
-        /// c492) are not part of the first commit, so these lists yield no rows.
+        /// c492) are missing from this catalogue, so these lists yield no rows.
         /// </summary>
         private static IEnumerable<Tuple<string, Lazy<IMotorDrive>>> getList2() { yield break; }
         private static IEnumerable<Tuple<string, Lazy<IMotorDrive>>> getList8() { yield break; }
