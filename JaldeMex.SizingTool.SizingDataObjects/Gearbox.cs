@@ -1033,33 +1033,33 @@ namespace JaldeMex.SizingTool.SizingDataObjects.DataObjects
             // MemberwiseClone copies every field as it stands. Reference fields, including
             // AvailableGearRatios and AvailableGearStages, stay shared with the original until
             // reassigned below.
-            var temp = (Gearbox)MemberwiseClone();
-            temp.PropertyChanged = null;
+            var cloned = (Gearbox)MemberwiseClone();
+            cloned.PropertyChanged = null;
             // and now restore the disable of 'modification allowed'  because of the clone
-            temp.ModificationAllowed = true;
+            cloned.ModificationAllowed = true;
             // Each quantity is rebuilt from its Value and Unit so the clone holds its own
             // instances. A null quantity stays null. A new quantity field added to the class needs
             // a line here too.
-            temp.StaticTorque = StaticTorque != null ? new Torque(StaticTorque.Value, StaticTorque.Unit) : null;
-            temp.ViscousTorque = ViscousTorque != null ? new ViscousTorque(ViscousTorque.Value, ViscousTorque.Unit) : null;
-            temp.PeakTorque = PeakTorque != null ? new Torque(PeakTorque.Value, PeakTorque.Unit) : null;
-            temp.EmergencyStopTorque = EmergencyStopTorque != null ? new Torque(EmergencyStopTorque.Value, EmergencyStopTorque.Unit) : null;
-            temp.RatedTorque = RatedTorque != null ? new Torque(RatedTorque.Value, RatedTorque.Unit) : null;
-            temp.MaxSpeed = MaxSpeed != null ? new RotationalSpeed(MaxSpeed.Value, MaxSpeed.Unit) : null;
-            temp.RatedSpeed = RatedSpeed != null ? new RotationalSpeed(RatedSpeed.Value, RatedSpeed.Unit) : null;
-            temp.HoleDiameterOfClampingSystem1 = HoleDiameterOfClampingSystem1 != null ? new Length(HoleDiameterOfClampingSystem1.Value, HoleDiameterOfClampingSystem1.Unit) : null;
-            temp.HoleDiameterOfClampingSystem2 = HoleDiameterOfClampingSystem2 != null ? new Length(HoleDiameterOfClampingSystem2.Value, HoleDiameterOfClampingSystem2.Unit) : null;
-            temp.HoleDiameterOfClampingSystem3 = HoleDiameterOfClampingSystem3 != null ? new Length(HoleDiameterOfClampingSystem3.Value, HoleDiameterOfClampingSystem3.Unit) : null;
-            temp.HoleDiameterOfClampingSystem4 = HoleDiameterOfClampingSystem4 != null ? new Length(HoleDiameterOfClampingSystem4.Value, HoleDiameterOfClampingSystem4.Unit) : null;
-            temp.InertiaGear1 = InertiaGear1 != null ? new Inertia(InertiaGear1.Value, InertiaGear1.Unit) : null;
-            temp.InertiaGear2 = InertiaGear2 != null ? new Inertia(InertiaGear2.Value, InertiaGear2.Unit) : null;
-            temp.InertiaGear3 = InertiaGear3 != null ? new Inertia(InertiaGear3.Value, InertiaGear3.Unit) : null;
-            temp.InertiaGear4 = InertiaGear4 != null ? new Inertia(InertiaGear4.Value, InertiaGear4.Unit) : null;
-            temp.OperationTemperatureMin = OperationTemperatureMin != null ? new Temperature(OperationTemperatureMin.Value, OperationTemperatureMin.Unit) : null;
-            temp.OperationTemperatureMax = OperationTemperatureMax != null ? new Temperature(OperationTemperatureMax.Value, OperationTemperatureMax.Unit) : null;
+            cloned.StaticTorque = StaticTorque != null ? new Torque(StaticTorque.Value, StaticTorque.Unit) : null;
+            cloned.ViscousTorque = ViscousTorque != null ? new ViscousTorque(ViscousTorque.Value, ViscousTorque.Unit) : null;
+            cloned.PeakTorque = PeakTorque != null ? new Torque(PeakTorque.Value, PeakTorque.Unit) : null;
+            cloned.EmergencyStopTorque = EmergencyStopTorque != null ? new Torque(EmergencyStopTorque.Value, EmergencyStopTorque.Unit) : null;
+            cloned.RatedTorque = RatedTorque != null ? new Torque(RatedTorque.Value, RatedTorque.Unit) : null;
+            cloned.MaxSpeed = MaxSpeed != null ? new RotationalSpeed(MaxSpeed.Value, MaxSpeed.Unit) : null;
+            cloned.RatedSpeed = RatedSpeed != null ? new RotationalSpeed(RatedSpeed.Value, RatedSpeed.Unit) : null;
+            cloned.HoleDiameterOfClampingSystem1 = HoleDiameterOfClampingSystem1 != null ? new Length(HoleDiameterOfClampingSystem1.Value, HoleDiameterOfClampingSystem1.Unit) : null;
+            cloned.HoleDiameterOfClampingSystem2 = HoleDiameterOfClampingSystem2 != null ? new Length(HoleDiameterOfClampingSystem2.Value, HoleDiameterOfClampingSystem2.Unit) : null;
+            cloned.HoleDiameterOfClampingSystem3 = HoleDiameterOfClampingSystem3 != null ? new Length(HoleDiameterOfClampingSystem3.Value, HoleDiameterOfClampingSystem3.Unit) : null;
+            cloned.HoleDiameterOfClampingSystem4 = HoleDiameterOfClampingSystem4 != null ? new Length(HoleDiameterOfClampingSystem4.Value, HoleDiameterOfClampingSystem4.Unit) : null;
+            cloned.InertiaGear1 = InertiaGear1 != null ? new Inertia(InertiaGear1.Value, InertiaGear1.Unit) : null;
+            cloned.InertiaGear2 = InertiaGear2 != null ? new Inertia(InertiaGear2.Value, InertiaGear2.Unit) : null;
+            cloned.InertiaGear3 = InertiaGear3 != null ? new Inertia(InertiaGear3.Value, InertiaGear3.Unit) : null;
+            cloned.InertiaGear4 = InertiaGear4 != null ? new Inertia(InertiaGear4.Value, InertiaGear4.Unit) : null;
+            cloned.OperationTemperatureMin = OperationTemperatureMin != null ? new Temperature(OperationTemperatureMin.Value, OperationTemperatureMin.Unit) : null;
+            cloned.OperationTemperatureMax = OperationTemperatureMax != null ? new Temperature(OperationTemperatureMax.Value, OperationTemperatureMax.Unit) : null;
 
             // The clone has ModificationAllowed set to true, whatever the original's setting.
-            return temp;
+            return cloned;
         }
     }
 }
