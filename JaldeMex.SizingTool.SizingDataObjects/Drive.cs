@@ -343,12 +343,12 @@ namespace JaldeMex.SizingTool.SizingDataObjects.DataObjects
                 foreach (var cd in value.Split(','))
                 {
                     // int.Parse throws if any item is not an integer.
-                    int buf = int.Parse(cd);
+                    int categoryId = int.Parse(cd);
                     // The join can return the same category several times. Duplicates are dropped,
                     // keeping first-seen order, so "3,5,3" becomes [3, 5].
-                    if (!cids.Contains(buf))
+                    if (!cids.Contains(categoryId))
                     {
-                        cids.Add(buf);
+                        cids.Add(categoryId);
                     }
                 }
 
