@@ -477,8 +477,8 @@ namespace MotionSizer.StaticDatabase
           /// </summary>
           public static IDrive GetData(IInstanceReference InstanceIdentifier)
           {
-            string l = Helper.IInstanceToString(InstanceIdentifier);
-            return singleConv(l, getList());
+            string id = Helper.IInstanceToString(InstanceIdentifier);
+            return singleConv(id, getList());
           }
     
           /// <summary>

@@ -1048,19 +1048,19 @@ namespace JaldeMex.SizingTool.SizingDbPlugin.DbAccess.Mapping
             string[] columnNames = new string[propertyNames.Length];
             for (int i = 0; i < propertyNames.Length; i++)
             {
-                string aux;
-                if (columnNamesForProperties.TryGetValue(propertyNames[i], out aux))
+                string columnAlias;
+                if (columnNamesForProperties.TryGetValue(propertyNames[i], out columnAlias))
                 {
-                    columnNames[i] = aux;
+                    columnNames[i] = columnAlias;
                 }
                 else
                 {
                     // Falls back to the property whose MappedPropertyName matches, then returns
                     // that property's alias.
                     var columninfo = dbMappingInfo.ColumnInfos.FirstOrDefault(kvp => (String.Equals(kvp.Value.MappedPropertyName, propertyNames[i], StringComparison.Ordinal))).Value;
-                    if (columninfo != null && (columnNamesForProperties.TryGetValue(columninfo.PropertyName, out aux)))
+                    if (columninfo != null && (columnNamesForProperties.TryGetValue(columninfo.PropertyName, out columnAlias)))
                     {
-                        columnNames[i] = aux;
+                        columnNames[i] = columnAlias;
                     }
                 }
             }
