@@ -130,13 +130,13 @@ namespace JaldeMex.SizingTool.Domain.Commands.CutCopyPaste
         /// <returns>The project object with the provided identifier.</returns>
         private ProjectObject GetObjectByIdentifier(Guid objectIdentifier)
         {
-            ProjectObject port = null;
+            ProjectObject projectObject = null;
             if (this.objectService.HasObject(objectIdentifier))
             {
-                port = this.objectService.GetObject(objectIdentifier) as ProjectObject;
+                projectObject = this.objectService.GetObject(objectIdentifier) as ProjectObject;
             }
 
-            return port;
+            return projectObject;
         }
     }
 }

@@ -123,13 +123,13 @@ namespace JaldeMex.SizingTool.Domain.Commands.CutCopyPaste
         private IProjectObject GetObjectByIdentifier(Guid objectIdentifier)
         {
             // Returns the interface without a cast, which is enough for the copy path.
-            IProjectObject port = null;
+            IProjectObject projectObject = null;
             if (this.objectService.HasObject(objectIdentifier))
             {
-                port = this.objectService.GetObject(objectIdentifier);
+                projectObject = this.objectService.GetObject(objectIdentifier);
             }
 
-            return port;
+            return projectObject;
         }
     }
 }

@@ -296,13 +296,13 @@ namespace JaldeMex.SizingTool.Domain.Commands.CutCopyPaste
         {
             // HasObject is checked before GetObject, and a result that is not a ProjectObject
             // becomes null, so callers only need a null check.
-            ProjectObject port = null;
+            ProjectObject projectObject = null;
             if (this.objectService.HasObject(objectIdentifier))
             {
-                port = this.objectService.GetObject(objectIdentifier) as ProjectObject;
+                projectObject = this.objectService.GetObject(objectIdentifier) as ProjectObject;
             }
 
-            return port;
+            return projectObject;
         }
     }
 }
