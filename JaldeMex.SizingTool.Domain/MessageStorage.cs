@@ -685,8 +685,8 @@ namespace JaldeMex.SizingTool.Domain
                 // and Max from throwing on an empty Y array.
                 if (singleAxisMechanic is ICrankMechanicLinear && singleAxisResult != null && singleAxisResult.Y.Length > 0)
                 {
-                    var departurePositions = singleAxisMechanic as ICrankMechanicLinear;
-                    if (singleAxisResult.Y.Min() < departurePositions.XMin.Value || singleAxisResult.Y.Max() > departurePositions.XMax.Value)
+                    var crankMechanic = singleAxisMechanic as ICrankMechanicLinear;
+                    if (singleAxisResult.Y.Min() < crankMechanic.XMin.Value || singleAxisResult.Y.Max() > crankMechanic.XMax.Value)
                     {
                         addedMessages.Add(new Message(Resources.MS1301MessageKey, MessageCategory.Error, singleAxisMechanicProjectObject.Identifier, this.GetMessageOriginPath(singleAxisMechanicProjectObject), Resources.MS1301MessageText, Resources.MS1301MessageHelpId));
                     }
