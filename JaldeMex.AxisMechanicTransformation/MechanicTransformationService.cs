@@ -1410,9 +1410,9 @@ namespace JaldeMex.AxisMechanicTransformation
                 if (mechanic is IRotaryMechanic)
                 {
                     // transform values
-                    foreach (PhysicalQuantityBase cons in loadProfile)
+                    foreach (PhysicalQuantityBase loadValue in loadProfile)
                     {
-                        Torque torque = cons as Torque;
+                        Torque torque = loadValue as Torque;
                         if (torque != null)
                         {
                             if (torque.Unit.Equals(Torque.NewtonMeter))
@@ -1435,9 +1435,9 @@ namespace JaldeMex.AxisMechanicTransformation
                 {
                     // linear motion
                     // transform values
-                    foreach (PhysicalQuantityBase cons in loadProfile)
+                    foreach (PhysicalQuantityBase loadValue in loadProfile)
                     {
-                        Force force = cons as Force;
+                        Force force = loadValue as Force;
                         if (force != null)
                         {
                             if (force.Unit.Equals(Force.Newton))
