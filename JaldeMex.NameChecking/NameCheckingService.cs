@@ -119,7 +119,7 @@ namespace JaldeMex.NameChecking
                         newObjectName = suggestedName + "_" + suffix;
                     }
 
-                    if (!namesInUseList.Contains((string)newObjectName))
+                    if (!namesInUseList.Contains(newObjectName))
                     {
                         unique = true;
                         result = newObjectName;
