@@ -105,11 +105,11 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.SizingResult
             
             if (motor != null)
             {
-                motorIdentifierDictionary = new ExtendedInstanceIdentifiers((IInstanceIdentifier)motor);
-                MotorIdentifier = ((IDataObject)motor).CreateInstanceReference();
+                motorIdentifierDictionary = new ExtendedInstanceIdentifiers(motor);
+                MotorIdentifier = motor.CreateInstanceReference();
                 // The manufacturer label depends only on ModificationAllowed. A modifiable motor
                 // gets the other-vendor label, and any other motor gets the vendor label.
-                MotorManufacturer = ((IDataObject)motor).ModificationAllowed ? MOTORMANUFACTUREROTHER : MOTORMANUFACTURERZALLANEX;
+                MotorManufacturer = motor.ModificationAllowed ? MOTORMANUFACTUREROTHER : MOTORMANUFACTURERZALLANEX;
                 MotorFamily = motor.Type;
                 MotorModel = motor.Model;
                 MotorHasBrake = motor.HasBrake;
@@ -130,8 +130,8 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.SizingResult
 
             if (drive != null)
             {
-                driveIdentifierDictionary = new ExtendedInstanceIdentifiers((IInstanceIdentifier)drive);
-                DriveIdentifier = ((IDataObject)drive).CreateInstanceReference();
+                driveIdentifierDictionary = new ExtendedInstanceIdentifiers(drive);
+                DriveIdentifier = drive.CreateInstanceReference();
                 // The drive manufacturer is always the vendor label, whatever the drive data says.
                 DriveManufacturer = MOTORMANUFACTURERZALLANEX;
                 DriveFamily = drive.Family;
@@ -149,8 +149,8 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.SizingResult
 
             if (motorDrive != null)
             {
-                motorDriveIdentifierDictionary = new ExtendedInstanceIdentifiers((IInstanceIdentifier)motorDrive);
-                MotorDriveIdentifier = ((IDataObject)motorDrive).CreateInstanceReference();
+                motorDriveIdentifierDictionary = new ExtendedInstanceIdentifiers(motorDrive);
+                MotorDriveIdentifier = motorDrive.CreateInstanceReference();
 
                 // The rated current is adjusted for the ambient temperature and elevation of both
                 // motor and drive. The motor and drive arguments here may themselves be null.
@@ -169,8 +169,8 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.SizingResult
             //Check whether mainGear is null or transparent
             if (mainGear != null && mainGear.Transparent == false)
             {
-                mainGearIdentifierDictionary = new ExtendedInstanceIdentifiers((IInstanceIdentifier)mainGear);
-                MainGearIdentifier = ((IDataObject)mainGear).CreateInstanceReference();
+                mainGearIdentifierDictionary = new ExtendedInstanceIdentifiers(mainGear);
+                MainGearIdentifier = mainGear.CreateInstanceReference();
                 MainGearRatio = mainGear.GearRatio;
                 MainGearStage = mainGear.NGearStages;
                 AvailableMainGearRatios = mainGear.AvailableGearRatios.ToArray();
