@@ -573,12 +573,11 @@ namespace JaldeMex.SizingTool.Domain
 
             if (parentObject != null)
             {
-                var insertParent = parentObject;
                 objectToAdd.ParentObject = parentObject;
                 // Unlike AddObject, a refused insert returns Guid.Empty before the object is
                 // entered in the shortcut lists or the dictionary. Its ParentObject has already
                 // been set at this point, however.
-                if (!insertParent.InsertChild(successorObject, objectToAdd))
+                if (!parentObject.InsertChild(successorObject, objectToAdd))
                 {
                     return Guid.Empty;
                 }
