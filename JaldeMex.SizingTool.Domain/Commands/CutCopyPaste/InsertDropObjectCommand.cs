@@ -193,14 +193,14 @@ namespace JaldeMex.SizingTool.Domain.Commands.CutCopyPaste
             SerializedObjectInformation informationObject = serializedObjectInformation as SerializedObjectInformation;
             if (informationObject != null && informationObject.SerializedObject != null)
             {
-                string saveError = null;
+                string loadError = null;
                 // The stream was left at its end by Save, and one information object can be loaded
                 // more than once, so reading has to start from the beginning each time.
                 informationObject.SerializedObject.Position = 0;
-                var obj = this.projectPersistenceService.Load(informationObject.SerializedObject, null, ReaderSettings, this.projectDataContractResolver, out saveError);
+                var obj = this.projectPersistenceService.Load(informationObject.SerializedObject, null, ReaderSettings, this.projectDataContractResolver, out loadError);
                 // Any error text means the load failed, even when an object came back. The result
                 // is then discarded.
-                if (saveError == null)
+                if (loadError == null)
                 {
                     // A loaded root that is not a ProjectObject gives null, which Execute treats
                     // as failure.

@@ -115,11 +115,11 @@ namespace JaldeMex.SizingTool.Domain.Commands.CutCopyPaste
             SerializedObjectInformation informationObject = serializedObjectInformation as SerializedObjectInformation;
             if (informationObject != null && informationObject.SerializedObject != null)
             {
-                string saveError = null;
+                string loadError = null;
                 // Rewinding lets the same copied data be pasted any number of times.
                 informationObject.SerializedObject.Position = 0;
-                var obj = this.projectPersistenceService.Load(informationObject.SerializedObject, null, ReaderSettings, this.projectDataContractResolver, out saveError);
-                if (saveError == null)
+                var obj = this.projectPersistenceService.Load(informationObject.SerializedObject, null, ReaderSettings, this.projectDataContractResolver, out loadError);
+                if (loadError == null)
                 {
                     return obj as ProjectObject;
                 }
