@@ -173,9 +173,9 @@ namespace MotionSizer.DesktopWrapper.Common
             Guid selectedGuid = new Guid(main.Args.dataString);
             var input = new List<KeyValuePair<string, object>>();
 
-            var objWithSizing = main.objectService.GetObject(selectedGuid).GetSizingData();
+            var sizingData = main.objectService.GetObject(selectedGuid).GetSizingData();
             // An unknown property name makes GetProperty return null and this line throw.
-            var valueToTest = objWithSizing.GetType().GetProperty(main.Args.dataAoString[0]).GetValue(objWithSizing);
+            var valueToTest = sizingData.GetType().GetProperty(main.Args.dataAoString[0]).GetValue(sizingData);
             var pqb = valueToTest as PhysicalQuantityBase;
 
             if (pqb != null)
@@ -187,7 +187,7 @@ namespace MotionSizer.DesktopWrapper.Common
 
             var updateObj = main.serviceCommandService.GetUpdateObjectPropertyCommand();
 
-            bool suu = updateObj.Execute(selectedGuid, input);
+            bool isSuccess = updateObj.Execute(selectedGuid, input);
 
             Dictionary<string, IEnumerable<string>> errors = new Dictionary<string, IEnumerable<string>>();
             // Validation runs after Execute, so the errors returned describe the stored value.
@@ -212,8 +212,8 @@ namespace MotionSizer.DesktopWrapper.Common
             var newUnit = Helper.StringToMSObject(unitDes.xml) as UnitBase;
 
 
-            var objWithSizing = main.objectService.GetObject(selectedGuid).GetSizingData();
-            var valueToTest = objWithSizing.GetType().GetProperty(main.Args.dataAoString[0]).GetValue(objWithSizing);
+            var sizingData = main.objectService.GetObject(selectedGuid).GetSizingData();
+            var valueToTest = sizingData.GetType().GetProperty(main.Args.dataAoString[0]).GetValue(sizingData);
             var pqb = valueToTest as PhysicalQuantityBase;
 
             if (pqb != null)
@@ -225,7 +225,7 @@ namespace MotionSizer.DesktopWrapper.Common
 
             var updateObj = main.serviceCommandService.GetUpdateObjectPropertyCommand();
 
-            bool suu = updateObj.Execute(selectedGuid, input);
+            bool isSuccess = updateObj.Execute(selectedGuid, input);
 
             Dictionary<string, IEnumerable<string>> errors = new Dictionary<string, IEnumerable<string>>();
             updateObj.IsValid(selectedGuid, input, out errors);

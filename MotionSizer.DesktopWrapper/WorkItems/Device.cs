@@ -52,8 +52,8 @@ namespace MotionSizer.DesktopWrapper.WorkItems
                 JaldeMex.SizingTool.SizingDataObjectInterfaces.Base.InstanceReference dref = getDriveRef(c.d, c.dv, c.dp, c.df, c.dn);
                 // A motor-drive reference nests the motor identifier values and the drive
                 // identifier values as a two-element array, motor first.
-                JaldeMex.SizingTool.SizingDataObjectInterfaces.Base.InstanceReference ref1 = new JaldeMex.SizingTool.SizingDataObjectInterfaces.Base.InstanceReference(new[] { mref.InstanceIdentifierValues, dref.InstanceIdentifierValues });
-                motorDrivesIR.Add(ref1);
+                JaldeMex.SizingTool.SizingDataObjectInterfaces.Base.InstanceReference motorDriveRef = new JaldeMex.SizingTool.SizingDataObjectInterfaces.Base.InstanceReference(new[] { mref.InstanceIdentifierValues, dref.InstanceIdentifierValues });
+                motorDrivesIR.Add(motorDriveRef);
             }
 
             logTime(ref globalTimer, "3:", info);
@@ -252,16 +252,16 @@ namespace MotionSizer.DesktopWrapper.WorkItems
         /// </summary>
         public static JaldeMex.SizingTool.SizingDataObjectInterfaces.Base.InstanceReference getDriveRef(string d, string dv, string dp, string df, string dn)
         {
-            double vv = Convert.ToDouble(dv);
-            double ppp = Convert.ToDouble(dp);
-            double fff = Convert.ToDouble(df);
-            double nnn = Convert.ToDouble(dn);
+            double voltage = Convert.ToDouble(dv);
+            double numberOfPhases = Convert.ToDouble(dp);
+            double pwmFrequency = Convert.ToDouble(df);
+            double numberOfMotors = Convert.ToDouble(dn);
             var dref = new JaldeMex.SizingTool.SizingDataObjectInterfaces.Base.InstanceReference(
             new object[] { d
-                                , new JaldeMex.XO.Physics.Voltage(vv, JaldeMex.XO.Physics.Voltage.Volt)
-                                , ppp
-                                , fff
-                                , nnn
+                                , new JaldeMex.XO.Physics.Voltage(voltage, JaldeMex.XO.Physics.Voltage.Volt)
+                                , numberOfPhases
+                                , pwmFrequency
+                                , numberOfMotors
             });
             return dref;
         }

@@ -127,7 +127,7 @@ namespace MotionSizer.DesktopWrapper.WorkItems
 
             // systemDescription is filled from the machine's creation date, not from a
             // description.
-            var machineSizingDate = ProjectMain.objectService.MainMachine.GetSizingData() as IMachine;
+            var machineSizingData = ProjectMain.objectService.MainMachine.GetSizingData() as IMachine;
 
 
 
@@ -137,7 +137,7 @@ namespace MotionSizer.DesktopWrapper.WorkItems
                 {
 
                     systemName = ProjectMain.objectService.MainMachine.Name,
-                    systemDescription = machineSizingDate.DateCreated
+                    systemDescription = machineSizingData.DateCreated
                 },
 
                 projectResultsPrinting = projectResultsPrinting,
@@ -190,9 +190,9 @@ namespace MotionSizer.DesktopWrapper.WorkItems
 
         }
 
-        private object formatMachineData(ServiceAbstractions.Mechanic.ISingleAxisMechanic sinzingData, string[] fieldsToGet)
+        private object formatMachineData(ServiceAbstractions.Mechanic.ISingleAxisMechanic sizingData, string[] fieldsToGet)
         {
-            return Mechanic.FormatData(sinzingData, fieldsToGet);
+            return Mechanic.FormatData(sizingData, fieldsToGet);
         }
 
     }

@@ -87,32 +87,32 @@ namespace MotionSizer.DesktopWrapper.WorkItems
 
             // dataString holds the source object and dataAoString[0] the target parent;
             // dataAoString[1] set to true means cut, otherwise copy.
-            Guid guidP = new Guid(ProjectMain.Args.dataString);
-            Guid guidC = new Guid(ProjectMain.Args.dataAoString[0]);
-            Boolean rad = Convert.ToBoolean(ProjectMain.Args.dataAoString[1]);
+            Guid sourceGuid = new Guid(ProjectMain.Args.dataString);
+            Guid targetParentGuid = new Guid(ProjectMain.Args.dataAoString[0]);
+            Boolean isCut = Convert.ToBoolean(ProjectMain.Args.dataAoString[1]);
 
             
 
             object newObject;
 
-            if (rad == true)
+            if (isCut == true)
             {
                 ICreateAndRemoveCutObjectCommand cutPaste = ProjectMain.serviceCommandService.GetCreateAndRemoveCutObjectCommand();
 
-                newObject = cutPaste.Execute(guidP);
+                newObject = cutPaste.Execute(sourceGuid);
             }
             else
             {
                 ICreateCopyObjectCommand newPasteCopyObject = ProjectMain.serviceCommandService.GetCreateCopyObjectCommand();
 
-                newObject = newPasteCopyObject.Execute(guidP);
+                newObject = newPasteCopyObject.Execute(sourceGuid);
             }
 
             // The object from the cut or copy step is inserted under the target only after that
             // step has run.
             IInsertPasteObjectCommand command = ProjectMain.serviceCommandService.GetInsertPasteObjectCommand();
 
-            command.Execute(guidC, newObject);
+            command.Execute(targetParentGuid, newObject);
 
 
 

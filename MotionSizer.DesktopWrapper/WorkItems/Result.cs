@@ -19,7 +19,7 @@ namespace MotionSizer.DesktopWrapper.WorkItems
 		/// Formats a physical quantity as its value with two decimals (the "F" specifier with the
 		/// default precision) followed by its unit, for example 12.5 with unit Nm gives "12.50 Nm".
 		/// </summary>
-		private String getget(JaldeMex.XO.Physics.PhysicalQuantityBase pqb)
+		private String formatWithUnit(JaldeMex.XO.Physics.PhysicalQuantityBase pqb)
 		{
 			return string.Format("{0:F} {1}", pqb.Value, pqb.Unit.ToString());
 		}

@@ -57,15 +57,15 @@ namespace MotionSizer.DesktopWrapper.WorkItems.Diagram
 
             foreach (IProjectObject item in children)
             {
-                var singingItem = item.GetSizingData() as IPositionSegment;
-                segmentData.Add(Diagram<IPositionDiagram, IPositionSegment>.FormatSegmentData(item, singingItem));
+                var segmentSizingData = item.GetSizingData() as IPositionSegment;
+                segmentData.Add(Diagram<IPositionDiagram, IPositionSegment>.FormatSegmentData(item, segmentSizingData));
 
                 if(unitStrings.Count == 0)
                 {
-                    unitStrings.Add(singingItem.YEnd.Unit.ToString());
-                    unitStrings.Add(singingItem.VelocityMax.Unit.ToString());
-                    unitStrings.Add(singingItem.AccelerationMax.Unit.ToString());
-                    unitStrings.Add(singingItem.JerkMax.Unit.ToString());
+                    unitStrings.Add(segmentSizingData.YEnd.Unit.ToString());
+                    unitStrings.Add(segmentSizingData.VelocityMax.Unit.ToString());
+                    unitStrings.Add(segmentSizingData.AccelerationMax.Unit.ToString());
+                    unitStrings.Add(segmentSizingData.JerkMax.Unit.ToString());
                 }
             }
 

@@ -69,17 +69,17 @@ namespace MotionSizer.DesktopWrapper.WorkItems.Diagram
         /// </summary>
         public override object FormatData(Main main, IProjectObject diagramProject, ISimpleMotionDiagram diagramSizingData)
         {
-            List<object> v = new List<object>();
+            List<object> segmentData = new List<object>();
             List<IProjectObject> children = diagramProject.Children.ToList();
             foreach (IProjectObject item in children)
             {
                 // A child whose sizing data is not an ISimpleMotionSegment is passed on as null.
-                v.Add(FormatSegmentData(item, item.GetSizingData() as ISimpleMotionSegment));
+                segmentData.Add(FormatSegmentData(item, item.GetSizingData() as ISimpleMotionSegment));
             }
 
             var limits = getMotionLimits(main, diagramProject);
 
-            return new { type = "SimpleMotionDiagram", isRunnable = false, diagramProjectJson = diagramProject, diagramSizingJson = diagramSizingData, CurrentAxisSegments = v, unit = diagramSizingData.Unit.ToString(), motionLimit = limits };
+            return new { type = "SimpleMotionDiagram", isRunnable = false, diagramProjectJson = diagramProject, diagramSizingJson = diagramSizingData, CurrentAxisSegments = segmentData, unit = diagramSizingData.Unit.ToString(), motionLimit = limits };
         }
 
         /// <summary>
