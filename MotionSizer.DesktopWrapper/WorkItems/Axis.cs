@@ -20,15 +20,15 @@ namespace MotionSizer.DesktopWrapper.WorkItems
             if (main.Machine == null)
                 return "We need a machine to add an axes!";
 
-            Guid cloneId = main.objectService.MainMachine.Identifier;
+            Guid parentId = main.objectService.MainMachine.Identifier;
             if (!String.IsNullOrWhiteSpace(main.Args.dataString))
             {
                 // dataString, when given, is the Guid passed to the add command in place of the
                 // machine's; an invalid Guid throws.
-                cloneId = new Guid(main.Args.dataString);
+                parentId = new Guid(main.Args.dataString);
             }
             IAddObjectCommand cmd = main.serviceCommandService.GetAddObjectCommand(AddObjectTypes.Axis);
-            var identifier = cmd.Execute(cloneId);
+            var identifier = cmd.Execute(parentId);
             var po = main.objectService.GetObject(identifier);
 
             return main.Return(Newtonsoft.Json.JsonConvert.SerializeObject(GetAxisLight(po)));
@@ -65,8 +65,8 @@ namespace MotionSizer.DesktopWrapper.WorkItems
             // The first child of the root node is the machine that holds the axes and module
             // groups.
             IProjectObject rootObj = main.objectService.RootNode.Children.First();
-            var axis = rootObj.Children.Where(c => c.GetSizingData() is JaldeMex.SizingTool.Services.ServiceModel.IAxis);
-            var moduleGroup = rootObj.Children.Where(c => c.GetSizingData() is JaldeMex.SizingTool.Services.ServiceModel.IModuleGroup);
+            var axes = rootObj.Children.Where(c => c.GetSizingData() is JaldeMex.SizingTool.Services.ServiceModel.IAxis);
+            var moduleGroups = rootObj.Children.Where(c => c.GetSizingData() is JaldeMex.SizingTool.Services.ServiceModel.IModuleGroup);
 
             var dataToSerialize = new
             {
@@ -75,10 +75,10 @@ namespace MotionSizer.DesktopWrapper.WorkItems
                 ModuleGroups = new List<object>()
             };
 
-            foreach (var a in axis)
+            foreach (var a in axes)
                 dataToSerialize.Axes.Add(GetAxisLight(a));
 
-            foreach (var mg in moduleGroup)
+            foreach (var mg in moduleGroups)
                 dataToSerialize.ModuleGroups.Add(ModuleGroup.GetModuleGroupLight(mg));
 
             string s = JsonConvert.SerializeObject(dataToSerialize);

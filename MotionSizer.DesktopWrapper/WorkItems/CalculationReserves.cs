@@ -24,18 +24,18 @@ namespace MotionSizer.DesktopWrapper.WorkItems
 
             IAddObjectCommand newAddObjectCommand = ProjectMain.serviceCommandService.GetAddObjectCommand(AddObjectTypes.SizingReserves);
 
-            Guid newObjectCommand = newAddObjectCommand.Execute(machine);
+            Guid newObjectIdentifier = newAddObjectCommand.Execute(machine);
 
-            var calculationReservesSizingData = (ProjectMain.objectService.GetObject(newObjectCommand).GetSizingData() as ISizingReserves);
+            var calculationReservesSizingData = (ProjectMain.objectService.GetObject(newObjectIdentifier).GetSizingData() as ISizingReserves);
 
             ISaveObjectDataCommand saveObjectDataCommand = ProjectMain.serviceCommandService.GetSaveObjectDataCommand();
 
             // The save result is not checked; the JSON is built from the sizing data whatever the
             // outcome.
-            bool sucess = saveObjectDataCommand.Execute(newObjectCommand, calculationReservesSizingData);
+            bool sucess = saveObjectDataCommand.Execute(newObjectIdentifier, calculationReservesSizingData);
 
 
-            return ProjectMain.Return(calculationReservesJsonString(calculationReservesSizingData, newObjectCommand));
+            return ProjectMain.Return(calculationReservesJsonString(calculationReservesSizingData, newObjectIdentifier));
         }
 
         /// <summary>
@@ -132,11 +132,11 @@ namespace MotionSizer.DesktopWrapper.WorkItems
         {
             Main ProjectMain = new Main(jsonInput);
 
-            Guid calculationReservesMachine = new Guid(ProjectMain.Args.dataString);
+            Guid calculationReservesIdentifier = new Guid(ProjectMain.Args.dataString);
 
-            var calculationReservesSizingData = (ProjectMain.objectService.GetObject(calculationReservesMachine).GetSizingData() as ISizingReserves);
+            var calculationReservesSizingData = (ProjectMain.objectService.GetObject(calculationReservesIdentifier).GetSizingData() as ISizingReserves);
 
-            return ProjectMain.Return(calculationReservesJsonString(calculationReservesSizingData, calculationReservesMachine));
+            return ProjectMain.Return(calculationReservesJsonString(calculationReservesSizingData, calculationReservesIdentifier));
 
         }
 
@@ -150,9 +150,9 @@ namespace MotionSizer.DesktopWrapper.WorkItems
         {
             Main ProjectMain = new Main(jsonInput);
 
-            Guid calculationReservesMachine = new Guid(ProjectMain.Args.dataString);
+            Guid calculationReservesIdentifier = new Guid(ProjectMain.Args.dataString);
 
-            var calculationReservesSizingData = (ProjectMain.objectService.GetObject(calculationReservesMachine).GetSizingData() as ISizingReserves);
+            var calculationReservesSizingData = (ProjectMain.objectService.GetObject(calculationReservesIdentifier).GetSizingData() as ISizingReserves);
 
             int idx = 0;
 
@@ -219,10 +219,10 @@ namespace MotionSizer.DesktopWrapper.WorkItems
 
                 // The data is saved only if it validates and the command can run; otherwise the
                 // edits stay on the in-memory sizing data but are not committed.
-                if (saveObjectDataCommand.IsValid(calculationReservesMachine, calculationReservesSizingData, out errors))
+                if (saveObjectDataCommand.IsValid(calculationReservesIdentifier, calculationReservesSizingData, out errors))
                 {
-                    if (saveObjectDataCommand.CanExecute(calculationReservesMachine, calculationReservesSizingData))
-                        saveObjectDataCommand.Execute(calculationReservesMachine, calculationReservesSizingData);
+                    if (saveObjectDataCommand.CanExecute(calculationReservesIdentifier, calculationReservesSizingData))
+                        saveObjectDataCommand.Execute(calculationReservesIdentifier, calculationReservesSizingData);
                 }
 
             }
@@ -230,7 +230,7 @@ namespace MotionSizer.DesktopWrapper.WorkItems
             {
 
             }
-            return ProjectMain.Return(calculationReservesJsonString(calculationReservesSizingData, calculationReservesMachine), JsonConvert.SerializeObject(errors));
+            return ProjectMain.Return(calculationReservesJsonString(calculationReservesSizingData, calculationReservesIdentifier), JsonConvert.SerializeObject(errors));
 
         }
     }

@@ -40,9 +40,9 @@ namespace MotionSizer.DesktopWrapper.WorkItems
             // so the caller gets a different shape on that path.
             if (replaceObject != null)
             {
-                IReplaceObjectCommand commandAddObject = main.serviceCommandService.GetReplaceObjectCommand((ReplaceObjectTypes)replaceObject);
+                IReplaceObjectCommand commandReplaceObject = main.serviceCommandService.GetReplaceObjectCommand((ReplaceObjectTypes)replaceObject);
 
-                commandAddObject.Execute(guid);
+                commandReplaceObject.Execute(guid);
 
 
                 return main.Return();

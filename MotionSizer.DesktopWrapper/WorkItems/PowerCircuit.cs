@@ -49,53 +49,53 @@ namespace MotionSizer.DesktopWrapper.WorkItems
         {
             var main = new Main(json);
             var axisIdentifier = new Guid(main.Args.dataString);
-            var newAxisGuid = main.Args.dataAoString[0];
+            var target = main.Args.dataAoString[0];
 
             //Case is to remove link of axis identifier got from to interface
-            if (newAxisGuid == Guid.Empty.ToString())
+            if (target == Guid.Empty.ToString())
             {
                 var command = main.serviceCommandService.GetRemoveAxisFromPowerCircuitCommand();
                 command.Execute(axisIdentifier);
             }
             //Case is new circuit
-            else if (newAxisGuid == "newCircuit")
+            else if (target == "newCircuit")
             {
-                var powercircuit = main.serviceCommandService.GetAddObjectCommand(AddObjectTypes.PowerCircuit);
+                var addCircuitCommand = main.serviceCommandService.GetAddObjectCommand(AddObjectTypes.PowerCircuit);
 
                 // The new circuit is added under the first child of MainMachine whose sizing data
                 // is PowerCircuits. If there is no such child, Guid.Empty is passed as the parent.
-                var machine = Guid.Empty;
+                var powerCircuitsIdentifier = Guid.Empty;
 
                 foreach (var project in main.objectService.MainMachine.Children)
                 {
                     var sizingdata = project.GetSizingData();
                     if (sizingdata is PowerCircuits)
                     {
-                        machine = project.Identifier;
+                        powerCircuitsIdentifier = project.Identifier;
                         break;
                     }
                 }
   
-                var ioo = powercircuit.Execute(machine);
+                var newCircuitIdentifier = addCircuitCommand.Execute(powerCircuitsIdentifier);
                 var command = main.serviceCommandService.GetAddAxisToPowerCircuitCommand();
-                command.Execute(axisIdentifier, ioo);
+                command.Execute(axisIdentifier, newCircuitIdentifier);
             }
             //Case is new connexion circuit
-            else if (newAxisGuid.StartsWith("newConnectionModuleFor_"))
+            else if (target.StartsWith("newConnectionModuleFor_"))
             {
                 // Only the prefix is stripped. The rest must be a valid Guid, or the Guid
                 // constructor throws a FormatException.
-                var oldCircuit = new Guid(newAxisGuid.Replace("newConnectionModuleFor_",""));
-                var connexionCircuit = main.serviceCommandService.GetAddObjectCommand(AddObjectTypes.ConnectionModule);
-                var newPowerCircuitIdentifier = connexionCircuit.Execute(oldCircuit);
+                var circuitIdentifier = new Guid(target.Replace("newConnectionModuleFor_",""));
+                var addConnectionModuleCommand = main.serviceCommandService.GetAddObjectCommand(AddObjectTypes.ConnectionModule);
+                var newConnectionModuleIdentifier = addConnectionModuleCommand.Execute(circuitIdentifier);
 
                 var addcommand = main.serviceCommandService.GetAddAxisToPowerCircuitCommand();
-                addcommand.Execute(axisIdentifier, newPowerCircuitIdentifier);
+                addcommand.Execute(axisIdentifier, newConnectionModuleIdentifier);
             }
             else
             {
                 var command = main.serviceCommandService.GetAddAxisToPowerCircuitCommand();
-                command.Execute(axisIdentifier, new Guid(newAxisGuid));
+                command.Execute(axisIdentifier, new Guid(target));
             }
 
             return main.Return(FormatData(main));
@@ -273,15 +273,15 @@ namespace MotionSizer.DesktopWrapper.WorkItems
                 // Each child of a circuit is either a connection module, the mains-grid result, or
                 // the DC bus results. If a circuit has several mains-grid results, the last one
                 // wins.
-                foreach (var axis in project.Children)
+                foreach (var child in project.Children)
                 {
-                    var axisdata = axis.GetSizingData();
-                    if (axisdata is IPowerCircuitConnectionModule)
+                    var childData = child.GetSizingData();
+                    if (childData is IPowerCircuitConnectionModule)
                     {
-                        var ccm = axisdata as IPowerCircuitConnectionModule;
+                        var ccm = childData as IPowerCircuitConnectionModule;
                         var connexionModule = new CircuitConnexionModuleObj();
-                        connexionModule.Identifier = axis.Identifier;
-                        connexionModule.Name = axis.DisplayName;
+                        connexionModule.Identifier = child.Identifier;
+                        connexionModule.Name = child.DisplayName;
                         connexionModule.Description = ccm.Description;
                         connexionModule.NumberOfBoxes = ccm.DistributionBoxIdentifiers.Count();
                         connexionModule.AxesIdentifier = ccm.AxisIdentifiers.ToList();
@@ -293,18 +293,18 @@ namespace MotionSizer.DesktopWrapper.WorkItems
 
                         circuit.ListOfConnexionModule.Add(connexionModule);
                     }
-                    else if (axisdata is IPowerCircuitMainsGridResult)
+                    else if (childData is IPowerCircuitMainsGridResult)
                     {
-                        var result = axisdata as IPowerCircuitMainsGridResult;
+                        var result = childData as IPowerCircuitMainsGridResult;
                         circuit.PeakCurrent = new Common.LabelResult(result.PeakCurrent);
                         circuit.RatedCurrent = new Common.LabelResult(result.RatedCurrent);
                         circuit.ApparentPower = new Common.LabelResult(result.ApparentPower);
                         circuit.EffectivePower = new Common.LabelResult(result.EffectivePower);
 
                     }
-                    else if (axisdata is IIntermediateCircuitResults)
+                    else if (childData is IIntermediateCircuitResults)
                     {
-                        var list = axisdata as IIntermediateCircuitResults;
+                        var list = childData as IIntermediateCircuitResults;
                         foreach (var ccircuit in list.Results)
                         {
                             circuit.ListOfDCBusResult.Add(new DCBusResultObj
@@ -374,8 +374,8 @@ namespace MotionSizer.DesktopWrapper.WorkItems
                     }
                 }
 
-                Time ct = null;
-                Time cs = null;
+                Time motionCycleTime = null;
+                Time loadCycleTime = null;
 
                 // The cycle time comes from the motion diagram. When a load diagram also exists,
                 // the cycle time is shown only if the two times are equal; a load diagram alone
@@ -384,23 +384,23 @@ namespace MotionSizer.DesktopWrapper.WorkItems
                 {
                     var motionDiagramObj = main.RefreshObj(axis.ActiveMotionDiagramObjectIdentifier);
                     var motionDiagram = motionDiagramObj.Value as IDiagram;
-                    ct = motionDiagram.CycleTime;
+                    motionCycleTime = motionDiagram.CycleTime;
                 }
                 if (axis.ActiveLoadDiagramObjectIdentifier != Guid.Empty)
                 {
-                    var motionDiagramObj = main.RefreshObj(axis.ActiveLoadDiagramObjectIdentifier);
-                    var motionDiagram = motionDiagramObj.Value as IDiagram;
-                    cs = motionDiagram.CycleTime;
+                    var loadDiagramObj = main.RefreshObj(axis.ActiveLoadDiagramObjectIdentifier);
+                    var loadDiagram = loadDiagramObj.Value as IDiagram;
+                    loadCycleTime = loadDiagram.CycleTime;
                 }
 
-                if (ct != null && cs != null)
+                if (motionCycleTime != null && loadCycleTime != null)
                 {
-                    if (ct == cs)
-                        circuitAxis.CycleTime = ct.ToString();
+                    if (motionCycleTime == loadCycleTime)
+                        circuitAxis.CycleTime = motionCycleTime.ToString();
                     
                 }
-                else if (ct != null)
-                        circuitAxis.CycleTime = ct.ToString();
+                else if (motionCycleTime != null)
+                        circuitAxis.CycleTime = motionCycleTime.ToString();
 
                 listOfAxis.Add(circuitAxis);
             }
@@ -453,7 +453,7 @@ namespace MotionSizer.DesktopWrapper.WorkItems
             {
                 // Only the first existing supply is compared. The selection assumes all supplies
                 // in the circuit are copies of one model, as UpdatePowerSupplyModel writes them.
-                var currentCircuit = circuitSizingdata.PowerSupplyIdentifiers.FirstOrDefault();
+                var currentPowerSupply = circuitSizingdata.PowerSupplyIdentifiers.FirstOrDefault();
                 foreach (var item in list)
                 {
                     for (ushort iNb = 1; iNb <= item.Item2; iNb++)
@@ -462,8 +462,8 @@ namespace MotionSizer.DesktopWrapper.WorkItems
 
                         // An option is selected when its model matches the first existing supply
                         // and its count equals the number of supplies.
-                        if (currentCircuit != null &&
-                            item.Item1.CreateInstanceReference().JoinIdentifierValues("_").Equals(currentCircuit.JoinIdentifierValues("_")) &&
+                        if (currentPowerSupply != null &&
+                            item.Item1.CreateInstanceReference().JoinIdentifierValues("_").Equals(currentPowerSupply.JoinIdentifierValues("_")) &&
                             iNb == circuitSizingdata.PowerSupplyIdentifiers.Count())
                             powerSupplyModelListSelectionMode = listCentralPowerSupply.Last();
                     }
@@ -472,19 +472,19 @@ namespace MotionSizer.DesktopWrapper.WorkItems
 
             circuit.PowerSupplyModelEnable = list.Any();
 
-            foreach (var listCentralPowerSupplyy in listCentralPowerSupply)
+            foreach (var powerSupplyOption in listCentralPowerSupply)
             {
                 // This value is the string parsed back by UpdatePowerSupplyModel: the joined
                 // identifier values plus "_" plus the count.
-                string instanceIdentifierValues = listCentralPowerSupplyy.Item1 == null ? null : listCentralPowerSupplyy.Item1.JoinIdentifierValues("_") + "_" + listCentralPowerSupplyy.Item2;
+                string instanceIdentifierValues = powerSupplyOption.Item1 == null ? null : powerSupplyOption.Item1.JoinIdentifierValues("_") + "_" + powerSupplyOption.Item2;
 
-                string displayName = listCentralPowerSupplyy.Item1 == null ? "" : listCentralPowerSupplyy.Item1.Model + " (x" + listCentralPowerSupplyy.Item2 + ")";
+                string displayName = powerSupplyOption.Item1 == null ? "" : powerSupplyOption.Item1.Model + " (x" + powerSupplyOption.Item2 + ")";
 
                 circuit.ListOfPowerSupplyModel.Add(new Common.MobileListObj(instanceIdentifierValues, displayName));
 
                 // The default (null, 0) never matches, because every count starts at 1. With no
                 // match, PowerSupplyModel stays null.
-                if (powerSupplyModelListSelectionMode.Item1 == listCentralPowerSupplyy.Item1 && powerSupplyModelListSelectionMode.Item2 == listCentralPowerSupplyy.Item2)
+                if (powerSupplyModelListSelectionMode.Item1 == powerSupplyOption.Item1 && powerSupplyModelListSelectionMode.Item2 == powerSupplyOption.Item2)
                     circuit.PowerSupplyModel = instanceIdentifierValues;
             }
         }

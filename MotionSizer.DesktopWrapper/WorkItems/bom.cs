@@ -245,13 +245,13 @@ namespace MotionSizer.DesktopWrapper.WorkItems
             // reference in the project now and is dropped. Items added by AddOrUpdateBomBrick
             // carry the BomItem default status, so they survive only if that default is not
             // Removed.
-            var lRemove = _BOMBrick.DataModel.ItemList.Where(c => c.Status != PossibleChangeEnum.Removed).ToList();
+            var keptItems = _BOMBrick.DataModel.ItemList.Where(c => c.Status != PossibleChangeEnum.Removed).ToList();
 
             _BOMBrick.DataModel.ClearItems();
 
-            foreach (var id in lRemove)
+            foreach (var item in keptItems)
             {
-                _BOMBrick.DataModel.AddItem(id);
+                _BOMBrick.DataModel.AddItem(item);
             }
         }
 

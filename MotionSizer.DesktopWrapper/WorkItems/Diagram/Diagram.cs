@@ -29,10 +29,10 @@ namespace MotionSizer.DesktopWrapper.WorkItems.Diagram
             // For Add, dataString is the parent of the new diagram, not the diagram itself.
             var diagramProjectParentIdentifier = new Guid(main.Args.dataString);
 
-            var commandService = main.serviceCommandService.GetAddObjectCommand(getDiagramAddObjectTypeEnum());
+            var addObjectCommand = main.serviceCommandService.GetAddObjectCommand(getDiagramAddObjectTypeEnum());
             // The add command returns the identifier of the new object, which is then loaded to
             // build the response.
-            var diagramProjectIdentifier = commandService.Execute(diagramProjectParentIdentifier);
+            var diagramProjectIdentifier = addObjectCommand.Execute(diagramProjectParentIdentifier);
 
             var diagramProject = main.objectService.GetObject(diagramProjectIdentifier);
             var diagramSizingData = diagramProject.GetSizingData() as DiagramType;
@@ -46,10 +46,10 @@ namespace MotionSizer.DesktopWrapper.WorkItems.Diagram
 
             var diagramProject = main.objectService.GetObject(diagramProjectIdentifier);
 
-            var commandService = main.serviceCommandService.GetAddObjectCommand(getSegmentAddObjectTypeEnum());
+            var addObjectCommand = main.serviceCommandService.GetAddObjectCommand(getSegmentAddObjectTypeEnum());
             // The segment is added under the diagram. The diagram is then refreshed so the
             // returned data includes the new child.
-            commandService.Execute(diagramProject.Identifier);
+            addObjectCommand.Execute(diagramProject.Identifier);
 
             var res = main.RefreshObj(diagramProject.Identifier);
 
@@ -75,28 +75,28 @@ namespace MotionSizer.DesktopWrapper.WorkItems.Diagram
             Main main = new Main(json);
             var diagramObjectIdentifier = new Guid(main.Args.dataString);
 
-            var diagramProjecObjectThroughMainAxis = main.objectService.GetObject(diagramObjectIdentifier);
+            var diagramProject = main.objectService.GetObject(diagramObjectIdentifier);
 
             // The parent of a diagram is taken to be its axis, and the axis holds the active
             // diagram references. The as-cast gives null if the parent is not an IAxis.
-            var objAxisProject = main.objectService.GetObject(diagramProjecObjectThroughMainAxis.Parent).GetSizingData() as IAxis;
+            var axisSizingData = main.objectService.GetObject(diagramProject.Parent).GetSizingData() as IAxis;
 
             // dataAoString[0] chooses which of the axis's active slots to clear: load (true) or
             // motion (false).
             bool isLoadDiagram = Convert.ToBoolean(main.Args.dataAoString[0]);
             if (isLoadDiagram)
             {
-                objAxisProject.ActiveLoadDiagramObjectIdentifier = Guid.Empty;
+                axisSizingData.ActiveLoadDiagramObjectIdentifier = Guid.Empty;
             }
             else
             {
-                objAxisProject.ActiveMotionDiagramObjectIdentifier =  Guid.Empty;
+                axisSizingData.ActiveMotionDiagramObjectIdentifier =  Guid.Empty;
             }
 
-            var service = main.serviceCommandService.GetSaveObjectDataCommand();
+            var saveCommand = main.serviceCommandService.GetSaveObjectDataCommand();
             // The change reaches storage only through this save command on the axis; the command
             // result is not read.
-            var res = service.Execute(diagramProjecObjectThroughMainAxis.Parent, objAxisProject);
+            var res = saveCommand.Execute(diagramProject.Parent, axisSizingData);
 
             return main.Return(null, null);
         }
@@ -108,21 +108,21 @@ namespace MotionSizer.DesktopWrapper.WorkItems.Diagram
 
             var diagramProject = main.objectService.GetObject(new Guid(main.Args.dataString));
 
-            var objAxisProject = main.objectService.GetObject(diagramProject.Parent).GetSizingData() as IAxis;
+            var axisSizingData = main.objectService.GetObject(diagramProject.Parent).GetSizingData() as IAxis;
 
             // The same flag as UnSelect; the two must use the same meaning for true and false.
             bool isLoadDiagram = Convert.ToBoolean(main.Args.dataAoString[0]);
             if (isLoadDiagram)
             {
-                objAxisProject.ActiveLoadDiagramObjectIdentifier = diagramProject.Identifier;
+                axisSizingData.ActiveLoadDiagramObjectIdentifier = diagramProject.Identifier;
             }
             else
             {
-                objAxisProject.ActiveMotionDiagramObjectIdentifier = diagramProject.Identifier;
+                axisSizingData.ActiveMotionDiagramObjectIdentifier = diagramProject.Identifier;
             }
 
-            var service = main.serviceCommandService.GetSaveObjectDataCommand();
-            var res = service.Execute(diagramProject.Parent, objAxisProject);
+            var saveCommand = main.serviceCommandService.GetSaveObjectDataCommand();
+            var res = saveCommand.Execute(diagramProject.Parent, axisSizingData);
 
             return main.Return(null, null);
         }
@@ -199,8 +199,8 @@ namespace MotionSizer.DesktopWrapper.WorkItems.Diagram
             if (motionLimitsProject != null)
             {
                 var res = main.RefreshObj(motionLimitsProject.Identifier);
-                var motionLimitsSizingDate = res.Value as IMotionLimits;
-                motionLimits = MotionLimits.formatMotionLimits(motionLimitsSizingDate, res.Key.Identifier);
+                var motionLimitsSizingData = res.Value as IMotionLimits;
+                motionLimits = MotionLimits.formatMotionLimits(motionLimitsSizingData, res.Key.Identifier);
             }
             // With no limits child, an empty object is serialized instead of null.
             return motionLimits;
