@@ -337,13 +337,13 @@ namespace JaldeMex.SizingTool.Services
         }
 
         /// <summary>
-        /// Detaches any view from its parent and raises the removed event, whatever the parameter
-        /// name says. The view stays in the cache dictionary.
+        /// Detaches any view from its parent and raises the removed event. The view stays in the
+        /// cache dictionary.
         /// </summary>
-        private void RemoveVirtualProjectObject(Guid parentObjectIdentifier, VirtualProjectSubObject torqueOverGearBoxFactorObject)
+        private void RemoveVirtualProjectObject(Guid parentObjectIdentifier, VirtualProjectSubObject virtualSubObject)
         {
-            var removeObjectIdentifier = torqueOverGearBoxFactorObject.Identifier;
-            projectObjects[parentObjectIdentifier].RemoveVirtualProjectSubObject(torqueOverGearBoxFactorObject);
+            var removeObjectIdentifier = virtualSubObject.Identifier;
+            projectObjects[parentObjectIdentifier].RemoveVirtualProjectSubObject(virtualSubObject);
             this.RiseObjectRemovedEvent(removeObjectIdentifier);
         }
 

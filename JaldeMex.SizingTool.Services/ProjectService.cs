@@ -336,10 +336,10 @@ namespace JaldeMex.SizingTool.Services
         {
             if (this.UserDecisionYesNoNeeded != null)
             {
-                var userThumbnailEventArgs = new Events.UserDecisionCancelEventArgs();
-                userThumbnailEventArgs.UserQuestion = e.UserQuestion;
-                this.UserDecisionYesNoNeeded(this, userThumbnailEventArgs);
-                e.Cancel = userThumbnailEventArgs.Cancel;
+                var userDecisionEventArgs = new Events.UserDecisionCancelEventArgs();
+                userDecisionEventArgs.UserQuestion = e.UserQuestion;
+                this.UserDecisionYesNoNeeded(this, userDecisionEventArgs);
+                e.Cancel = userDecisionEventArgs.Cancel;
             }
             else
             {

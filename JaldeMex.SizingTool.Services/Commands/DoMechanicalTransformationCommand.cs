@@ -39,19 +39,19 @@ namespace JaldeMex.SizingTool.Services.Commands
         /// </summary>
         /// <param name="progressInformation">IProgress object for reporting progress from Axis Mechanic Transformation object</param>
         /// <param name="axisObjectIdentifier">The identifier of the Root or Module Group or Axis object to calculate.</param>
-        /// <param name="motorIdentifier">IEnumerable of Motors. Must not be null</param>
-        /// <param name="driveIdentifier">IEnumerable of Drives. Must not be null </param>
+        /// <param name="motors">IEnumerable of Motors. Must not be null</param>
+        /// <param name="drives">IEnumerable of Drives. Must not be null </param>
         /// <param name="motorDrives">IEnumerable of MotorDrive combinations. Must not be null </param>
         /// <param name="gearboxes">IEnumerable of Gearboxes. </param>
         /// <returns>List of single axis result summaries</returns>
-        public IList<ISingleAxisResultSummary> Execute(Guid axisObjectIdentifier, IEnumerable<IMotor> motorIdentifier, IEnumerable<IDrive> driveIdentifier, IEnumerable<IMotorDrive> motorDrives, IEnumerable<IGearbox> gearboxes, IMechanicTransformationProgressInformation progressInformation)
+        public IList<ISingleAxisResultSummary> Execute(Guid axisObjectIdentifier, IEnumerable<IMotor> motors, IEnumerable<IDrive> drives, IEnumerable<IMotorDrive> motorDrives, IEnumerable<IGearbox> gearboxes, IMechanicTransformationProgressInformation progressInformation)
         {
             // The domain result is wrapped in a SingleAxisResultSummaryList and then copied into a
             // new List. The caller therefore gets its own list, and adding or removing entries
             // does not affect the wrapper. The motor, drive and motor-drive sequences are passed
             // through unchecked, so a null one fails only inside the domain command.
             return new List<ISingleAxisResultSummary>(
-                new SingleAxisResultSummaryList(domainCommand.Execute(axisObjectIdentifier, motorIdentifier, driveIdentifier, motorDrives, gearboxes, progressInformation))
+                new SingleAxisResultSummaryList(domainCommand.Execute(axisObjectIdentifier, motors, drives, motorDrives, gearboxes, progressInformation))
             );
         }
 

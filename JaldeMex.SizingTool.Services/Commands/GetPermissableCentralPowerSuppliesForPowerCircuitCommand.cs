@@ -25,11 +25,11 @@ namespace JaldeMex.SizingTool.Services.Commands
 		}
 
 		/// <summary>
-		/// The argument is passed to the domain check as the power circuit id, whatever its name.
+		/// The argument is passed to the domain check as the power circuit id.
 		/// </summary>
-		public bool CanExecute(Guid connectionModuleObjectIdentifier)
+		public bool CanExecute(Guid powerCircuitObjectIdentifier)
 		{
-			return domainCommand.CanExecute(connectionModuleObjectIdentifier);
+			return domainCommand.CanExecute(powerCircuitObjectIdentifier);
 		}
 	}
 }

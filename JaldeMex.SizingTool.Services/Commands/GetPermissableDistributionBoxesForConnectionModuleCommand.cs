@@ -23,12 +23,11 @@ namespace JaldeMex.SizingTool.Services.Commands
 		}
 
 		/// <summary>
-		/// The argument is passed to the domain check as the connection module id, whatever its
-		/// name.
+		/// The argument is passed to the domain check as the connection module id.
 		/// </summary>
-		public bool CanExecute(Guid powerCircuitObjectIdentifier)
+		public bool CanExecute(Guid connectionModuleObjectIdentifier)
 		{
-			return domainCommand.CanExecute(powerCircuitObjectIdentifier);
+			return domainCommand.CanExecute(connectionModuleObjectIdentifier);
 		}
 	}
 }

@@ -20,8 +20,8 @@ namespace JaldeMex.SizingTool.Services.Commands
         /// </summary>
         IList<ISingleAxisResultSummary> Execute(
             Guid axisObjectIdentifier,
-            IEnumerable<IMotor> motorIdentifiers,
-            IEnumerable<IDrive> driveIdentifiers,
+            IEnumerable<IMotor> motors,
+            IEnumerable<IDrive> drives,
             IEnumerable<IMotorDrive> motorDrives,
             IEnumerable<IGearbox> gearboxes,
             IMechanicTransformationProgressInformation progressInformation);

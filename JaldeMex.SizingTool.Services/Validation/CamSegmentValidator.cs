@@ -293,11 +293,11 @@ namespace JaldeMex.SizingTool.Services.Validation
                }
 
                // If Start or End slope is positive and DeltaY is positive then segment length must fit
-               double maxDeltaX = Math.Max(deltaY / deltaX, (deltaY / deltaX) * cv_const);
-               double minDeltaX = Math.Min(deltaY / deltaX, (deltaY / deltaX) * cv_const);
-               if (v > maxDeltaX || v < minDeltaX)
+               double maxSlope = Math.Max(deltaY / deltaX, (deltaY / deltaX) * cv_const);
+               double minSlope = Math.Min(deltaY / deltaX, (deltaY / deltaX) * cv_const);
+               if (v > maxSlope || v < minSlope)
                {
-                  return String.Format(Resources.ErrorValidRangeMustBeGreaterThanOrEqualToAndLessThanOrEqualTo, minDeltaX, maxDeltaX);
+                  return String.Format(Resources.ErrorValidRangeMustBeGreaterThanOrEqualToAndLessThanOrEqualTo, minSlope, maxSlope);
                }
 
             }
