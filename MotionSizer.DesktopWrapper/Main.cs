@@ -20,7 +20,6 @@ using JaldeMex.PowerCircuitCalculation;
 using ProjectRootObject = JaldeMex.SizingTool.Domain.ProjectModel.ProjectRootObject;
 using ObjectDomainService = JaldeMex.SizingTool.Domain.ObjectDomainService;
 using ObjectService = JaldeMex.SizingTool.Services.ObjectService;
-using Configuration = JaldeMex.Configuration;
 using ProjectService = JaldeMex.SizingTool.Services.ProjectService;
 using MechanicTransformationService = JaldeMex.AxisMechanicTransformation.MechanicTransformationService;
 using CommandService = JaldeMex.SizingTool.Domain.CommandService;
@@ -121,7 +120,7 @@ namespace MotionSizer.DesktopWrapper
             var motionDesignService = new MotionDesignService(this.objectDomainService);
             var mechanicTransformationService = new MechanicTransformationService();
             var projectUpdateService = new ProjectUpdateService();
-            var configurationService = (Configuration.IConfigurationService)new ConfigurationService();
+            var configurationService = new ConfigurationService();
             var projectDomainService = new ProjectDomainService(objectDomainService, projectPersistenceService, configurationService, projectUpdateService);
             this.projectService = new ProjectService(projectDomainService, false);
 

@@ -66,9 +66,9 @@ namespace JaldeMex.SizingTool.Services.Validation
                 var cam = this.serviceDiagramData as ServiceContracts.Motion.ICamDiagram;
                 var domainCam = this.domainDiagramData as DomainInterInterfaces.Motion.ICamDiagram;
 
-                // domainCam comes from an as-cast, so the cast back to IDiagram is null whenever
-                // the domain diagram is not a cam diagram. Reading CycleTime then throws.
-                var messageCycleTime = this.GetErrorMessage<Time>(((DomainInterInterfaces.Motion.IDiagram)domainCam).CycleTime, cam.CycleTime);
+                // domainCam comes from an as-cast, so it is null whenever the domain diagram is not
+                // a cam diagram. Reading CycleTime then throws.
+                var messageCycleTime = this.GetErrorMessage<Time>(domainCam.CycleTime, cam.CycleTime);
                 if (!string.IsNullOrWhiteSpace(messageCycleTime))
                 {
                     messages.Add("CycleTime", new List<string>() { messageCycleTime });

@@ -137,7 +137,7 @@ namespace MotionSizer.DesktopWrapper.WorkItems
                                 , motorMaxSpeed = new LabelResult(c.MotorDriveCombinationMaxSpeed, false, c.ExceededMotorMaxSpeed, true, true, 0)
                                 , motorInertia = new LabelResult(c.BetweenMaingearMotorInertiaMotor, false, false, true, true, 3)
                                 , driveModel = c.DriveModel
-                                , driveDescription = ((object[])c.DriveIdentifier.InstanceIdentifierValues)[3] + " Hz - " + new LabelResult((JaldeMex.XO.Physics.PhysicalQuantityBase)((object[])c.DriveIdentifier.InstanceIdentifierValues)[1], false, false).sValue + " - " + ((object[])c.DriveIdentifier.InstanceIdentifierValues)[2] + " ph"
+                                , driveDescription = c.DriveIdentifier.InstanceIdentifierValues[3] + " Hz - " + new LabelResult((JaldeMex.XO.Physics.PhysicalQuantityBase)c.DriveIdentifier.InstanceIdentifierValues[1], false, false).sValue + " - " + c.DriveIdentifier.InstanceIdentifierValues[2] + " ph"
                                 , driveIdentifier = c.DriveIdentifier
                                 , pwmFrequency = new LabelResult(c.PWMFrequencyInkHz, false, false, true, true, 0)
                                 , numberOfPhases = new LabelResult(c.NumberOfPhases, false, false, true, true, 0)
