@@ -283,8 +283,6 @@ namespace JaldeMex.SizingTool.Services.Validation
             {
                double deltaX = this.serviceCamSegment.XEnd - this.serviceCamSegment.XStart;
                double deltaY = this.serviceCamSegment.YEnd - this.serviceCamSegment.YStart;
-               double v = slopeValue;
-
                // Returning here when deltaX is zero also keeps the division below from running
                // with a zero divisor.
                if (Math.Abs(deltaX) < Double.Epsilon || Math.Abs(deltaY) < Double.Epsilon)
@@ -295,7 +293,7 @@ namespace JaldeMex.SizingTool.Services.Validation
                // If Start or End slope is positive and DeltaY is positive then segment length must fit
                double maxSlope = Math.Max(deltaY / deltaX, (deltaY / deltaX) * cv_const);
                double minSlope = Math.Min(deltaY / deltaX, (deltaY / deltaX) * cv_const);
-               if (v > maxSlope || v < minSlope)
+               if (slopeValue > maxSlope || slopeValue < minSlope)
                {
                   return String.Format(Resources.ErrorValidRangeMustBeGreaterThanOrEqualToAndLessThanOrEqualTo, minSlope, maxSlope);
                }

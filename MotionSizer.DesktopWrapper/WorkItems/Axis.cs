@@ -81,8 +81,7 @@ namespace MotionSizer.DesktopWrapper.WorkItems
             foreach (var mg in moduleGroups)
                 dataToSerialize.ModuleGroups.Add(ModuleGroup.GetModuleGroupLight(mg));
 
-            string s = JsonConvert.SerializeObject(dataToSerialize);
-            return s;
+            return JsonConvert.SerializeObject(dataToSerialize);
         }
 
         public static object GetAxisLight(IProjectObject po)

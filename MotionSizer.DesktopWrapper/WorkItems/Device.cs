@@ -146,8 +146,7 @@ namespace MotionSizer.DesktopWrapper.WorkItems
                                 , oneKeyValueExceeded = c.OneKeyValueExceeded
                             })
                     };
-            string resultJson = main.Return(JsonConvert.SerializeObject(resultModel));
-            return resultJson;
+            return main.Return(JsonConvert.SerializeObject(resultModel));
         }
 
         /// <summary>

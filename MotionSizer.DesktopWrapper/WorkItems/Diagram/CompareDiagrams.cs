@@ -55,8 +55,7 @@ namespace MotionSizer.DesktopWrapper.WorkItems.Diagram
                 }
             }
 
-            var res = main.Return(JsonConvert.SerializeObject(diagramData), null);
-            return res;
+            return main.Return(JsonConvert.SerializeObject(diagramData), null);
         }
     }
 }
