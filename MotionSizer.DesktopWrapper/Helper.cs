@@ -293,7 +293,7 @@ namespace MotionSizer.DesktopWrapper
         private static Dictionary<string, string> namespaces = new Dictionary<string, string>
         {
             {"", "urn:JaldeMex.SizingTool.Domain/v01"}, //default
-            {"x", "http://www.w3.org/2001/XMLSchema"},
+            {"x", xmlSchemaNameSpace},
             {"i", "http://www.w3.org/2001/XMLSchema-instance"},
             {"z", "http://schemas.microsoft.com/2003/10/Serialization/"},
             {"y", "http://schemas.microsoft.com/2003/10/Serialization/Arrays"},
