@@ -80,11 +80,7 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.MassInertia
             // The explicit interface material is read from and written to the serialized
             // "Material" field so it stays in step with BodyMaterial.
             get { return this.material as JaldeMex.MassInertia.IMaterial; }
-            set
-            {
-                this.materialMI = value;
-                this.material = value == null ? null : new Material(value);
-            }
+            set { this.material = value == null ? null : new Material(value); }
         }
 
         /// <summary>

@@ -69,28 +69,9 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.MassInertia
         /// </summary>
         JaldeMex.MassInertia.BodyOperation JaldeMex.MassInertia.IBodyComponent.Operation
         {
-            // The explicit interface view maps Addition and Subtraction to and from Operation;
-            // other values fall back to a separate field that is not serialized.
-            get
-            {
-                switch (this.operation)
-                {
-                    case BodyOperation.Addition:
-                        return JaldeMex.MassInertia.BodyOperation.Addition;
-                    case BodyOperation.Subtraction:
-                        return JaldeMex.MassInertia.BodyOperation.Subtraction;
-                    default:
-                        return this.operationMI;
-                }
-            }
-            set
-            {
-                this.operationMI = value;
-                if (value == JaldeMex.MassInertia.BodyOperation.Addition)
-                    this.operation = BodyOperation.Addition;
-                else if (value == JaldeMex.MassInertia.BodyOperation.Subtraction)
-                    this.operation = BodyOperation.Subtraction;
-            }
+            // The explicit interface view maps Addition and Subtraction to and from Operation.
+            get { return this.operation == BodyOperation.Subtraction ? JaldeMex.MassInertia.BodyOperation.Subtraction : JaldeMex.MassInertia.BodyOperation.Addition; }
+            set { this.operation = value == JaldeMex.MassInertia.BodyOperation.Subtraction ? BodyOperation.Subtraction : BodyOperation.Addition; }
         }
 
         /// <summary>
