@@ -612,9 +612,9 @@ namespace JaldeMex.ProjectPersistence
             foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies())
             {
                 // The first match in load order wins. A type that lives only in an assembly not
-                // yet loaded is never found.
+                // yet loaded is never found, nor is one that is no data contract.
                 var type = assembly.GetType(typeName, /*throwOnError*/ false, /*ignoreCase*/ false);
-                if (type != null)
+                if (type != null && type.IsDefined(typeof(DataContractAttribute), false))
                 {
                     return type;
                 }

@@ -57,6 +57,14 @@ namespace MotionSizer.Tests
                 Assert.Null(new ProjectPersistenceService().Load(stream, null, new ReaderSettings(), out error));
                 Assert.Equal("Stored Type 'No.Such.Type' not found in any assemblies in the current AppDomain", error);
             }
+            using (var stream = new MemoryStream())
+            {
+                var service = new ProjectPersistenceService();
+                Assert.True(service.Save(stream, new object(), new WriterSettings(), out error));
+                stream.Position = 0;
+                Assert.Null(service.Load(stream, null, new ReaderSettings(), out error));
+                Assert.Equal("Stored Type 'System.Object' not found in any assemblies in the current AppDomain", error);
+            }
         }
     }
 }
