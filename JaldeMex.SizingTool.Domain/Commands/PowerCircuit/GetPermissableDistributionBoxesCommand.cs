@@ -74,13 +74,12 @@ namespace JaldeMex.SizingTool.Domain.Commands.PowerCircuit
                     /* set if not already set */
                     if(!dBoxDic.ContainsKey(dBox.Type))
                     {
-                        // A positive MaxNumberOfDBox yields UInt16.MaxValue as the count, while
-                        // zero or less is cast to ushort as is, so zero stays 0 and a negative
-                        // value wraps around.
+                        // A positive MaxNumberOfDBox is the permitted count; zero or less means no
+                        // limit and yields UInt16.MaxValue.
                         if(dBox.MaxNumberOfDBox > 0)
-                            dBoxDic.Add(dBox.Type, new Tuple<IDistributionBox, ushort>(dBox, UInt16.MaxValue));
-                        else
                             dBoxDic.Add(dBox.Type, new Tuple<IDistributionBox, ushort>(dBox, (ushort)dBox.MaxNumberOfDBox));
+                        else
+                            dBoxDic.Add(dBox.Type, new Tuple<IDistributionBox, ushort>(dBox, UInt16.MaxValue));
                     }
                 }
 
