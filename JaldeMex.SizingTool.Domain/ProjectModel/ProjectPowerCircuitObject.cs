@@ -120,21 +120,20 @@ namespace JaldeMex.SizingTool.Domain.ProjectModel
         private void OnSerialized(StreamingContext context)
         {
             // Reinsertion runs in the reverse order of removal. Example: results at 0 and 2 give
-            // index 0, then 1 after the first removal; inserting at 0 and then 1 does not bring
-            // back the original order, so changing either sequence changes where the children
-            // land.
+            // index 0, then 1 after the first removal; inserting at 1 and then 0 brings back the
+            // original order.
+            if (hiddenFromSerializing2 != null)
+            {
+                ChildrenObjects.Insert(indexToRestore2, hiddenFromSerializing2);
+                hiddenFromSerializing2 = null;
+            }
+
             if (hiddenFromSerializing1 != null)
             {
                 ChildrenObjects.Insert(indexToRestore1, hiddenFromSerializing1);
                 // Clearing the field drops the reference and keeps a later pass without results
                 // from inserting a stale child.
                 hiddenFromSerializing1 = null;
-            }
-
-            if (hiddenFromSerializing2 != null)
-            {
-                ChildrenObjects.Insert(indexToRestore2, hiddenFromSerializing2);
-                hiddenFromSerializing2 = null;
             }
         }
     }

@@ -193,6 +193,10 @@ namespace MotionSizer.Tests
             var mains = Child<IPowerCircuitMainsGridResult>(circuit);
             Assert.True(mains.RatedCurrent.Value > 0);
             Assert.True(mains.PeakCurrent >= mains.RatedCurrent);
+            commands.GetAddObjectCommand(AddObjectTypes.PowerCircuitConnectionModule).Execute(circuit.Identifier);
+            var children = circuit.ChildrenObjects.Select(c => c.Identifier).ToList();
+            Assert.True(projects.SaveProject(new MemoryStream(), out string error));
+            Assert.Equal(children, objects.GetObject(circuit.Identifier).ChildrenObjects.Select(c => c.Identifier));
         }
 
         [Fact]
