@@ -171,11 +171,16 @@ namespace JaldeMex.SizingTool.Services
         {
             FileStream projectFileStream = null;
             bool retVal = false;
+            // FileMode.Create truncates an existing file before the domain layer writes, so a copy
+            // of it is kept until the save has succeeded.
+            string backupPath = File.Exists(path) ? Path.GetTempFileName() : null;
+            if (backupPath != null)
+            {
+                File.Copy(path, backupPath, true);
+            }
 
             try
             {
-                // FileMode.Create truncates an existing file before the domain layer writes. A
-                // failed save can therefore leave an emptied or partial file behind.
                 projectFileStream = new FileStream(path, FileMode.Create);
                 // The stream is closed in the finally block, which also flushes what the domain
                 // layer wrote to it.
@@ -186,6 +191,15 @@ namespace JaldeMex.SizingTool.Services
                 if (projectFileStream != null)
                 {
                     projectFileStream.Close();
+                }
+                if (backupPath != null)
+                {
+                    // A failed save puts the previous project back.
+                    if (!retVal && projectFileStream != null)
+                    {
+                        File.Copy(backupPath, path, true);
+                    }
+                    File.Delete(backupPath);
                 }
             }
 
