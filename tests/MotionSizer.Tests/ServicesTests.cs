@@ -43,6 +43,7 @@ INSERT INTO Drive_BrakingResistor VALUES (1, 1);";
         private readonly ServiceCommandService commands;
         private readonly JaldeMex.SizingTool.Services.MessageStorage messages;
         private readonly IProjectObject axis;
+        private readonly JaldeMex.SizingTool.Services.IProjectService projects;
 
         // The services as Main.Initdb and Main.InitService build them, on a new project.
         public ServicesTests()
@@ -54,7 +55,8 @@ INSERT INTO Drive_BrakingResistor VALUES (1, 1);";
             commands = main.serviceCommandService;
             messages = main.messageService;
 
-            Assert.True(main.projectService.CreateProject());
+            projects = main.projectService;
+            Assert.True(projects.CreateProject());
             axis = objects.Axes.Single();
         }
 
@@ -68,6 +70,22 @@ INSERT INTO Drive_BrakingResistor VALUES (1, 1);";
             Assert.IsAssignableFrom<IAxis>(axis.GetSizingData());
             Assert.Equal(objects.MainMachine.Identifier, axis.Parent);
             Assert.Single(axis.Children, c => c.GetSizingData() is IUniversalCase);
+
+            var path = Path.GetTempFileName();
+            File.WriteAllText(path, "previous project");
+            Assert.True(projects.CloseProject());
+            Assert.False(projects.SaveProject(path, out string error));
+            Assert.Equal("previous project", File.ReadAllText(path));
+        }
+
+        [Fact]
+        public void MaterialGivenToABodyReachesItsDomainBody()
+        {
+            var steel = new JaldeMex.SizingTool.Domain.DomainModel.MassInertia.Material("1", "Steel", new Density(7850, Density.KilogramPerCubicMeter));
+            var length = new Length(1, Length.Meter);
+            var domainBody = new JaldeMex.SizingTool.Domain.DomainModel.MassInertia.Cylinder(length, length, length, null, length, "Roll");
+            new JaldeMex.SizingTool.Services.ServiceModel.MassInertia.Cylinder(domainBody) { BodyMaterial = new JaldeMex.SizingTool.Services.ServiceModel.MassInertia.Material(steel) };
+            Assert.Same(steel, domainBody.BodyMaterial);
         }
 
         [Fact]

@@ -22,8 +22,7 @@ namespace JaldeMex.SizingTool.Services.ServiceModel.MassInertia
 		}
 
 		/// <summary>
-		/// Setting this only replaces the wrapper held here; the domain body's own material is not
-		/// reassigned.
+		/// Setting this also gives the domain body the wrapped domain material.
 		/// </summary>
 		public IMaterial BodyMaterial
 		{
@@ -34,6 +33,7 @@ namespace JaldeMex.SizingTool.Services.ServiceModel.MassInertia
 			set
 			{
 				bodyMaterial = value;
+				body.BodyMaterial = ((Material)value).DomainMaterial;
 			}
 		}
 
