@@ -276,6 +276,19 @@ namespace MotionSizer.Tests
             Assert.Equal(V(updated["XEnd"]), V(got["diagramSizingJson"]["CycleTime"]), 6);
             var sized = Data(new SimpleMotionDiagram().UpdateSizing(Req(id, "{\"Description\":\"index\"}")));
             Assert.Equal("index", (string)sized["diagramSizingJson"]["Description"]);
+
+            // A new start in the same request: the end follows it by the given distance and time.
+            input["YStart"]["Value"] = V(updated["YStart"]) + 10;
+            input["XStart"]["Value"] = V(updated["XStart"]) + 1;
+            updated = Data(new SimpleMotionDiagram().UpdateSegmentSizing(Req(segmentId, input.ToString())))["sizingProperties"];
+            Assert.Equal(V(updated["YStart"]) + 50, V(updated["YEnd"]), 6);
+            Assert.Equal(V(updated["XStart"]) + 2, V(updated["XEnd"]), 6);
+
+            // Total time given without the distance: the end time still follows it.
+            input["ActiveInputParameterOption"] = segment["AvailableInputParameterOptions"].First(o => (int)o["Distance"] == 3 && (int)o["TotalTime"] == 4);
+            input["TotalTime"] = 3;
+            updated = Data(new SimpleMotionDiagram().UpdateSegmentSizing(Req(segmentId, input.ToString())))["sizingProperties"];
+            Assert.Equal(V(updated["XStart"]) + 3, V(updated["XEnd"]), 6);
         }
 
         [Fact]

@@ -32,12 +32,12 @@ namespace MotionSizer.DesktopWrapper.WorkItems.Diagram
             // dereferences ActiveInputParameterOption.
             if (simplSegmentSizingData.AvailableInputParameterOptions.Count() != 1)
                 simplSegmentSizingData.ActiveInputParameterOption = simplSegmentSizingData.AvailableInputParameterOptions.FirstOrDefault(item => item.Smooth == option.Smooth && item.TotalTime == option.TotalTime && item.Distance == option.Distance && item.VEnd == option.VEnd && item.VStart == option.VStart && item.XEnd == option.XEnd && item.XStart == option.XStart && item.YEnd == option.YEnd && item.YStart == option.YStart);
-            // When Distance is an active input, YEnd is derived from YStart plus the distance,
-            // e.g. YStart 10 and Distance 5 give YEnd 15; otherwise YEnd is taken from the JSON.
+            // When Distance is an active input, YEnd is derived from the requested YStart plus the
+            // distance, e.g. YStart 10 and Distance 5 give YEnd 15; otherwise YEnd is taken from the JSON.
             if (isActive((simplSegmentSizingData.ActiveInputParameterOption.Distance)))
             {
                 double distance = Helper.ToDoubleOrDefault(Helper.GetFromJson(jsonObj, "Distance"));
-                simplSegmentSizingData.YEnd.Value = simplSegmentSizingData.YStart.Value + distance;
+                simplSegmentSizingData.YEnd.Value = Helper.ToDoubleOrDefault(Helper.GetFromJson(jsonObj, "YStart", "Value")) + distance;
             }
             else simplSegmentSizingData.YEnd.Value = Helper.ToDoubleOrDefault(Helper.GetFromJson(jsonObj, "YEnd", "Value"));
 
@@ -48,14 +48,14 @@ namespace MotionSizer.DesktopWrapper.WorkItems.Diagram
             {
                 double timeValue = Helper.ToDoubleOrDefault(Helper.GetFromJson(jsonObj, "TotalTime"));
                 // XEnd is XStart plus the total time, e.g. XStart 2 and TotalTime 3 give XEnd 5,
-                // using the XStart held before this request.
-                simplSegmentSizingData.XEnd.Value = simplSegmentSizingData.XStart.Value + timeValue;
+                // using the XStart of this request.
+                simplSegmentSizingData.XEnd.Value = Helper.ToDoubleOrDefault(Helper.GetFromJson(jsonObj, "XStart", "Value")) + timeValue;
             }
             else simplSegmentSizingData.XEnd.Value = Helper.ToDoubleOrDefault(Helper.GetFromJson(jsonObj, "XEnd", "Value"));
 
 
-            // The start values are written after the end values, so the derived YEnd and XEnd
-            // above use the previous YStart and XStart, not the ones in this request.
+            // The start values are written after the end values; the derived YEnd and XEnd above
+            // already read the YStart and XStart of this request.
             simplSegmentSizingData.Smooth = Helper.ToDoubleOrDefault(Helper.GetFromJson(jsonObj, "Smooth"));
             simplSegmentSizingData.XStart.Value = Helper.ToDoubleOrDefault(Helper.GetFromJson(jsonObj, "XStart", "Value"));
             simplSegmentSizingData.VStart.Value = Helper.ToDoubleOrDefault(Helper.GetFromJson(jsonObj, "VStart", "Value"));
