@@ -180,12 +180,13 @@ namespace MotionSizer.DesktopWrapper.WorkItems
                 {
                     // An existing item is matched on area path plus the comma-joined reference,
                     // not on identifier or quantity, so a changed quantity on the same part at the
-                    // same path keeps the stored item as it was.
+                    // same path updates the stored item and keeps its spare.
                     BomItem oldItem = _BOMBrick.DataModel.ItemList.FirstOrDefault(bomItem => bomItem.AreaPath == areaPath
                                                                                    && bomItem.Reference == itemCatalog.Value.InstanceReference.JoinIdentifierValues(",", null));
 
                     if (oldItem != null)
                     {
+                        oldItem.Quantity = itemCatalog.Value.Quantity;
                         oldItem.Status = PossibleChangeEnum.Unchanged;
                         continue;
                     }

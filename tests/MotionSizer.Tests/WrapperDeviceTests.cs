@@ -130,10 +130,13 @@ namespace MotionSizer.Tests
             var module = overview["listOfCircuit"].Single(c => (string)c["Identifier"] == circuit)["ListOfConnexionModule"].Single();
             Assert.Equal(axes[1], (string)module["AxesIdentifier"].Single());
 
+            Assert.Equal(1, (int)Data(Call(new Bom().Get)).Single(i => (string)i["Item4"] == "DistributionBox")["Item6"]);
             overview = Data(Call(new PowerCircuit().UpdateConnexionModuleProps, new { dataString = (string)module["Identifier"], dataAoString = new[] { (string)module["Name"], "cm", "3" } }));
             module = overview["listOfCircuit"].Single(c => (string)c["Identifier"] == circuit)["ListOfConnexionModule"].Single();
             Assert.Equal(3, (int)module["NumberOfBoxes"]);
             Assert.Equal("cm", (string)module["Description"]);
+            // The bill of material follows the new box count.
+            Assert.Equal(3, (int)Data(Call(new Bom().Get)).Single(i => (string)i["Item4"] == "DistributionBox")["Item6"]);
 
             Call(new PowerCircuit().AddConnexionModule, new { dataString = circuit });
             // Read back from the saved project: an empty description stays empty.
