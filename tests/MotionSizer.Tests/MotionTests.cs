@@ -30,6 +30,15 @@ namespace MotionSizer.Tests
             // a = h/T²·(60u - 180u² + 120u³): zero at both ends and in the middle.
             Assert.Equal(0, seg.A[0], 9);
             Assert.Equal(0, seg.A[2], 9);
+
+            // The pattern the rules write passes their own check: dwell/dwell law 0, velocity/motion
+            // and motion/velocity law 7. Ids: dwell 0, velocity 1, motion 3.
+            foreach (var (left, right, law) in new[] { (0, 0, 0), (1, 3, 7), (3, 1, 7) })
+            {
+                var s = new CamSegment { LeftBorderCondition = left, RightBorderCondition = right, MotionLaw = law };
+                MotionFacade.Instance.SetParameterAndPattern(s);
+                Assert.True(MotionFacade.Instance.ValidatePattern(s), $"{left}/{right} law {law}");
+            }
         }
 
         [Fact]

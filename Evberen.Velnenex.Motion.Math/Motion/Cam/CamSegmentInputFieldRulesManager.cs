@@ -883,11 +883,12 @@ namespace Evberen.Velnenex.Motion.Math.Motion.Cam
                     dto.PinConfigStates.VStart == 1 && dto.PinConfigStates.VEnd == 1 && dto.PinConfigStates.AStart == 1 && dto.PinConfigStates.AEnd == 1 &&
                     dto.PinConfigStates.C == 2 && dto.PinConfigStates.Lambda == 2;
                 }
-                // Law 0 is accepted only with YEnd pin 2 and C and Lambda pins 0.
+                // Law 0 keeps the end at the start, so it is accepted only with YEnd pin 1; both
+                // laws need C and Lambda pins 0.
                 if (dto.MotionLaw == 7 || dto.MotionLaw == 0)
                 {
                     return dto.PinConfigStates.XStart == 2 && dto.PinConfigStates.XEnd == 2 &&
-                    dto.PinConfigStates.YStart == 2 && dto.PinConfigStates.YEnd == 2 &&
+                    dto.PinConfigStates.YStart == 2 && dto.PinConfigStates.YEnd == (dto.MotionLaw == 0 ? 1 : 2) &&
                     dto.PinConfigStates.VStart == 1 && dto.PinConfigStates.VEnd == 1 && dto.PinConfigStates.AStart == 1 && dto.PinConfigStates.AEnd == 1 &&
                     dto.PinConfigStates.C == 0 && dto.PinConfigStates.Lambda == 0;
                 }
@@ -988,14 +989,15 @@ namespace Evberen.Velnenex.Motion.Math.Motion.Cam
             }
             else if (dto.LeftBorderCondition == CamBorderConditions.Velocity.Id && dto.RightBorderCondition == CamBorderConditions.Motion.Id)
             {
-                // The velocity-to-motion pair passes only with law 7 and an AStart pin of 2.
+                // The velocity-to-motion pair passes only with law 7, an AStart pin of 1 on the
+                // velocity side and an AEnd pin of 2 on the motion side.
                 if (dto.MotionLaw != 7)
                 {
                     return false;
                 }
                 return dto.PinConfigStates.XStart == 2 && dto.PinConfigStates.XEnd == 2 &&
                 dto.PinConfigStates.YStart == 2 && dto.PinConfigStates.YEnd == 2 &&
-                dto.PinConfigStates.VStart == 2 && dto.PinConfigStates.VEnd == 2 && dto.PinConfigStates.AStart == 2 && dto.PinConfigStates.AEnd == 1 && dto.PinConfigStates.C == 0 && dto.PinConfigStates.Lambda == 0;
+                dto.PinConfigStates.VStart == 2 && dto.PinConfigStates.VEnd == 2 && dto.PinConfigStates.AStart == 1 && dto.PinConfigStates.AEnd == 2 && dto.PinConfigStates.C == 0 && dto.PinConfigStates.Lambda == 0;
             }
             else if (dto.LeftBorderCondition == CamBorderConditions.Motion.Id && dto.RightBorderCondition == CamBorderConditions.Velocity.Id)
             {
@@ -1005,7 +1007,7 @@ namespace Evberen.Velnenex.Motion.Math.Motion.Cam
                 }
                 return dto.PinConfigStates.XStart == 2 && dto.PinConfigStates.XEnd == 2 &&
                 dto.PinConfigStates.YStart == 2 && dto.PinConfigStates.YEnd == 2 &&
-                dto.PinConfigStates.VStart == 2 && dto.PinConfigStates.VEnd == 2 && dto.PinConfigStates.AStart == 1 && dto.PinConfigStates.AEnd == 2 && dto.PinConfigStates.C == 0 && dto.PinConfigStates.Lambda == 0;
+                dto.PinConfigStates.VStart == 2 && dto.PinConfigStates.VEnd == 2 && dto.PinConfigStates.AStart == 2 && dto.PinConfigStates.AEnd == 1 && dto.PinConfigStates.C == 0 && dto.PinConfigStates.Lambda == 0;
             }
             else if (dto.LeftBorderCondition == CamBorderConditions.Return.Id && dto.RightBorderCondition == CamBorderConditions.Dwell.Id)
             {
