@@ -32,8 +32,9 @@ namespace MotionSizer.Tests
             Assert.Equal(0, seg.A[2], 9);
 
             // The pattern the rules write passes their own check: dwell/dwell law 0, velocity/motion
-            // and motion/velocity law 7. Ids: dwell 0, velocity 1, motion 3.
-            foreach (var (left, right, law) in new[] { (0, 0, 0), (1, 3, 7), (3, 1, 7) })
+            // and motion/velocity law 7, velocity/dwell with law 9 (coerced to 7). Ids: dwell 0,
+            // velocity 1, motion 3.
+            foreach (var (left, right, law) in new[] { (0, 0, 0), (1, 3, 7), (3, 1, 7), (1, 0, 9) })
             {
                 var s = new CamSegment { LeftBorderCondition = left, RightBorderCondition = right, MotionLaw = law };
                 MotionFacade.Instance.SetParameterAndPattern(s);

@@ -369,8 +369,7 @@ namespace Evberen.Velnenex.Motion.Math.Motion.Cam
             c.RangeConfigStates.Lambda.IsUpperBoundIncluded = true;
 
             // Law 0 is turned into 2 before the group test, so it receives the pin layout of the
-            // law 1 to 6 and 11 group. Law 7 gets its own layout. For any other law, this method
-            // writes no pin states.
+            // law 1 to 6 and 11 group. Any other law is coerced to 7 and gets the law 7 layout.
             if (c.MotionLaw == 0)
             {
                 c.MotionLaw = 2;
@@ -388,8 +387,12 @@ namespace Evberen.Velnenex.Motion.Math.Motion.Cam
                 c.PinConfigStates.C = 4;
                 c.PinConfigStates.Lambda = 1;
             }
-            else if (c.MotionLaw == 7)
+            else  // 其余情况必须设置为7
             {
+                if (c.MotionLaw != 7)
+                {
+                    c.MotionLaw = 7;
+                }
                 c.PinConfigStates.XStart = 2;
                 c.PinConfigStates.XEnd = 2;
                 c.PinConfigStates.YStart = 2;
