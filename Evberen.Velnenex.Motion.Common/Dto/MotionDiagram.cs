@@ -362,7 +362,7 @@ namespace Evberen.Velnenex.Motion.Common.Dto
 						// and offset 5, x = 3 becomes 11. Velocity scales by 1/m, acceleration by
 						// 1/m², jerk by 1/m³, because each is one more derivative with respect to
 						// time.
-						if (Math.Abs(phiToTimeMultiplier - 1) > EPSILON)
+						if (Math.Abs(phiToTimeMultiplier - 1) > EPSILON || Math.Abs(timeXOffset) > EPSILON)
 						{
 							for (int i = 0; i < xList.Count; i++)
 							{
@@ -481,14 +481,13 @@ namespace Evberen.Velnenex.Motion.Common.Dto
 							aux.Add(vals);
 						}
 						xValuesRealProfile.AddRange(aux);
-						// Each copy of y is scaled by the net rise of the whole current profile
-						// rather than shifted by it, so y only continues the motion when that rise
-						// works as a factor; v, a and j copies are repeated unchanged because
-						// MultiplyTailBy with 0 copies values as they are.
-						yValuesRealProfile.AddRange(MultiplyTailBy(yValuesRealProfile, yValuesRealProfile.Last().LastOrDefault() - yValuesRealProfile.First().FirstOrDefault()));
-						vValuesRealProfile.AddRange(MultiplyTailBy(vValuesRealProfile, 0));
-						aValuesRealProfile.AddRange(MultiplyTailBy(aValuesRealProfile, 0));
-						jValuesRealProfile.AddRange(MultiplyTailBy(jValuesRealProfile, 0));
+						// Each copy of y is shifted by the net rise of the whole current profile, so
+						// y continues the motion; v, a and j copies are repeated unchanged, shifted
+						// by 0.
+						yValuesRealProfile.AddRange(ShiftTailBy(yValuesRealProfile, yValuesRealProfile.Last().LastOrDefault() - yValuesRealProfile.First().FirstOrDefault()));
+						vValuesRealProfile.AddRange(ShiftTailBy(vValuesRealProfile, 0));
+						aValuesRealProfile.AddRange(ShiftTailBy(aValuesRealProfile, 0));
+						jValuesRealProfile.AddRange(ShiftTailBy(jValuesRealProfile, 0));
 						length = GetProfileLength(xValuesRealProfile);
 					}
 				}
@@ -516,10 +515,10 @@ namespace Evberen.Velnenex.Motion.Common.Dto
 					// Backward copies put x and y in front, but v, a and j copies go to the end,
 					// so after this step their inner lists no longer line up by index with the x
 					// lists.
-					yValuesRealProfile.InsertRange(0, MultiplyTailBy(yValuesRealProfile, (yValuesRealProfile.Last().LastOrDefault() - yValuesRealProfile.First().FirstOrDefault()) * -1));
-					vValuesRealProfile.AddRange(MultiplyTailBy(vValuesRealProfile, 0));
-					aValuesRealProfile.AddRange(MultiplyTailBy(aValuesRealProfile, 0));
-					jValuesRealProfile.AddRange(MultiplyTailBy(jValuesRealProfile, 0));
+					yValuesRealProfile.InsertRange(0, ShiftTailBy(yValuesRealProfile, (yValuesRealProfile.Last().LastOrDefault() - yValuesRealProfile.First().FirstOrDefault()) * -1));
+					vValuesRealProfile.AddRange(ShiftTailBy(vValuesRealProfile, 0));
+					aValuesRealProfile.AddRange(ShiftTailBy(aValuesRealProfile, 0));
+					jValuesRealProfile.AddRange(ShiftTailBy(jValuesRealProfile, 0));
 				}
 
 				FilterOddLists(xStart, xEnd, xValuesRealProfile, yValuesRealProfile, vValuesRealProfile, aValuesRealProfile, jValuesRealProfile);
@@ -735,11 +734,11 @@ namespace Evberen.Velnenex.Motion.Common.Dto
 		#endregion
 
 		#region private
-		private static List<List<double>> MultiplyTailBy(List<List<double>> list, double multiplier)
+		private static List<List<double>> ShiftTailBy(List<List<double>> list, double delta)
 		{
 			List<List<double>> listAux = new List<List<double>>();
 
-			if (multiplier == 0)
+			if (delta == 0)
 			{
 				foreach (List<double> value in list)
 				{
@@ -750,7 +749,7 @@ namespace Evberen.Velnenex.Motion.Common.Dto
 			{
 				foreach (List<double> value in list)
 				{
-					listAux.Add(new List<double>(value.Select(x => x * multiplier)));
+					listAux.Add(new List<double>(value.Select(x => x + delta)));
 				}
 			}
 

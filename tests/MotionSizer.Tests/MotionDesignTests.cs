@@ -2,6 +2,7 @@ using System.Linq;
 using JaldeMex.MotionDesign;
 using JaldeMex.XO.Physics;
 using Xunit;
+using Dto = Evberen.Velnenex.Motion.Common.Dto;
 
 namespace MotionSizer.Tests
 {
@@ -36,6 +37,16 @@ namespace MotionSizer.Tests
             Assert.Equal(0, profile.V.Last(), 6);
             // Peak of the first segment, 1.875 * 90 / 100 per master unit, scaled to time by 110 / 2 s.
             Assert.Equal(1.875 * 90 / 100 * 110 / 2, profile.V.Max(), 1);
+
+            // The engine diagram the job builds, with one 0 -> 10 rise over master 0..10 sampled at 5:
+            // over two cycles delayed by 5 the second rise goes on from 10, so y(20) = 15.
+            var rise = new Dto.CamSegment { XEnd = 10, YEnd = 10 };
+            var engine = new Dto.CamDiagram();
+            engine.AppendSegment(rise);
+            rise.XValues = new[] { 5.0 };
+            rise.YValues = new[] { 5.0 };
+            engine.GetProfileValues(0, 20, 1, 5, out _, out var ys, out _, out _, out _);
+            Assert.Equal(15, ys.Last().Last(), 6);
         }
     }
 }
