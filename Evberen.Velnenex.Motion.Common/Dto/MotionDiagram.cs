@@ -707,8 +707,8 @@ namespace Evberen.Velnenex.Motion.Common.Dto
                 segmentToBeInserted.XStart = xStart;
                 segmentToBeInserted.XEnd = segmentToBeInserted.XStart + duration;
 
-                // Unlike append and replace, curve points are not spread again here.
                 segmentList.Insert(positionOfSegment, newSegment);
+                DistributeCurvePointsOnSegments();
 
                 var arg = new EventArgs();
                 if (DataChanged != null)

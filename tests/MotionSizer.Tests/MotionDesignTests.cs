@@ -47,6 +47,10 @@ namespace MotionSizer.Tests
             rise.YValues = new[] { 5.0 };
             engine.GetProfileValues(0, 20, 1, 5, out _, out var ys, out _, out _, out _);
             Assert.Equal(15, ys.Last().Last(), 6);
+            // A segment inserted in front moves the rise to 10..20 together with its curve points.
+            engine.InsertSegment(0, new Dto.CamSegment { XEnd = 10 });
+            Assert.InRange(rise.XValues.First(), 10, 20);
+            Assert.NotEmpty(((Dto.Segment2D)engine.SegmentListCopy[0]).XValues);
         }
     }
 }
