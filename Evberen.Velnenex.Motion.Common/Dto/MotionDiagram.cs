@@ -15,10 +15,6 @@ namespace Evberen.Velnenex.Motion.Common.Dto
 
 		#region Members
 
-		/// <summary>
-		/// Not serialized, so a deserialized diagram starts with an empty segment list.
-		/// </summary>
-		[NonSerialized]
 		private List<Segment> segmentList;
 
 		private object tag;
@@ -723,10 +719,7 @@ namespace Evberen.Velnenex.Motion.Common.Dto
 
 		#region Events
 
-		/// <summary>
-		/// This event is not marked NonSerialized, so its subscribers are serialized with the
-		/// diagram.
-		/// </summary>
+		[field: NonSerialized]
 		public event DataChangedHandler DataChanged;
 		[field: NonSerialized]
 		public event SelectedSegmentChangedHandler SelectedSegmentChanged;

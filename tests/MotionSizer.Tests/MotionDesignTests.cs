@@ -1,4 +1,6 @@
+using System.IO;
 using System.Linq;
+using System.Runtime.Serialization.Formatters.Binary;
 using JaldeMex.MotionDesign;
 using JaldeMex.XO.Physics;
 using Xunit;
@@ -51,6 +53,12 @@ namespace MotionSizer.Tests
             engine.InsertSegment(0, new Dto.CamSegment { XEnd = 10 });
             Assert.InRange(rise.XValues.First(), 10, 20);
             Assert.NotEmpty(((Dto.Segment2D)engine.SegmentListCopy[0]).XValues);
+            // A copy leaves out a listener that cannot be serialized and keeps the segments.
+            engine.DataChanged += (sender, e) => service.ToString();
+            var stream = new MemoryStream();
+            new BinaryFormatter().Serialize(stream, engine);
+            stream.Position = 0;
+            Assert.Equal(2, ((Dto.MotionDiagram)new BinaryFormatter().Deserialize(stream)).SegmentListCopy.Count);
         }
     }
 }
