@@ -268,10 +268,9 @@ namespace Evberen.Velnenex.Motion.Common.Dto
 		public void MoveUpperSegmentsByDelta(int indexPosition, double deltaX, double deltaY = 0)
 		{
 			// Move segments to start X != 0 and end of profile != 0
-			if (Math.Abs(deltaX - 0) < EPSILON) return;
+			if (Math.Abs(deltaX - 0) < EPSILON && Math.Abs(deltaY - 0) < EPSILON) return;
 
-			// Moves the segment at indexPosition and all after it. Only X is checked against
-			// EPSILON, so a Y shift with zero X shift is dropped.
+			// Moves the segment at indexPosition and all after it.
 			for (int i = indexPosition; i < SegmentList.Count; i++)
 			{
 				Segment2D seg = SegmentList[i] as Segment2D;

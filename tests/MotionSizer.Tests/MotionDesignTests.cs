@@ -59,6 +59,13 @@ namespace MotionSizer.Tests
             new BinaryFormatter().Serialize(stream, engine);
             stream.Position = 0;
             Assert.Equal(2, ((Dto.MotionDiagram)new BinaryFormatter().Deserialize(stream)).SegmentListCopy.Count);
+
+            // A position segment replaced by a longer move of the same time lifts the next one with it.
+            var positions = new Dto.PosDiagram();
+            positions.AppendSegment(new Dto.PosSegment());
+            positions.AppendSegment(positions.GetInitializedNewLastSegment());
+            positions.ReplaceSegment(0, new Dto.PosSegment { Distance = 400 });
+            Assert.Equal(400, ((Dto.Segment2D)positions.SegmentListCopy[1]).YStart, 6);
         }
     }
 }
