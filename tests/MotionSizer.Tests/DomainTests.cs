@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
 using JaldeMex.AxisMechanicTransformation;
 using JaldeMex.Configuration;
 using JaldeMex.MotionDesign;
@@ -25,6 +27,7 @@ using IPowerCircuit = JaldeMex.SizingTool.Domain.DomainModel.Electrics.IPowerCir
 using IPowerCircuitMainsGridResult = JaldeMex.SizingTool.Domain.DomainModel.Electrics.IPowerCircuitMainsGridResult;
 using ISingleAxisDeviceBundle = JaldeMex.SizingTool.Domain.DomainModel.SizingResult.ISingleAxisDeviceBundle;
 using LeadScrew = JaldeMex.SizingTool.Domain.DomainModel.Mechanic.LeadScrew;
+using NipRoll = JaldeMex.SizingTool.Domain.DomainModel.Mechanic.NipRoll;
 using NoAdditionalGear = JaldeMex.SizingTool.Domain.DomainModel.Transformation.NoAdditionalGear;
 using SingleAxisResult = JaldeMex.SizingTool.Domain.DomainModel.SizingResult.SingleAxisResult;
 using UniversalCase = JaldeMex.SizingTool.Domain.DomainModel.Mechanic.UniversalCase;
@@ -248,6 +251,14 @@ namespace MotionSizer.Tests
             Assert.Equal(speed, Result(objects.Axes.Single()).AtLoadMaxSpeed);
             Assert.Equal(pair.JoinIdentifierValues(), Child<ISingleAxisDeviceBundle>(objects.Axes.Single()).MotorDriveIdentifier.JoinIdentifierValues());
             Assert.False(Result(objects.Axes.Single()).DeviceSelectionNeeded);
+
+            // A nip roll stored without its driver roll diameter, as by an older version, loads with the default.
+            var nipRoll = commands.GetReplaceObjectCommand(ReplaceObjectTypes.NipRollSingleAxisMechanic).Execute(objects.Axes.Single().ChildrenObjects.OfType<ProjectSingleAxisMechanicObject>().Single().Identifier);
+            stream = new MemoryStream();
+            Assert.True(projects.SaveProject(stream, out error));
+            var xml = Regex.Replace(Encoding.UTF8.GetString(stream.ToArray()), "<(\\w+:)?DiameterDriverRoll.*?</(\\w+:)?DiameterDriverRoll>", "", RegexOptions.Singleline);
+            Assert.True(projects.OpenProject(new MemoryStream(Encoding.UTF8.GetBytes(xml)), out error));
+            Assert.Equal(20, ((NipRoll)objects.GetObject(nipRoll).GetSizingData()).DiameterDriverRoll.Value.Value);
         }
     }
 }

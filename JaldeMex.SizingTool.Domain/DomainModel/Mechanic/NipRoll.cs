@@ -8,8 +8,8 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Mechanic
 {
     /// <summary>
     /// A nip roll driven through its driver roll, with separate inertias for the driver, driven and
-    /// additional masses. Its defaults come only from field initializers, unlike LeadScrew, which
-    /// also re-applies them after loading.
+    /// additional masses. Its defaults come from field initializers, and from a new nip roll when
+    /// loading.
     /// </summary>
     [DataContract]
     public class NipRoll : LinearMechanic, INipRoll
@@ -93,11 +93,30 @@ namespace JaldeMex.SizingTool.Domain.DomainModel.Mechanic
                                                          false);
 
         /// <summary>
-        /// All defaults come from field initializers. After loading, any member missing from an
-        /// older file stays null, because no OnDeserialized hook restores it.
+        /// All defaults come from field initializers. The serializer skips them, so OnDeserializing
+        /// gives a loaded nip roll the same defaults before its members are read.
         /// </summary>
         public NipRoll()
         {
+        }
+
+        /// <summary>
+        /// A member missing from an older file keeps the default of a new nip roll.
+        /// </summary>
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            var defaults = new NipRoll();
+            diameterDriverRoll = defaults.diameterDriverRoll;
+            massLoad = defaults.massLoad;
+            massLoadBodyObjects = defaults.massLoadBodyObjects;
+            inertiaDriverRoll = defaults.inertiaDriverRoll;
+            inertiaDriverRollBodyObjects = defaults.inertiaDriverRollBodyObjects;
+            inertiaDrivenRoll = defaults.inertiaDrivenRoll;
+            inertiaDrivenRollBodyObjects = defaults.inertiaDrivenRollBodyObjects;
+            inertiaAdditional = defaults.inertiaAdditional;
+            inertiaAdditionalBodyObjects = defaults.inertiaAdditionalBodyObjects;
+            forceWebtension = defaults.forceWebtension;
         }
 
         /// <summary>
