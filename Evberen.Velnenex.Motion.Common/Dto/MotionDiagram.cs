@@ -730,19 +730,9 @@ namespace Evberen.Velnenex.Motion.Common.Dto
 		{
 			List<List<double>> listAux = new List<List<double>>();
 
-			if (delta == 0)
+			foreach (List<double> value in list)
 			{
-				foreach (List<double> value in list)
-				{
-					listAux.Add(new List<double>(value));
-				}
-			}
-			else
-			{
-				foreach (List<double> value in list)
-				{
-					listAux.Add(new List<double>(value.Select(x => x + delta)));
-				}
+				listAux.Add(new List<double>(value.Select(x => x + delta)));
 			}
 
 			return listAux;
